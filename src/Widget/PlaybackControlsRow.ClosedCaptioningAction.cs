@@ -1,0 +1,88 @@
+using System;
+using Android.Runtime;
+
+namespace Android.Support.V17.Leanback.Widget
+{
+	public partial class PlaybackControlsRow {
+
+		// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v17.leanback.widget']/class[@name='PlaybackControlsRow.ClosedCaptioningAction']"
+		[global::Android.Runtime.Register ("android/support/v17/leanback/widget/PlaybackControlsRow$ClosedCaptioningAction", DoNotGenerateAcw=true)]
+		public partial class ClosedCaptioningAction : global::Android.Support.V17.Leanback.Widget.PlaybackControlsRow.MultiAction {
+			/// <summary>
+			/// Each nested type caches its own class reference, so field and method IDs resolve
+			/// against the nested Java class and not the outer row.
+			/// </summary>
+			static IntPtr java_class_handle;
+			internal static new IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("android/support/v17/leanback/widget/PlaybackControlsRow$ClosedCaptioningAction", ref java_class_handle);
+				}
+			}
+
+			/// <summary>
+			/// Dispatch here follows the same rule as the outer row, but is keyed to this nested
+			/// type.
+			/// </summary>
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (ClosedCaptioningAction); }
+			}
+
+			/// <summary>
+			/// Wraps an existing Java captions action.
+			/// </summary>
+			protected ClosedCaptioningAction (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+
+			static IntPtr OFF_jfieldId;
+			// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v17.leanback.widget']/class[@name='PlaybackControlsRow.ClosedCaptioningAction']/field[@name='OFF']"
+			[Register ("OFF")]
+			public static int Off {
+				// Reads the Java static field on each access. Only the field ID is cached.
+				get {
+					if (OFF_jfieldId == IntPtr.Zero)
+						OFF_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "OFF", "I");
+					return JNIEnv.GetStaticIntField (class_ref, OFF_jfieldId);
+				}
+				// Writes the Java static field. Every user of this index in the process sees the
+				// new value, not just one instance.
+				set {
+					if (OFF_jfieldId == IntPtr.Zero)
+						OFF_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "OFF", "I");
+					try {
+						JNIEnv.SetStaticField (class_ref, OFF_jfieldId, value);
+					} finally {
+					}
+				}
+			}
+
+			static IntPtr ON_jfieldId;
+			// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v17.leanback.widget']/class[@name='PlaybackControlsRow.ClosedCaptioningAction']/field[@name='ON']"
+			[Register ("ON")]
+			public static int On {
+				// The index of the captions-on state. It is read live from Java, like Off.
+				get {
+					if (ON_jfieldId == IntPtr.Zero)
+						ON_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ON", "I");
+					return JNIEnv.GetStaticIntField (class_ref, ON_jfieldId);
+				}
+				set {
+					if (ON_jfieldId == IntPtr.Zero)
+						ON_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ON", "I");
+					try {
+						JNIEnv.SetStaticField (class_ref, ON_jfieldId, value);
+					} finally {
+					}
+				}
+			}
+
+			static IntPtr id_ctor_Landroid_content_Context_;
+			static IntPtr id_ctor_Landroid_content_Context_I;
+		} // PlaybackControlsRow.ClosedCaptioningAction
+
+	}
+}

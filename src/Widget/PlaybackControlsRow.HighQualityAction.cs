@@ -1,0 +1,76 @@
+using System;
+using Android.Runtime;
+
+namespace Android.Support.V17.Leanback.Widget
+{
+	public partial class PlaybackControlsRow {
+
+		// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v17.leanback.widget']/class[@name='PlaybackControlsRow.HighQualityAction']"
+		[global::Android.Runtime.Register ("android/support/v17/leanback/widget/PlaybackControlsRow$HighQualityAction", DoNotGenerateAcw=true)]
+		public partial class HighQualityAction : global::Android.Support.V17.Leanback.Widget.PlaybackControlsRow.MultiAction {
+			static IntPtr java_class_handle;
+			internal static new IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("android/support/v17/leanback/widget/PlaybackControlsRow$HighQualityAction", ref java_class_handle);
+				}
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (HighQualityAction); }
+			}
+
+			protected HighQualityAction (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+
+			static IntPtr OFF_jfieldId;
+			// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v17.leanback.widget']/class[@name='PlaybackControlsRow.HighQualityAction']/field[@name='OFF']"
+			[Register ("OFF")]
+			public static int Off {
+				// Reads the Java static OFF field on each access. Only its ID is cached.
+				get {
+					if (OFF_jfieldId == IntPtr.Zero)
+						OFF_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "OFF", "I");
+					return JNIEnv.GetStaticIntField (class_ref, OFF_jfieldId);
+				}
+				// Changing this field changes the index for every instance in the process.
+				set {
+					if (OFF_jfieldId == IntPtr.Zero)
+						OFF_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "OFF", "I");
+					try {
+						JNIEnv.SetStaticField (class_ref, OFF_jfieldId, value);
+					} finally {
+					}
+				}
+			}
+
+			static IntPtr ON_jfieldId;
+			// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v17.leanback.widget']/class[@name='PlaybackControlsRow.HighQualityAction']/field[@name='ON']"
+			[Register ("ON")]
+			public static int On {
+				// The index of the high-quality-on state, read live from the Java static field.
+				get {
+					if (ON_jfieldId == IntPtr.Zero)
+						ON_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ON", "I");
+					return JNIEnv.GetStaticIntField (class_ref, ON_jfieldId);
+				}
+				set {
+					if (ON_jfieldId == IntPtr.Zero)
+						ON_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ON", "I");
+					try {
+						JNIEnv.SetStaticField (class_ref, ON_jfieldId, value);
+					} finally {
+					}
+				}
+			}
+
+			static IntPtr id_ctor_Landroid_content_Context_;
+			static IntPtr id_ctor_Landroid_content_Context_I;
+		} // PlaybackControlsRow.HighQualityAction
+
+	}
+}

@@ -1,0 +1,40 @@
+using System;
+using Android.Runtime;
+
+namespace Android.Support.V17.Leanback.Widget
+{
+	public partial class PlaybackControlsRow {
+
+		// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v17.leanback.widget']/class[@name='PlaybackControlsRow.RewindAction']"
+		[global::Android.Runtime.Register ("android/support/v17/leanback/widget/PlaybackControlsRow$RewindAction", DoNotGenerateAcw=true)]
+		public partial class RewindAction : global::Android.Support.V17.Leanback.Widget.PlaybackControlsRow.MultiAction {
+			static IntPtr java_class_handle;
+			internal static new IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("android/support/v17/leanback/widget/PlaybackControlsRow$RewindAction", ref java_class_handle);
+				}
+			}
+
+			/// <summary>
+			/// Dispatch is keyed to this nested Java class.
+			/// </summary>
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (RewindAction); }
+			}
+
+			/// <summary>
+			/// Wraps an existing Java rewind action.
+			/// </summary>
+			protected RewindAction (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+			static IntPtr id_ctor_Landroid_content_Context_;
+			static IntPtr id_ctor_Landroid_content_Context_I;
+		} // PlaybackControlsRow.RewindAction
+
+	}
+}

@@ -1,0 +1,39 @@
+using System;
+using Android.Runtime;
+
+namespace Android.Support.V17.Leanback.Widget
+{
+	public partial class PlaybackControlsRow {
+
+		// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v17.leanback.widget']/class[@name='PlaybackControlsRow.SkipPreviousAction']"
+		[global::Android.Runtime.Register ("android/support/v17/leanback/widget/PlaybackControlsRow$SkipPreviousAction", DoNotGenerateAcw=true)]
+		public partial class SkipPreviousAction : global::Android.Support.V17.Leanback.Widget.PlaybackControlsRow.Action {
+			static IntPtr java_class_handle;
+			internal static new IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("android/support/v17/leanback/widget/PlaybackControlsRow$SkipPreviousAction", ref java_class_handle);
+				}
+			}
+
+			/// <summary>
+			/// Dispatch is keyed to this nested Java class.
+			/// </summary>
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (SkipPreviousAction); }
+			}
+
+			/// <summary>
+			/// Wraps an existing Java skip-previous action.
+			/// </summary>
+			protected SkipPreviousAction (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+			static IntPtr id_ctor_Landroid_content_Context_;
+		} // PlaybackControlsRow.SkipPreviousAction
+
+	}
+}
