@@ -1,0 +1,95 @@
+// Stand-in for the Android runtime and the Java library: what the Java library does when a call
+// is not answered by a managed override. Setters keep their value for the matching getter,
+// add/register and remove/unregister keep listener lists, and the few library routines that the
+// jobs rest on (listed in Routines) call back into the objects they hold, as the library would.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Android.Runtime {
+	static class JavaLibrary {
+		/// <summary>Library routines by method name: each gets the object and the call's arguments.</summary>
+		static readonly Dictionary<string, Func<JObject, object[], object>> Routines = new () {
+		};
+
+		/// <summary>Constructor arguments kept under the names of the getters that read them,
+		/// by Java class and constructor signature.</summary>
+		static readonly Dictionary<string, string[]> Constructors = new () {
+		};
+
+		/// <summary>Static constants of the Java library, by class and field name.</summary>
+		static readonly Dictionary<string, object> Constants = new () {
+		};
+
+		internal static object StaticValue (JClass cls, string name)
+		{
+			for (var c = cls; c != null; c = c.Super)
+				if (Constants.TryGetValue (c.Name + "." + name, out var v))
+					return v;
+			return null;
+		}
+
+		static string Property (string rest) => rest.Length == 0 ? rest : char.ToLowerInvariant (rest [0]) + rest.Substring (1);
+
+		internal static List<object> List (JObject o, string name)
+		{
+			name = Property (name);
+			if (name.EndsWith ("s", StringComparison.Ordinal))
+				name = name.Substring (0, name.Length - 1);
+			if (!o.Fields.TryGetValue ("[]" + name, out var list))
+				o.Fields ["[]" + name] = list = new List<object> ();
+			return (List<object>) list;
+		}
+
+		static bool Strip (string name, string prefix, out string rest)
+		{
+			rest = name.StartsWith (prefix, StringComparison.Ordinal) && name.Length > prefix.Length && char.IsUpper (name [prefix.Length])
+				? name.Substring (prefix.Length) : null;
+			return rest != null;
+		}
+
+		internal static object Run (JObject o, JClass declared, string name, string signature, object[] args)
+		{
+			if (name == "<init>") {
+				for (var c = o.Class; c != null; c = c.Super) {
+					if (Constructors.TryGetValue (c.Name + signature, out var names)) {
+						for (int i = 0; i < names.Length && i < args.Length; i++)
+							if (names [i] != null)
+								o.Fields [names [i]] = args [i];
+						break;
+					}
+				}
+				return null;
+			}
+			if (Routines.TryGetValue (name, out var routine))
+				return routine (o, args);
+			string rest;
+			if (args.Length >= 1 && Strip (name, "set", out rest)) {
+				o.Fields [Property (rest)] = args [0];
+				return null;
+			}
+			if (args.Length == 0 && (Strip (name, "get", out rest) || Strip (name, "is", out rest) || Strip (name, "has", out rest)))
+				return o.Fields.TryGetValue (Property (rest), out var v) ? v : null;
+			if (args.Length == 1 && (Strip (name, "add", out rest) || Strip (name, "register", out rest))) {
+				List (o, rest).Add (args [0]);
+				return null;
+			}
+			if (args.Length == 1 && (Strip (name, "remove", out rest) || Strip (name, "unregister", out rest))) {
+				List (o, rest).Remove (args [0]);
+				return null;
+			}
+			if (args.Length == 0 && (Strip (name, "unregisterAll", out rest) || Strip (name, "removeAll", out rest) || Strip (name, "clear", out rest))) {
+				List (o, rest).Clear ();
+				return null;
+			}
+			return null;
+		}
+
+		/// <summary>Calls a method on each object of a list, as the library notifies listeners.</summary>
+		static void Notify (JObject o, string list, string name, string signature, params object[] args)
+		{
+			foreach (var h in List (o, list).ToArray ())
+				JNIEnv.CallFromJava ((IntPtr) h, name, signature, args);
+		}
+	}
+}
