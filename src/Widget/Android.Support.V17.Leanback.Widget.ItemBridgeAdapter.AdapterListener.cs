@@ -62,6 +62,20 @@ namespace Android.Support.V17.Leanback.Widget {
 				}
 			}
 
+			[Register ("onAddPresenter", "(Landroid/support/v17/leanback/widget/Presenter;I)V", "GetOnAddPresenter_Landroid_support_v17_leanback_widget_Presenter_IHandler")]
+			public virtual unsafe void OnAddPresenter (global::Android.Support.V17.Leanback.Widget.Presenter presenter, int type)
+			{
+				if (id_onAddPresenter_Landroid_support_v17_leanback_widget_Presenter_I == IntPtr.Zero)
+					id_onAddPresenter_Landroid_support_v17_leanback_widget_Presenter_I = JNIEnv.GetMethodID (class_ref, "onAddPresenter", "(Landroid/support/v17/leanback/widget/Presenter;I)V");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (presenter);
+				__args [1] = new JValue (type);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onAddPresenter_Landroid_support_v17_leanback_widget_Presenter_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onAddPresenter_Landroid_support_v17_leanback_widget_Presenter_I, __args);
+			}
+
 			static Delegate cb_onAddPresenter_Landroid_support_v17_leanback_widget_Presenter_I;
 #pragma warning disable 0169
 			/// <summary>
@@ -88,6 +102,19 @@ namespace Android.Support.V17.Leanback.Widget {
 #pragma warning restore 0169
 
 			static IntPtr id_onAddPresenter_Landroid_support_v17_leanback_widget_Presenter_I;
+			[Register ("onAttachedToWindow", "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$ViewHolder;)V", "GetOnAttachedToWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_Handler")]
+			public virtual unsafe void OnAttachedToWindow (global::Android.Support.V17.Leanback.Widget.ItemBridgeAdapter.ViewHolder viewHolder)
+			{
+				if (id_onAttachedToWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_ == IntPtr.Zero)
+					id_onAttachedToWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onAttachedToWindow", "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$ViewHolder;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (viewHolder);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onAttachedToWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onAttachedToWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_, __args);
+			}
+
 			static Delegate cb_onAttachedToWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_;
 #pragma warning disable 0169
 			static Delegate GetOnAttachedToWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_Handler ()
@@ -110,6 +137,19 @@ namespace Android.Support.V17.Leanback.Widget {
 #pragma warning restore 0169
 
 			static IntPtr id_onAttachedToWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_;
+			[Register ("onBind", "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$ViewHolder;)V", "GetOnBind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_Handler")]
+			public virtual unsafe void OnBind (global::Android.Support.V17.Leanback.Widget.ItemBridgeAdapter.ViewHolder viewHolder)
+			{
+				if (id_onBind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_ == IntPtr.Zero)
+					id_onBind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onBind", "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$ViewHolder;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (viewHolder);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onBind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onBind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_, __args);
+			}
+
 			static Delegate cb_onBind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_;
 #pragma warning disable 0169
 			static Delegate GetOnBind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_Handler ()
@@ -128,6 +168,19 @@ namespace Android.Support.V17.Leanback.Widget {
 #pragma warning restore 0169
 
 			static IntPtr id_onBind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_;
+			[Register ("onCreate", "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$ViewHolder;)V", "GetOnCreate_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_Handler")]
+			public virtual unsafe void OnCreate (global::Android.Support.V17.Leanback.Widget.ItemBridgeAdapter.ViewHolder viewHolder)
+			{
+				if (id_onCreate_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_ == IntPtr.Zero)
+					id_onCreate_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onCreate", "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$ViewHolder;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (viewHolder);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onCreate_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onCreate_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_, __args);
+			}
+
 			static Delegate cb_onCreate_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_;
 #pragma warning disable 0169
 			static Delegate GetOnCreate_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_Handler ()
@@ -146,6 +199,19 @@ namespace Android.Support.V17.Leanback.Widget {
 #pragma warning restore 0169
 
 			static IntPtr id_onCreate_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_;
+			[Register ("onDetachedFromWindow", "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$ViewHolder;)V", "GetOnDetachedFromWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_Handler")]
+			public virtual unsafe void OnDetachedFromWindow (global::Android.Support.V17.Leanback.Widget.ItemBridgeAdapter.ViewHolder viewHolder)
+			{
+				if (id_onDetachedFromWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_ == IntPtr.Zero)
+					id_onDetachedFromWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onDetachedFromWindow", "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$ViewHolder;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (viewHolder);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onDetachedFromWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onDetachedFromWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_, __args);
+			}
+
 			static Delegate cb_onDetachedFromWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_;
 #pragma warning disable 0169
 			static Delegate GetOnDetachedFromWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_Handler ()
@@ -164,6 +230,19 @@ namespace Android.Support.V17.Leanback.Widget {
 #pragma warning restore 0169
 
 			static IntPtr id_onDetachedFromWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_;
+			[Register ("onUnbind", "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$ViewHolder;)V", "GetOnUnbind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_Handler")]
+			public virtual unsafe void OnUnbind (global::Android.Support.V17.Leanback.Widget.ItemBridgeAdapter.ViewHolder viewHolder)
+			{
+				if (id_onUnbind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_ == IntPtr.Zero)
+					id_onUnbind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onUnbind", "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$ViewHolder;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (viewHolder);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onUnbind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onUnbind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_, __args);
+			}
+
 			static Delegate cb_onUnbind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_;
 #pragma warning disable 0169
 			static Delegate GetOnUnbind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_Handler ()

@@ -101,6 +101,18 @@ namespace Android.Support.V17.Leanback.Widget {
 #pragma warning restore 0169
 
 			static IntPtr id_getFacet_Ljava_lang_Class_;
+
+			[Register ("getFacet", "(Ljava/lang/Class;)Ljava/lang/Object;", "GetGetFacet_Ljava_lang_Class_Handler")]
+			public virtual unsafe global::Java.Lang.Object GetFacet (global::Java.Lang.Class facetClass)
+			{
+				if (id_getFacet_Ljava_lang_Class_ == IntPtr.Zero)
+					id_getFacet_Ljava_lang_Class_ = JNIEnv.GetMethodID (class_ref, "getFacet", "(Ljava/lang/Class;)Ljava/lang/Object;");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (facetClass);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getFacet_Ljava_lang_Class_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_getFacet_Ljava_lang_Class_, __args), JniHandleOwnership.TransferLocalRef);
+			}
 			static IntPtr id_getViewHolder;
 			/// <summary>
 			/// The empty connector means this method cannot be overridden from Java.

@@ -125,6 +125,27 @@ namespace Android.Support.V17.Leanback.Widget {
 			protected override global::System.Type ThresholdType {
 				get { return typeof (WrapperInvoker); }
 			}
+
+			[Register ("createWrapper", "(Landroid/view/View;)Landroid/view/View;", "GetCreateWrapper_Landroid_view_View_Handler")]
+			public override unsafe global::Android.Views.View CreateWrapper (global::Android.Views.View root)
+			{
+				if (id_createWrapper_Landroid_view_View_ == IntPtr.Zero)
+					id_createWrapper_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "createWrapper", "(Landroid/view/View;)Landroid/view/View;");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (root);
+				return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod (Handle, id_createWrapper_Landroid_view_View_, __args), JniHandleOwnership.TransferLocalRef);
+			}
+
+			[Register ("wrap", "(Landroid/view/View;Landroid/view/View;)V", "GetWrap_Landroid_view_View_Landroid_view_View_Handler")]
+			public override unsafe void Wrap (global::Android.Views.View wrapper, global::Android.Views.View wrapped)
+			{
+				if (id_wrap_Landroid_view_View_Landroid_view_View_ == IntPtr.Zero)
+					id_wrap_Landroid_view_View_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "wrap", "(Landroid/view/View;Landroid/view/View;)V");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (wrapper);
+				__args [1] = new JValue (wrapped);
+				JNIEnv.CallVoidMethod (Handle, id_wrap_Landroid_view_View_Landroid_view_View_, __args);
+			}
 		}
 
 	}

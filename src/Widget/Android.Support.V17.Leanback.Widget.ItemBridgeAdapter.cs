@@ -291,6 +291,18 @@ namespace Android.Support.V17.Leanback.Widget {
 #pragma warning restore 0169
 
 		static IntPtr id_getFacetProvider_I;
+
+		[Register ("getFacetProvider", "(I)Landroid/support/v17/leanback/widget/FacetProvider;", "GetGetFacetProvider_IHandler")]
+		public virtual unsafe global::Android.Support.V17.Leanback.Widget.IFacetProvider GetFacetProvider (int type)
+		{
+			if (id_getFacetProvider_I == IntPtr.Zero)
+				id_getFacetProvider_I = JNIEnv.GetMethodID (class_ref, "getFacetProvider", "(I)Landroid/support/v17/leanback/widget/FacetProvider;");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (type);
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.IFacetProvider> (JNIEnv.CallObjectMethod (Handle, id_getFacetProvider_I, __args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.IFacetProvider> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_getFacetProvider_I, __args), JniHandleOwnership.TransferLocalRef);
+		}
 		static Delegate cb_getWrapper;
 #pragma warning disable 0169
 		static Delegate GetGetWrapperHandler ()
@@ -309,6 +321,20 @@ namespace Android.Support.V17.Leanback.Widget {
 #pragma warning restore 0169
 
 		static IntPtr id_getWrapper;
+		[Register ("onAddPresenter", "(Landroid/support/v17/leanback/widget/Presenter;I)V", "GetOnAddPresenter_Landroid_support_v17_leanback_widget_Presenter_IHandler")]
+		protected virtual unsafe void OnAddPresenter (global::Android.Support.V17.Leanback.Widget.Presenter presenter, int type)
+		{
+			if (id_onAddPresenter_Landroid_support_v17_leanback_widget_Presenter_I == IntPtr.Zero)
+				id_onAddPresenter_Landroid_support_v17_leanback_widget_Presenter_I = JNIEnv.GetMethodID (class_ref, "onAddPresenter", "(Landroid/support/v17/leanback/widget/Presenter;I)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (presenter);
+			__args [1] = new JValue (type);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onAddPresenter_Landroid_support_v17_leanback_widget_Presenter_I, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onAddPresenter_Landroid_support_v17_leanback_widget_Presenter_I, __args);
+		}
+
 		static Delegate cb_onAddPresenter_Landroid_support_v17_leanback_widget_Presenter_I;
 #pragma warning disable 0169
 		static Delegate GetOnAddPresenter_Landroid_support_v17_leanback_widget_Presenter_IHandler ()
@@ -331,6 +357,19 @@ namespace Android.Support.V17.Leanback.Widget {
 #pragma warning restore 0169
 
 		static IntPtr id_onAddPresenter_Landroid_support_v17_leanback_widget_Presenter_I;
+		[Register ("onAttachedToWindow", "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$ViewHolder;)V", "GetOnAttachedToWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_Handler")]
+		protected virtual unsafe void OnAttachedToWindow (global::Android.Support.V17.Leanback.Widget.ItemBridgeAdapter.ViewHolder viewHolder)
+		{
+			if (id_onAttachedToWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_ == IntPtr.Zero)
+				id_onAttachedToWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onAttachedToWindow", "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$ViewHolder;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (viewHolder);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onAttachedToWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onAttachedToWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_, __args);
+		}
+
 		static Delegate cb_onAttachedToWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_;
 #pragma warning disable 0169
 		static Delegate GetOnAttachedToWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_Handler ()
@@ -349,6 +388,19 @@ namespace Android.Support.V17.Leanback.Widget {
 #pragma warning restore 0169
 
 		static IntPtr id_onAttachedToWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_;
+		[Register ("onBind", "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$ViewHolder;)V", "GetOnBind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_Handler")]
+		protected virtual unsafe void OnBind (global::Android.Support.V17.Leanback.Widget.ItemBridgeAdapter.ViewHolder viewHolder)
+		{
+			if (id_onBind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_ == IntPtr.Zero)
+				id_onBind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onBind", "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$ViewHolder;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (viewHolder);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onBind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onBind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_, __args);
+		}
+
 		static Delegate cb_onBind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_;
 #pragma warning disable 0169
 		static Delegate GetOnBind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_Handler ()
@@ -372,6 +424,19 @@ namespace Android.Support.V17.Leanback.Widget {
 		/// callbacks.
 		/// </summary>
 		static IntPtr id_onBindViewHolder_Landroid_support_v7_widget_RecyclerView_ViewHolder_I;
+		[Register ("onCreate", "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$ViewHolder;)V", "GetOnCreate_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_Handler")]
+		protected virtual unsafe void OnCreate (global::Android.Support.V17.Leanback.Widget.ItemBridgeAdapter.ViewHolder viewHolder)
+		{
+			if (id_onCreate_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_ == IntPtr.Zero)
+				id_onCreate_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onCreate", "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$ViewHolder;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (viewHolder);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onCreate_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onCreate_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_, __args);
+		}
+
 		static Delegate cb_onCreate_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_;
 #pragma warning disable 0169
 		static Delegate GetOnCreate_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_Handler ()
@@ -391,6 +456,19 @@ namespace Android.Support.V17.Leanback.Widget {
 
 		static IntPtr id_onCreate_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_;
 		static IntPtr id_onCreateViewHolder_Landroid_view_ViewGroup_I;
+		[Register ("onDetachedFromWindow", "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$ViewHolder;)V", "GetOnDetachedFromWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_Handler")]
+		protected virtual unsafe void OnDetachedFromWindow (global::Android.Support.V17.Leanback.Widget.ItemBridgeAdapter.ViewHolder viewHolder)
+		{
+			if (id_onDetachedFromWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_ == IntPtr.Zero)
+				id_onDetachedFromWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onDetachedFromWindow", "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$ViewHolder;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (viewHolder);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onDetachedFromWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onDetachedFromWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_, __args);
+		}
+
 		static Delegate cb_onDetachedFromWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_;
 #pragma warning disable 0169
 		static Delegate GetOnDetachedFromWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_Handler ()
@@ -409,6 +487,19 @@ namespace Android.Support.V17.Leanback.Widget {
 #pragma warning restore 0169
 
 		static IntPtr id_onDetachedFromWindow_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_;
+		[Register ("onUnbind", "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$ViewHolder;)V", "GetOnUnbind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_Handler")]
+		protected virtual unsafe void OnUnbind (global::Android.Support.V17.Leanback.Widget.ItemBridgeAdapter.ViewHolder viewHolder)
+		{
+			if (id_onUnbind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_ == IntPtr.Zero)
+				id_onUnbind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onUnbind", "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$ViewHolder;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (viewHolder);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onUnbind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onUnbind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_, __args);
+		}
+
 		static Delegate cb_onUnbind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_;
 #pragma warning disable 0169
 		static Delegate GetOnUnbind_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_ViewHolder_Handler ()
@@ -430,6 +521,19 @@ namespace Android.Support.V17.Leanback.Widget {
 		static IntPtr id_onViewAttachedToWindow_Landroid_support_v7_widget_RecyclerView_ViewHolder_;
 		static IntPtr id_onViewDetachedFromWindow_Landroid_support_v7_widget_RecyclerView_ViewHolder_;
 		static IntPtr id_onViewRecycled_Landroid_support_v7_widget_RecyclerView_ViewHolder_;
+		[Register ("setAdapter", "(Landroid/support/v17/leanback/widget/ObjectAdapter;)V", "GetSetAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_Handler")]
+		public virtual unsafe void SetAdapter (global::Android.Support.V17.Leanback.Widget.ObjectAdapter adapter)
+		{
+			if (id_setAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_ == IntPtr.Zero)
+				id_setAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_ = JNIEnv.GetMethodID (class_ref, "setAdapter", "(Landroid/support/v17/leanback/widget/ObjectAdapter;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (adapter);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_setAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_, __args);
+		}
+
 		static Delegate cb_setAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_;
 #pragma warning disable 0169
 		static Delegate GetSetAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_Handler ()
@@ -451,6 +555,19 @@ namespace Android.Support.V17.Leanback.Widget {
 #pragma warning restore 0169
 
 		static IntPtr id_setAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_;
+		[Register ("setAdapterListener", "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$AdapterListener;)V", "GetSetAdapterListener_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_AdapterListener_Handler")]
+		public virtual unsafe void SetAdapterListener (global::Android.Support.V17.Leanback.Widget.ItemBridgeAdapter.AdapterListener listener)
+		{
+			if (id_setAdapterListener_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_AdapterListener_ == IntPtr.Zero)
+				id_setAdapterListener_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_AdapterListener_ = JNIEnv.GetMethodID (class_ref, "setAdapterListener", "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$AdapterListener;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (listener);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setAdapterListener_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_AdapterListener_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_setAdapterListener_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_AdapterListener_, __args);
+		}
+
 		static Delegate cb_setAdapterListener_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_AdapterListener_;
 #pragma warning disable 0169
 		static Delegate GetSetAdapterListener_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_AdapterListener_Handler ()
@@ -469,6 +586,19 @@ namespace Android.Support.V17.Leanback.Widget {
 #pragma warning restore 0169
 
 		static IntPtr id_setAdapterListener_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_AdapterListener_;
+		[Register ("setWrapper", "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$Wrapper;)V", "GetSetWrapper_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_Wrapper_Handler")]
+		public virtual unsafe void SetWrapper (global::Android.Support.V17.Leanback.Widget.ItemBridgeAdapter.Wrapper wrapper)
+		{
+			if (id_setWrapper_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_Wrapper_ == IntPtr.Zero)
+				id_setWrapper_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_Wrapper_ = JNIEnv.GetMethodID (class_ref, "setWrapper", "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$Wrapper;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (wrapper);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setWrapper_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_Wrapper_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_setWrapper_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_Wrapper_, __args);
+		}
+
 		static Delegate cb_setWrapper_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_Wrapper_;
 #pragma warning disable 0169
 		static Delegate GetSetWrapper_Landroid_support_v17_leanback_widget_ItemBridgeAdapter_Wrapper_Handler ()

@@ -281,6 +281,57 @@ namespace Android.Support.V17.Leanback.Widget
 			__this.SetOnClickListener (holder, listener);
 		}
 
+
+		[Register ("onViewAttachedToWindow", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;)V", "GetOnViewAttachedToWindow_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Handler")]
+		public virtual unsafe void OnViewAttachedToWindow (global::Android.Support.V17.Leanback.Widget.Presenter.ViewHolder holder)
+		{
+			if (id_onViewAttachedToWindow_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_ == IntPtr.Zero)
+				id_onViewAttachedToWindow_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onViewAttachedToWindow", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (holder);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onViewAttachedToWindow_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onViewAttachedToWindow_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_, __args);
+		}
+
+		[Register ("onViewDetachedFromWindow", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;)V", "GetOnViewDetachedFromWindow_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Handler")]
+		public virtual unsafe void OnViewDetachedFromWindow (global::Android.Support.V17.Leanback.Widget.Presenter.ViewHolder holder)
+		{
+			if (id_onViewDetachedFromWindow_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_ == IntPtr.Zero)
+				id_onViewDetachedFromWindow_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onViewDetachedFromWindow", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (holder);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onViewDetachedFromWindow_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onViewDetachedFromWindow_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_, __args);
+		}
+
+		[Register ("setOnClickListener", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;Landroid/view/View$OnClickListener;)V", "GetSetOnClickListener_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Landroid_view_View_OnClickListener_Handler")]
+		public virtual unsafe void SetOnClickListener (global::Android.Support.V17.Leanback.Widget.Presenter.ViewHolder holder, global::Android.Views.View.IOnClickListener listener)
+		{
+			if (id_setOnClickListener_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Landroid_view_View_OnClickListener_ == IntPtr.Zero)
+				id_setOnClickListener_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Landroid_view_View_OnClickListener_ = JNIEnv.GetMethodID (class_ref, "setOnClickListener", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;Landroid/view/View$OnClickListener;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (holder);
+			__args [1] = new JValue (listener);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setOnClickListener_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Landroid_view_View_OnClickListener_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_setOnClickListener_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Landroid_view_View_OnClickListener_, __args);
+		}
+
+		[Register ("getFacet", "(Ljava/lang/Class;)Ljava/lang/Object;", "")]
+		public unsafe global::Java.Lang.Object GetFacet (global::Java.Lang.Class facetClass)
+		{
+			if (id_getFacet_Ljava_lang_Class_ == IntPtr.Zero)
+				id_getFacet_Ljava_lang_Class_ = JNIEnv.GetMethodID (class_ref, "getFacet", "(Ljava/lang/Class;)Ljava/lang/Object;");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (facetClass);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getFacet_Ljava_lang_Class_, __args), JniHandleOwnership.TransferLocalRef);
+		}
+
 		// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v17.leanback.widget']/class[@name='Presenter']/inner-class[@name='ViewHolder']"
 		[global::Android.Runtime.Register ("android/support/v17/leanback/widget/Presenter$ViewHolder", DoNotGenerateAcw=true)]
 		public partial class ViewHolder : Java.Lang.Object, IFacetProvider {
@@ -326,6 +377,39 @@ namespace Android.Support.V17.Leanback.Widget
 			/// javaReference.
 			/// </summary>
 			protected ViewHolder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+			[Register (".ctor", "(Landroid/view/View;)V", "")]
+			public unsafe ViewHolder (global::Android.Views.View view)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (view);
+				if (GetType () != typeof (ViewHolder)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/view/View;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/view/View;)V", __args);
+					return;
+				}
+				if (id_ctor_Landroid_view_View_ == IntPtr.Zero)
+					id_ctor_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/view/View;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_view_View_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_view_View_, __args);
+			}
+
+			[Register ("getFacet", "(Ljava/lang/Class;)Ljava/lang/Object;", "")]
+			public unsafe global::Java.Lang.Object GetFacet (global::Java.Lang.Class facetClass)
+			{
+				if (id_getFacet_Ljava_lang_Class_ == IntPtr.Zero)
+					id_getFacet_Ljava_lang_Class_ = JNIEnv.GetMethodID (class_ref, "getFacet", "(Ljava/lang/Class;)Ljava/lang/Object;");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (facetClass);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getFacet_Ljava_lang_Class_, __args), JniHandleOwnership.TransferLocalRef);
+			}
 
 			/// <summary>
 			/// Resolves the nested ViewHolder class, storing its handle in this type's own
@@ -379,6 +463,19 @@ namespace Android.Support.V17.Leanback.Widget
 			/// Wraps an existing Java ViewHolderTask without creating a new Java object.
 			/// </summary>
 			protected ViewHolderTask (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+			[Register ("run", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;)V", "GetRun_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Handler")]
+			public virtual unsafe void Run (global::Android.Support.V17.Leanback.Widget.Presenter.ViewHolder holder)
+			{
+				if (id_run_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_ == IntPtr.Zero)
+					id_run_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "run", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (holder);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_run_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_run_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_, __args);
+			}
 
 			static IntPtr id_ctor;
 			[Register (".ctor", "()V", "")]
@@ -462,6 +559,37 @@ namespace Android.Support.V17.Leanback.Widget
 		/// </summary>
 		protected override global::System.Type ThresholdType {
 			get { return typeof (PresenterInvoker); }
+		}
+
+		[Register ("onBindViewHolder", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;Ljava/lang/Object;)V", "GetOnBindViewHolder_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Ljava_lang_Object_Handler")]
+		public override unsafe void OnBindViewHolder (global::Android.Support.V17.Leanback.Widget.Presenter.ViewHolder viewHolder, global::Java.Lang.Object item)
+		{
+			if (id_onBindViewHolder_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Ljava_lang_Object_ == IntPtr.Zero)
+				id_onBindViewHolder_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onBindViewHolder", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;Ljava/lang/Object;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (viewHolder);
+			__args [1] = new JValue (item);
+			JNIEnv.CallVoidMethod (Handle, id_onBindViewHolder_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Ljava_lang_Object_, __args);
+		}
+
+		[Register ("onCreateViewHolder", "(Landroid/view/ViewGroup;)Landroid/support/v17/leanback/widget/Presenter$ViewHolder;", "GetOnCreateViewHolder_Landroid_view_ViewGroup_Handler")]
+		public override unsafe global::Android.Support.V17.Leanback.Widget.Presenter.ViewHolder OnCreateViewHolder (global::Android.Views.ViewGroup parent)
+		{
+			if (id_onCreateViewHolder_Landroid_view_ViewGroup_ == IntPtr.Zero)
+				id_onCreateViewHolder_Landroid_view_ViewGroup_ = JNIEnv.GetMethodID (class_ref, "onCreateViewHolder", "(Landroid/view/ViewGroup;)Landroid/support/v17/leanback/widget/Presenter$ViewHolder;");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (parent);
+			return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.Presenter.ViewHolder> (JNIEnv.CallObjectMethod (Handle, id_onCreateViewHolder_Landroid_view_ViewGroup_, __args), JniHandleOwnership.TransferLocalRef);
+		}
+
+		[Register ("onUnbindViewHolder", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;)V", "GetOnUnbindViewHolder_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Handler")]
+		public override unsafe void OnUnbindViewHolder (global::Android.Support.V17.Leanback.Widget.Presenter.ViewHolder viewHolder)
+		{
+			if (id_onUnbindViewHolder_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_ == IntPtr.Zero)
+				id_onUnbindViewHolder_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onUnbindViewHolder", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (viewHolder);
+			JNIEnv.CallVoidMethod (Handle, id_onUnbindViewHolder_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_, __args);
 		}
 	}
 }

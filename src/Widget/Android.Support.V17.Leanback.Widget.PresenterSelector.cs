@@ -197,6 +197,16 @@ namespace Android.Support.V17.Leanback.Widget
 		/// </summary>
 		public PresenterSelectorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
+		[Register ("getPresenter", "(Ljava/lang/Object;)Landroid/support/v17/leanback/widget/Presenter;", "GetGetPresenter_Ljava_lang_Object_Handler")]
+		public override unsafe global::Android.Support.V17.Leanback.Widget.Presenter GetPresenter (global::Java.Lang.Object item)
+		{
+			if (id_getPresenter_Ljava_lang_Object_ == IntPtr.Zero)
+				id_getPresenter_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "getPresenter", "(Ljava/lang/Object;)Landroid/support/v17/leanback/widget/Presenter;");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (item);
+			return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.Presenter> (JNIEnv.CallObjectMethod (Handle, id_getPresenter_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+		}
+
 		/// <summary>
 		/// Returning the invoker type makes GetType() equal ThresholdType, so GetPresenters on an
 		/// invoker takes the virtual-call path.

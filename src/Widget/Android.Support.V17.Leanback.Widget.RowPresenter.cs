@@ -253,6 +253,20 @@ public abstract partial class RowPresenter : Presenter
 		return __ret;
 	}
 
+	[Register ("dispatchItemSelectedListener", "(Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;Z)V", "GetDispatchItemSelectedListener_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_ZHandler")]
+	protected virtual unsafe void DispatchItemSelectedListener (RowPresenter.ViewHolder vh, bool selected)
+	{
+		if (id_dispatchItemSelectedListener_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Z == IntPtr.Zero)
+			id_dispatchItemSelectedListener_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Z = JNIEnv.GetMethodID (class_ref, "dispatchItemSelectedListener", "(Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;Z)V");
+		JValue* __args = stackalloc JValue [2];
+		__args [0] = new JValue (vh);
+		__args [1] = new JValue (selected);
+		if (GetType () == ThresholdType)
+			JNIEnv.CallVoidMethod (Handle, id_dispatchItemSelectedListener_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Z, __args);
+		else
+			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_dispatchItemSelectedListener_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Z, __args);
+	}
+
 	private static Delegate GetDispatchItemSelectedListener_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_ZHandler ()
 	{
 		if (cb_dispatchItemSelectedListener_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Z == null)
@@ -268,6 +282,20 @@ public abstract partial class RowPresenter : Presenter
 		RowPresenter __this = global::Java.Lang.Object.GetObject<RowPresenter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 		RowPresenter.ViewHolder vh = global::Java.Lang.Object.GetObject<RowPresenter.ViewHolder> (native_vh, JniHandleOwnership.DoNotTransfer);
 		__this.DispatchItemSelectedListener (vh, selected);
+	}
+
+	[Register ("freeze", "(Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;Z)V", "GetFreeze_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_ZHandler")]
+	public virtual unsafe void Freeze (RowPresenter.ViewHolder holder, bool freeze)
+	{
+		if (id_freeze_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Z == IntPtr.Zero)
+			id_freeze_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Z = JNIEnv.GetMethodID (class_ref, "freeze", "(Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;Z)V");
+		JValue* __args = stackalloc JValue [2];
+		__args [0] = new JValue (holder);
+		__args [1] = new JValue (freeze);
+		if (GetType () == ThresholdType)
+			JNIEnv.CallVoidMethod (Handle, id_freeze_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Z, __args);
+		else
+			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_freeze_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Z, __args);
 	}
 
 	private static Delegate GetFreeze_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_ZHandler ()
@@ -286,6 +314,19 @@ public abstract partial class RowPresenter : Presenter
 		__this.Freeze (holder, freeze);
 	}
 
+	[Register ("initializeRowViewHolder", "(Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;)V", "GetInitializeRowViewHolder_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Handler")]
+	protected virtual unsafe void InitializeRowViewHolder (RowPresenter.ViewHolder vh)
+	{
+		if (id_initializeRowViewHolder_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_ == IntPtr.Zero)
+			id_initializeRowViewHolder_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "initializeRowViewHolder", "(Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;)V");
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (vh);
+		if (GetType () == ThresholdType)
+			JNIEnv.CallVoidMethod (Handle, id_initializeRowViewHolder_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_, __args);
+		else
+			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_initializeRowViewHolder_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_, __args);
+	}
+
 	private static Delegate GetInitializeRowViewHolder_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Handler ()
 	{
 		if (cb_initializeRowViewHolder_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_ == null)
@@ -297,6 +338,20 @@ public abstract partial class RowPresenter : Presenter
 		RowPresenter __this = global::Java.Lang.Object.GetObject<RowPresenter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 		RowPresenter.ViewHolder vh = global::Java.Lang.Object.GetObject<RowPresenter.ViewHolder> (native_vh, JniHandleOwnership.DoNotTransfer);
 		__this.InitializeRowViewHolder (vh);
+	}
+
+	[Register ("onBindRowViewHolder", "(Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;Ljava/lang/Object;)V", "GetOnBindRowViewHolder_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Ljava_lang_Object_Handler")]
+	protected virtual unsafe void OnBindRowViewHolder (RowPresenter.ViewHolder vh, global::Java.Lang.Object item)
+	{
+		if (id_onBindRowViewHolder_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Ljava_lang_Object_ == IntPtr.Zero)
+			id_onBindRowViewHolder_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onBindRowViewHolder", "(Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;Ljava/lang/Object;)V");
+		JValue* __args = stackalloc JValue [2];
+		__args [0] = new JValue (vh);
+		__args [1] = new JValue (item);
+		if (GetType () == ThresholdType)
+			JNIEnv.CallVoidMethod (Handle, id_onBindRowViewHolder_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Ljava_lang_Object_, __args);
+		else
+			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onBindRowViewHolder_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Ljava_lang_Object_, __args);
 	}
 
 	private static Delegate GetOnBindRowViewHolder_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Ljava_lang_Object_Handler ()
@@ -317,6 +372,19 @@ public abstract partial class RowPresenter : Presenter
 		__this.OnBindRowViewHolder (vh, item);
 	}
 
+	[Register ("onRowViewAttachedToWindow", "(Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;)V", "GetOnRowViewAttachedToWindow_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Handler")]
+	protected virtual unsafe void OnRowViewAttachedToWindow (RowPresenter.ViewHolder vh)
+	{
+		if (id_onRowViewAttachedToWindow_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_ == IntPtr.Zero)
+			id_onRowViewAttachedToWindow_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onRowViewAttachedToWindow", "(Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;)V");
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (vh);
+		if (GetType () == ThresholdType)
+			JNIEnv.CallVoidMethod (Handle, id_onRowViewAttachedToWindow_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_, __args);
+		else
+			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onRowViewAttachedToWindow_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_, __args);
+	}
+
 	private static Delegate GetOnRowViewAttachedToWindow_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Handler ()
 	{
 		if (cb_onRowViewAttachedToWindow_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_ == null)
@@ -334,6 +402,19 @@ public abstract partial class RowPresenter : Presenter
 		__this.OnRowViewAttachedToWindow (vh);
 	}
 
+	[Register ("onRowViewDetachedFromWindow", "(Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;)V", "GetOnRowViewDetachedFromWindow_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Handler")]
+	protected virtual unsafe void OnRowViewDetachedFromWindow (RowPresenter.ViewHolder vh)
+	{
+		if (id_onRowViewDetachedFromWindow_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_ == IntPtr.Zero)
+			id_onRowViewDetachedFromWindow_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onRowViewDetachedFromWindow", "(Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;)V");
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (vh);
+		if (GetType () == ThresholdType)
+			JNIEnv.CallVoidMethod (Handle, id_onRowViewDetachedFromWindow_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_, __args);
+		else
+			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onRowViewDetachedFromWindow_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_, __args);
+	}
+
 	private static Delegate GetOnRowViewDetachedFromWindow_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Handler ()
 	{
 		if (cb_onRowViewDetachedFromWindow_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_ == null)
@@ -345,6 +426,20 @@ public abstract partial class RowPresenter : Presenter
 		RowPresenter __this = global::Java.Lang.Object.GetObject<RowPresenter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 		RowPresenter.ViewHolder vh = global::Java.Lang.Object.GetObject<RowPresenter.ViewHolder> (native_vh, JniHandleOwnership.DoNotTransfer);
 		__this.OnRowViewDetachedFromWindow (vh);
+	}
+
+	[Register ("onRowViewExpanded", "(Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;Z)V", "GetOnRowViewExpanded_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_ZHandler")]
+	protected virtual unsafe void OnRowViewExpanded (RowPresenter.ViewHolder vh, bool expanded)
+	{
+		if (id_onRowViewExpanded_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Z == IntPtr.Zero)
+			id_onRowViewExpanded_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Z = JNIEnv.GetMethodID (class_ref, "onRowViewExpanded", "(Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;Z)V");
+		JValue* __args = stackalloc JValue [2];
+		__args [0] = new JValue (vh);
+		__args [1] = new JValue (expanded);
+		if (GetType () == ThresholdType)
+			JNIEnv.CallVoidMethod (Handle, id_onRowViewExpanded_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Z, __args);
+		else
+			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onRowViewExpanded_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Z, __args);
 	}
 
 	private static Delegate GetOnRowViewExpanded_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_ZHandler ()
@@ -360,6 +455,20 @@ public abstract partial class RowPresenter : Presenter
 		__this.OnRowViewExpanded (vh, expanded);
 	}
 
+	[Register ("onRowViewSelected", "(Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;Z)V", "GetOnRowViewSelected_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_ZHandler")]
+	protected virtual unsafe void OnRowViewSelected (RowPresenter.ViewHolder vh, bool selected)
+	{
+		if (id_onRowViewSelected_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Z == IntPtr.Zero)
+			id_onRowViewSelected_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Z = JNIEnv.GetMethodID (class_ref, "onRowViewSelected", "(Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;Z)V");
+		JValue* __args = stackalloc JValue [2];
+		__args [0] = new JValue (vh);
+		__args [1] = new JValue (selected);
+		if (GetType () == ThresholdType)
+			JNIEnv.CallVoidMethod (Handle, id_onRowViewSelected_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Z, __args);
+		else
+			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onRowViewSelected_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Z, __args);
+	}
+
 	private static Delegate GetOnRowViewSelected_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_ZHandler ()
 	{
 		if (cb_onRowViewSelected_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Z == null)
@@ -371,6 +480,19 @@ public abstract partial class RowPresenter : Presenter
 		RowPresenter __this = global::Java.Lang.Object.GetObject<RowPresenter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 		RowPresenter.ViewHolder vh = global::Java.Lang.Object.GetObject<RowPresenter.ViewHolder> (native_vh, JniHandleOwnership.DoNotTransfer);
 		__this.OnRowViewSelected (vh, selected);
+	}
+
+	[Register ("onSelectLevelChanged", "(Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;)V", "GetOnSelectLevelChanged_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Handler")]
+	protected virtual unsafe void OnSelectLevelChanged (RowPresenter.ViewHolder vh)
+	{
+		if (id_onSelectLevelChanged_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_ == IntPtr.Zero)
+			id_onSelectLevelChanged_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onSelectLevelChanged", "(Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;)V");
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (vh);
+		if (GetType () == ThresholdType)
+			JNIEnv.CallVoidMethod (Handle, id_onSelectLevelChanged_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_, __args);
+		else
+			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onSelectLevelChanged_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_, __args);
 	}
 
 	private static Delegate GetOnSelectLevelChanged_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Handler ()
@@ -390,6 +512,19 @@ public abstract partial class RowPresenter : Presenter
 		__this.OnSelectLevelChanged (vh);
 	}
 
+	[Register ("onUnbindRowViewHolder", "(Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;)V", "GetOnUnbindRowViewHolder_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Handler")]
+	protected virtual unsafe void OnUnbindRowViewHolder (RowPresenter.ViewHolder vh)
+	{
+		if (id_onUnbindRowViewHolder_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_ == IntPtr.Zero)
+			id_onUnbindRowViewHolder_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onUnbindRowViewHolder", "(Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;)V");
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (vh);
+		if (GetType () == ThresholdType)
+			JNIEnv.CallVoidMethod (Handle, id_onUnbindRowViewHolder_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_, __args);
+		else
+			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onUnbindRowViewHolder_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_, __args);
+	}
+
 	private static Delegate GetOnUnbindRowViewHolder_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Handler ()
 	{
 		if (cb_onUnbindRowViewHolder_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_ == null)
@@ -401,6 +536,20 @@ public abstract partial class RowPresenter : Presenter
 		RowPresenter __this = global::Java.Lang.Object.GetObject<RowPresenter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 		RowPresenter.ViewHolder vh = global::Java.Lang.Object.GetObject<RowPresenter.ViewHolder> (native_vh, JniHandleOwnership.DoNotTransfer);
 		__this.OnUnbindRowViewHolder (vh);
+	}
+
+	[Register ("setEntranceTransitionState", "(Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;Z)V", "GetSetEntranceTransitionState_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_ZHandler")]
+	public virtual unsafe void SetEntranceTransitionState (RowPresenter.ViewHolder holder, bool afterEntrance)
+	{
+		if (id_setEntranceTransitionState_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Z == IntPtr.Zero)
+			id_setEntranceTransitionState_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Z = JNIEnv.GetMethodID (class_ref, "setEntranceTransitionState", "(Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;Z)V");
+		JValue* __args = stackalloc JValue [2];
+		__args [0] = new JValue (holder);
+		__args [1] = new JValue (afterEntrance);
+		if (GetType () == ThresholdType)
+			JNIEnv.CallVoidMethod (Handle, id_setEntranceTransitionState_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Z, __args);
+		else
+			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_setEntranceTransitionState_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Z, __args);
 	}
 
 	private static Delegate GetSetEntranceTransitionState_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_ZHandler ()

@@ -95,6 +95,15 @@ namespace Android.Support.V17.Leanback.Widget {
 
 		IntPtr id_run_Landroid_support_v7_widget_RecyclerView_ViewHolder_;
 
+		public unsafe void Run (global::Android.Support.V7.Widget.RecyclerView.ViewHolder rvh)
+		{
+			if (id_run_Landroid_support_v7_widget_RecyclerView_ViewHolder_ == IntPtr.Zero)
+				id_run_Landroid_support_v7_widget_RecyclerView_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "run", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (rvh);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_run_Landroid_support_v7_widget_RecyclerView_ViewHolder_, __args);
+		}
+
 	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='android.support.v17.leanback.widget']/interface[@name='SpeechRecognitionCallback']"

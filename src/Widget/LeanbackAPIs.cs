@@ -89,6 +89,18 @@ namespace Android.Support.V17.Leanback.Widget {
 		static Delegate cb_onChildLaidOut_Landroid_view_ViewGroup_Landroid_view_View_IJ;
 		IntPtr id_onChildLaidOut_Landroid_view_ViewGroup_Landroid_view_View_IJ;
 
+		public unsafe void OnChildLaidOut (global::Android.Views.ViewGroup parent, global::Android.Views.View view, int position, long id)
+		{
+			if (id_onChildLaidOut_Landroid_view_ViewGroup_Landroid_view_View_IJ == IntPtr.Zero)
+				id_onChildLaidOut_Landroid_view_ViewGroup_Landroid_view_View_IJ = JNIEnv.GetMethodID (class_ref, "onChildLaidOut", "(Landroid/view/ViewGroup;Landroid/view/View;IJ)V");
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue (parent);
+			__args [1] = new JValue (view);
+			__args [2] = new JValue (position);
+			__args [3] = new JValue (id);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onChildLaidOut_Landroid_view_ViewGroup_Landroid_view_View_IJ, __args);
+		}
+
 		/// <summary>
 		/// Builds the delegate on first request and returns the cached one afterwards. The cast
 		/// fixes the native shape: JNI env, Java this, parent, view, int position and long id.
@@ -280,6 +292,18 @@ namespace Android.Support.V17.Leanback.Widget {
 		static Delegate cb_onChildSelected_Landroid_view_ViewGroup_Landroid_view_View_IJ;
 		IntPtr id_onChildSelected_Landroid_view_ViewGroup_Landroid_view_View_IJ;
 
+		public unsafe void OnChildSelected (global::Android.Views.ViewGroup parent, global::Android.Views.View view, int position, long id)
+		{
+			if (id_onChildSelected_Landroid_view_ViewGroup_Landroid_view_View_IJ == IntPtr.Zero)
+				id_onChildSelected_Landroid_view_ViewGroup_Landroid_view_View_IJ = JNIEnv.GetMethodID (class_ref, "onChildSelected", "(Landroid/view/ViewGroup;Landroid/view/View;IJ)V");
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue (parent);
+			__args [1] = new JValue (view);
+			__args [2] = new JValue (position);
+			__args [3] = new JValue (id);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onChildSelected_Landroid_view_ViewGroup_Landroid_view_View_IJ, __args);
+		}
+
 		/// <summary>
 		/// The delegate has the same six-parameter native shape as the laid-out callback, since
 		/// both Java methods take a parent, a view, an int and a long.
@@ -454,6 +478,18 @@ namespace Android.Support.V17.Leanback.Widget {
 		/// </summary>
 		static Delegate cb_onItemClicked_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Ljava_lang_Object_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Landroid_support_v17_leanback_widget_Row_;
 		IntPtr id_onItemClicked_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Ljava_lang_Object_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Landroid_support_v17_leanback_widget_Row_;
+
+		public unsafe void OnItemClicked (global::Android.Support.V17.Leanback.Widget.Presenter.ViewHolder itemViewHolder, global::Java.Lang.Object item, global::Android.Support.V17.Leanback.Widget.RowPresenter.ViewHolder rowViewHolder, global::Android.Support.V17.Leanback.Widget.Row row)
+		{
+			if (id_onItemClicked_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Ljava_lang_Object_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Landroid_support_v17_leanback_widget_Row_ == IntPtr.Zero)
+				id_onItemClicked_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Ljava_lang_Object_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Landroid_support_v17_leanback_widget_Row_ = JNIEnv.GetMethodID (class_ref, "onItemClicked", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;Ljava/lang/Object;Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;Landroid/support/v17/leanback/widget/Row;)V");
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue (itemViewHolder);
+			__args [1] = new JValue (item);
+			__args [2] = new JValue (rowViewHolder);
+			__args [3] = new JValue (row);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onItemClicked_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Ljava_lang_Object_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Landroid_support_v17_leanback_widget_Row_, __args);
+		}
 
 		/// <summary>
 		/// All six native parameters are IntPtr here. Both view holders, the item and the row
@@ -631,6 +667,18 @@ namespace Android.Support.V17.Leanback.Widget {
 		/// </summary>
 		static Delegate cb_onItemSelected_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Ljava_lang_Object_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Landroid_support_v17_leanback_widget_Row_;
 		IntPtr id_onItemSelected_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Ljava_lang_Object_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Landroid_support_v17_leanback_widget_Row_;
+
+		public unsafe void OnItemSelected (global::Android.Support.V17.Leanback.Widget.Presenter.ViewHolder itemViewHolder, global::Java.Lang.Object item, global::Android.Support.V17.Leanback.Widget.RowPresenter.ViewHolder rowViewHolder, global::Android.Support.V17.Leanback.Widget.Row row)
+		{
+			if (id_onItemSelected_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Ljava_lang_Object_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Landroid_support_v17_leanback_widget_Row_ == IntPtr.Zero)
+				id_onItemSelected_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Ljava_lang_Object_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Landroid_support_v17_leanback_widget_Row_ = JNIEnv.GetMethodID (class_ref, "onItemSelected", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;Ljava/lang/Object;Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;Landroid/support/v17/leanback/widget/Row;)V");
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue (itemViewHolder);
+			__args [1] = new JValue (item);
+			__args [2] = new JValue (rowViewHolder);
+			__args [3] = new JValue (row);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onItemSelected_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Ljava_lang_Object_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_Landroid_support_v17_leanback_widget_Row_, __args);
+		}
 
 		/// <summary>
 		/// Uses the same all-IntPtr shape as the click callback, because both Java methods take the

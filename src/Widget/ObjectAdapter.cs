@@ -157,6 +157,19 @@ namespace Android.Support.V17.Leanback.Widget {
 		}
 #pragma warning restore 0169
 
+		[Register ("getId", "(I)J", "GetGetId_IHandler")]
+		public virtual unsafe long GetId (int position)
+		{
+			if (id_getId_I == IntPtr.Zero)
+				id_getId_I = JNIEnv.GetMethodID (class_ref, "getId", "(I)J");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (position);
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallLongMethod (Handle, id_getId_I, __args);
+			else
+				return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, id_getId_I, __args);
+		}
+
 #pragma warning disable 0169
 		static Delegate GetGetId_IHandler ()
 		{
@@ -441,6 +454,20 @@ namespace Android.Support.V17.Leanback.Widget {
 				}
 			}
 
+			[Register ("onItemRangeChanged", "(II)V", "GetOnItemRangeChanged_IIHandler")]
+			public virtual unsafe void OnItemRangeChanged (int positionStart, int itemCount)
+			{
+				if (id_onItemRangeChanged_II == IntPtr.Zero)
+					id_onItemRangeChanged_II = JNIEnv.GetMethodID (class_ref, "onItemRangeChanged", "(II)V");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (positionStart);
+				__args [1] = new JValue (itemCount);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onItemRangeChanged_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onItemRangeChanged_II, __args);
+			}
+
 #pragma warning disable 0169
 			static Delegate GetOnItemRangeChanged_IIHandler ()
 			{
@@ -460,6 +487,20 @@ namespace Android.Support.V17.Leanback.Widget {
 			}
 #pragma warning restore 0169
 
+			[Register ("onItemRangeInserted", "(II)V", "GetOnItemRangeInserted_IIHandler")]
+			public virtual unsafe void OnItemRangeInserted (int positionStart, int itemCount)
+			{
+				if (id_onItemRangeInserted_II == IntPtr.Zero)
+					id_onItemRangeInserted_II = JNIEnv.GetMethodID (class_ref, "onItemRangeInserted", "(II)V");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (positionStart);
+				__args [1] = new JValue (itemCount);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onItemRangeInserted_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onItemRangeInserted_II, __args);
+			}
+
 #pragma warning disable 0169
 			static Delegate GetOnItemRangeInserted_IIHandler ()
 			{
@@ -478,6 +519,20 @@ namespace Android.Support.V17.Leanback.Widget {
 				__this.OnItemRangeInserted (positionStart, itemCount);
 			}
 #pragma warning restore 0169
+
+			[Register ("onItemRangeRemoved", "(II)V", "GetOnItemRangeRemoved_IIHandler")]
+			public virtual unsafe void OnItemRangeRemoved (int positionStart, int itemCount)
+			{
+				if (id_onItemRangeRemoved_II == IntPtr.Zero)
+					id_onItemRangeRemoved_II = JNIEnv.GetMethodID (class_ref, "onItemRangeRemoved", "(II)V");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (positionStart);
+				__args [1] = new JValue (itemCount);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onItemRangeRemoved_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onItemRangeRemoved_II, __args);
+			}
 
 #pragma warning disable 0169
 			static Delegate GetOnItemRangeRemoved_IIHandler ()
@@ -527,6 +582,16 @@ namespace Android.Support.V17.Leanback.Widget {
 		static IntPtr id_size;
 
 		public ObjectAdapterInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		[global::Android.Runtime.Register ("get", "(I)Ljava/lang/Object;", "GetGet_IHandler")]
+		public override unsafe global::Java.Lang.Object Get (int index)
+		{
+			if (id_get_I == IntPtr.Zero)
+				id_get_I = JNIEnv.GetMethodID (class_ref, "get", "(I)Ljava/lang/Object;");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (index);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_get_I, __args), JniHandleOwnership.TransferLocalRef);
+		}
 
 		protected override global::System.Type ThresholdType {
 			get { return typeof (ObjectAdapterInvoker); }
