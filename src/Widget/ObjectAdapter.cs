@@ -130,6 +130,60 @@ namespace Android.Support.V17.Leanback.Widget {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setPresenterSelector", "(Landroid/support/v17/leanback/widget/PresenterSelector;)V", "")]
+			set {
+				if (setPresenterSelector_Landroid_support_v17_leanback_widget_PresenterSelector_method == IntPtr.Zero)
+					setPresenterSelector_Landroid_support_v17_leanback_widget_PresenterSelector_method = JNIEnv.GetMethodID (class_ref, "setPresenterSelector", "(Landroid/support/v17/leanback/widget/PresenterSelector;)V");
+				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, setPresenterSelector_Landroid_support_v17_leanback_widget_PresenterSelector_method, new JValue (value));
+			}
+		}
+
+		[global::Android.Runtime.Register ("getPresenter", "(Ljava/lang/Object;)Landroid/support/v17/leanback/widget/Presenter;", "")]
+		public global::Android.Support.V17.Leanback.Widget.Presenter GetPresenter (global::Java.Lang.Object item)
+		{
+			if (getPresenter_Ljava_lang_Object_ == IntPtr.Zero)
+				getPresenter_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "getPresenter", "(Ljava/lang/Object;)Landroid/support/v17/leanback/widget/Presenter;");
+			return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.Presenter> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, getPresenter_Ljava_lang_Object_, new JValue (item)), JniHandleOwnership.TransferLocalRef);
+		}
+
+		[global::Android.Runtime.Register ("registerObserver", "(Landroid/support/v17/leanback/widget/ObjectAdapter$DataObserver;)V", "")]
+		public void RegisterObserver (global::Android.Support.V17.Leanback.Widget.ObjectAdapter.DataObserver observer)
+		{
+			if (registerObserver_Landroid_support_v17_leanback_widget_ObjectAdapter_DataObserver_method == IntPtr.Zero)
+				registerObserver_Landroid_support_v17_leanback_widget_ObjectAdapter_DataObserver_method = JNIEnv.GetMethodID (class_ref, "registerObserver", "(Landroid/support/v17/leanback/widget/ObjectAdapter$DataObserver;)V");
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, registerObserver_Landroid_support_v17_leanback_widget_ObjectAdapter_DataObserver_method, new JValue (observer));
+		}
+
+		[global::Android.Runtime.Register ("unregisterObserver", "(Landroid/support/v17/leanback/widget/ObjectAdapter$DataObserver;)V", "")]
+		public void UnregisterObserver (global::Android.Support.V17.Leanback.Widget.ObjectAdapter.DataObserver observer)
+		{
+			if (unregisterObserver_Landroid_support_v17_leanback_widget_ObjectAdapter_DataObserver_method == IntPtr.Zero)
+				unregisterObserver_Landroid_support_v17_leanback_widget_ObjectAdapter_DataObserver_method = JNIEnv.GetMethodID (class_ref, "unregisterObserver", "(Landroid/support/v17/leanback/widget/ObjectAdapter$DataObserver;)V");
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, unregisterObserver_Landroid_support_v17_leanback_widget_ObjectAdapter_DataObserver_method, new JValue (observer));
+		}
+
+		[global::Android.Runtime.Register ("notifyItemRangeChanged", "(II)V", "")]
+		protected void NotifyItemRangeChanged (int positionStart, int itemCount)
+		{
+			if (notifyItemRangeChanged_II_method == IntPtr.Zero)
+				notifyItemRangeChanged_II_method = JNIEnv.GetMethodID (class_ref, "notifyItemRangeChanged", "(II)V");
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, notifyItemRangeChanged_II_method, new JValue (positionStart), new JValue (itemCount));
+		}
+
+		[global::Android.Runtime.Register ("notifyItemRangeInserted", "(II)V", "")]
+		protected void NotifyItemRangeInserted (int positionStart, int itemCount)
+		{
+			if (notifyItemRangeInserted_II_method == IntPtr.Zero)
+				notifyItemRangeInserted_II_method = JNIEnv.GetMethodID (class_ref, "notifyItemRangeInserted", "(II)V");
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, notifyItemRangeInserted_II_method, new JValue (positionStart), new JValue (itemCount));
+		}
+
+		[global::Android.Runtime.Register ("notifyItemRangeRemoved", "(II)V", "")]
+		protected void NotifyItemRangeRemoved (int positionStart, int itemCount)
+		{
+			if (notifyItemRangeRemoved_II_method == IntPtr.Zero)
+				notifyItemRangeRemoved_II_method = JNIEnv.GetMethodID (class_ref, "notifyItemRangeRemoved", "(II)V");
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, notifyItemRangeRemoved_II_method, new JValue (positionStart), new JValue (itemCount));
 		}
 
 #pragma warning disable 0169

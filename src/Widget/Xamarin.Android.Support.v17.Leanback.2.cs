@@ -628,14 +628,36 @@ namespace Android.Support.V17.Leanback.Widget {
 			get { return typeof (HeaderItem); }
 		}
 
-		/// <summary>
-		/// The only constructor shown, so instances here come from wrapping existing Java handles.
-		/// </summary>
 		protected HeaderItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 
 		static IntPtr id_ctor_JLjava_lang_String_;
+		[Register (".ctor", "(JLjava/lang/String;)V", "")]
+		public unsafe HeaderItem (long id, string name) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (id);
+				__args [1] = new JValue (native_name);
+				if (GetType () != typeof (HeaderItem)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(JLjava/lang/String;)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(JLjava/lang/String;)V", __args);
+					return;
+				}
+
+				if (id_ctor_JLjava_lang_String_ == IntPtr.Zero)
+					id_ctor_JLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(JLjava/lang/String;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_JLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_JLjava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
 
 		static IntPtr id_ctor_Ljava_lang_String_;
 

@@ -10,11 +10,22 @@ namespace Android.Runtime {
 	static class JavaLibrary {
 		/// <summary>Library routines by method name: each gets the object and the call's arguments.</summary>
 		static readonly Dictionary<string, Func<JObject, object[], object>> Routines = new () {
+			// ObjectAdapter and its DataObservable tell each registered DataObserver.
+			["notifyChanged"] = (o, a) => { Notify (o, "observer", "onChanged", "()V"); return null; },
+			["notifyItemRangeChanged"] = (o, a) => { Notify (o, "observer", "onItemRangeChanged", "(II)V", a); return null; },
+			["notifyItemRangeInserted"] = (o, a) => { Notify (o, "observer", "onItemRangeInserted", "(II)V", a); return null; },
+			["notifyItemRangeRemoved"] = (o, a) => { Notify (o, "observer", "onItemRangeRemoved", "(II)V", a); return null; },
+			// ObjectAdapter asks its presenter selector for the item's presenter.
+			["getPresenter"] = (o, a) => o.Fields.TryGetValue ("presenterSelector", out var s) && s is IntPtr h && h != IntPtr.Zero
+				? JNIEnv.CallFromJava (h, "getPresenter", "(Ljava/lang/Object;)Landroid/support/v17/leanback/widget/Presenter;", a) : null,
 		};
 
 		/// <summary>Constructor arguments kept under the names of the getters that read them,
 		/// by Java class and constructor signature.</summary>
 		static readonly Dictionary<string, string[]> Constructors = new () {
+			["android/support/v17/leanback/widget/HeaderItem(JLjava/lang/String;)V"] = new [] { "id", "name" },
+			["android/support/v17/leanback/widget/Presenter$ViewHolder(Landroid/view/View;)V"] = new [] { "view" },
+			["android/support/v17/leanback/widget/Row(Landroid/support/v17/leanback/widget/HeaderItem;)V"] = new [] { "headerItem" },
 		};
 
 		/// <summary>Static constants of the Java library, by class and field name.</summary>

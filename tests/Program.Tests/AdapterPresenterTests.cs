@@ -1,0 +1,95 @@
+using System.Collections.Generic;
+using Android.Runtime;
+using Android.Support.V17.Leanback.Widget;
+using Android.Views;
+using Xunit;
+
+namespace Program.Tests;
+
+public class AdapterPresenterTests {
+	const string ViewHolderType = "Landroid/support/v17/leanback/widget/Presenter$ViewHolder;";
+
+	class ListAdapter : ObjectAdapter {
+		public readonly List<Java.Lang.Object> Items = new ();
+		public override int Size () => Items.Count;
+		public override Java.Lang.Object Get (int index) => Items [index];
+		public void Add (Java.Lang.Object item)
+		{
+			Items.Add (item);
+			NotifyItemRangeInserted (Items.Count - 1, 1);
+		}
+		public void Reset () => NotifyChanged ();
+	}
+
+	class TitlePresenter : Presenter {
+		public readonly List<string> Bound = new ();
+		public int Unbound;
+		public override ViewHolder OnCreateViewHolder (ViewGroup parent) => new ViewHolder (new View (null));
+		public override void OnBindViewHolder (ViewHolder viewHolder, Java.Lang.Object item) => Bound.Add (item.ToString ());
+		public override void OnUnbindViewHolder (ViewHolder viewHolder) => Unbound++;
+	}
+
+	class SinglePresenterSelector : PresenterSelector {
+		public readonly TitlePresenter Presenter = new ();
+		public int Asked;
+		public override Presenter GetPresenter (Java.Lang.Object item)
+		{
+			Asked++;
+			return Presenter;
+		}
+	}
+
+	class RecordingObserver : ObjectAdapter.DataObserver {
+		public readonly List<string> Notices = new ();
+		public override void OnChanged () => Notices.Add ("changed");
+		public override void OnItemRangeInserted (int positionStart, int itemCount) => Notices.Add ($"inserted {positionStart}+{itemCount}");
+	}
+
+	static (ListAdapter, SinglePresenterSelector, ItemBridgeAdapter) Bridge ()
+	{
+		var selector = new SinglePresenterSelector ();
+		var adapter = new ListAdapter { PresenterSelector = selector };
+		var bridge = new ItemBridgeAdapter ();
+		bridge.SetAdapter (adapter);
+		return (adapter, selector, bridge);
+	}
+
+	[Fact]
+	public void JavaSideBindsEachItemThroughTheSelectedPresenter ()
+	{
+		var (adapter, selector, bridge) = Bridge ();
+		adapter.Items.AddRange (new Java.Lang.Object [] { new Java.Lang.String ("one"), new Java.Lang.String ("two"), new Java.Lang.String ("three") });
+		var held = JavaSide.Get<ObjectAdapter> (bridge, "adapter");
+
+		int size = JavaSide.Call<int> (held, "size", "()I");
+		for (int i = 0; i < size; i++) {
+			var item = JavaSide.Call<Java.Lang.Object> (held, "get", "(I)Ljava/lang/Object;", i);
+			var presenter = held.GetPresenter (item);
+			var holder = JavaSide.Call<Presenter.ViewHolder> (presenter, "onCreateViewHolder", "(Landroid/view/ViewGroup;)" + ViewHolderType, new ViewGroup (null));
+			JavaSide.Call (presenter, "onBindViewHolder", "(" + ViewHolderType + "Ljava/lang/Object;)V", holder, item);
+			JavaSide.Call (presenter, "onUnbindViewHolder", "(" + ViewHolderType + ")V", holder);
+		}
+
+		Assert.Equal (3, size);
+		Assert.Equal (new [] { "one", "two", "three" }, selector.Presenter.Bound);
+		Assert.Equal (3, selector.Presenter.Unbound);
+		Assert.Equal (3, selector.Asked);
+	}
+
+	[Fact]
+	public void EmptyAdapterReportsNoItemsAndObserversHearChangesUntilUnregistered ()
+	{
+		var (adapter, selector, bridge) = Bridge ();
+		var observer = new RecordingObserver ();
+		adapter.RegisterObserver (observer);
+
+		Assert.Equal (0, JavaSide.Call<int> (JavaSide.Get<ObjectAdapter> (bridge, "adapter"), "size", "()I"));
+		adapter.Reset ();
+		adapter.Add (new Java.Lang.String ("late"));
+		adapter.UnregisterObserver (observer);
+		adapter.Reset ();
+
+		Assert.Equal (new [] { "changed", "inserted 0+1" }, observer.Notices);
+		Assert.Equal (0, selector.Asked);
+	}
+}
