@@ -162,7 +162,7 @@ namespace Android.Support.V17.Leanback.Widget {
 						JniHandleOwnership.TransferLocalRef);
 				// Runs after SetHandle, so the Java constructor already has a managed peer to find
 				// if it calls back into overridden members.
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((object) this).GetType (), Handle, 
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;I)V",
 						new JValue (context), new JValue (attrs), new JValue (defStyle));
 				// Returning here keeps the NewObject path below from building a second Java object
 				// for the same wrapper.
@@ -1996,14 +1996,15 @@ namespace Android.Support.V17.Leanback.Widget {
 				__args [0] = new JValue (p0);
 				// The array travels as a Java reference in this slot, and Java writes its results
 				// through that reference.
-				__args [1] = new JValue (p1);
+				IntPtr native_p1 = JNIEnv.NewArray (p1);
+				__args [1] = new JValue (native_p1);
 				// A virtual call with the cached ID and no ThresholdType check.
 				JNIEnv.CallVoidMethod (Handle, id_getViewSelectedOffsets_Landroid_view_View_arrayI, __args);
 				// Copies the values Java wrote from the argument's reference back into p1. For
 				// example, a two-element array whose entries Java sets reads back into p1 with
 				// those entries. With p1 null, no copy is made.
 				if (p1 != null)
-					JNIEnv.CopyArray (__args [1].L, p1);
+					JNIEnv.CopyArray (native_p1, p1);
 			} finally {
 			}
 		}
@@ -2492,6 +2493,19 @@ namespace Android.Support.V17.Leanback.Widget {
 		#pragma warning restore 0169
 
 		static IntPtr id_setLayoutEnabled_Z;
+		[Register ("setLayoutEnabled", "(Z)V", "GetSetLayoutEnabled_ZHandler")]
+		public virtual unsafe void SetLayoutEnabled (bool p0)
+		{
+			if (id_setLayoutEnabled_Z == IntPtr.Zero)
+				id_setLayoutEnabled_Z = JNIEnv.GetMethodID (class_ref, "setLayoutEnabled", "(Z)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setLayoutEnabled_Z, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_setLayoutEnabled_Z, __args);
+		}
+
 
 		/// <summary>
 		/// Delegate for the setOnChildLaidOutListener entry point.
@@ -2637,6 +2651,19 @@ namespace Android.Support.V17.Leanback.Widget {
 		#pragma warning restore 0169
 
 		static IntPtr id_setOnChildViewHolderSelectedListener_Landroid_support_v17_leanback_widget_OnChildViewHolderSelectedListener_;
+		[Register ("setOnChildViewHolderSelectedListener", "(Landroid/support/v17/leanback/widget/OnChildViewHolderSelectedListener;)V", "GetSetOnChildViewHolderSelectedListener_Landroid_support_v17_leanback_widget_OnChildViewHolderSelectedListener_Handler")]
+		public virtual unsafe void SetOnChildViewHolderSelectedListener (global::Android.Support.V17.Leanback.Widget.OnChildViewHolderSelectedListener p0)
+		{
+			if (id_setOnChildViewHolderSelectedListener_Landroid_support_v17_leanback_widget_OnChildViewHolderSelectedListener_ == IntPtr.Zero)
+				id_setOnChildViewHolderSelectedListener_Landroid_support_v17_leanback_widget_OnChildViewHolderSelectedListener_ = JNIEnv.GetMethodID (class_ref, "setOnChildViewHolderSelectedListener", "(Landroid/support/v17/leanback/widget/OnChildViewHolderSelectedListener;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setOnChildViewHolderSelectedListener_Landroid_support_v17_leanback_widget_OnChildViewHolderSelectedListener_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_setOnChildViewHolderSelectedListener_Landroid_support_v17_leanback_widget_OnChildViewHolderSelectedListener_, __args);
+		}
+
 
 		/// <summary>
 		/// Delegate for the setPruneChild entry point.
@@ -2665,6 +2692,19 @@ namespace Android.Support.V17.Leanback.Widget {
 		#pragma warning restore 0169
 
 		static IntPtr id_setPruneChild_Z;
+		[Register ("setPruneChild", "(Z)V", "GetSetPruneChild_ZHandler")]
+		public virtual unsafe void SetPruneChild (bool p0)
+		{
+			if (id_setPruneChild_Z == IntPtr.Zero)
+				id_setPruneChild_Z = JNIEnv.GetMethodID (class_ref, "setPruneChild", "(Z)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setPruneChild_Z, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_setPruneChild_Z, __args);
+		}
+
 
 		/// <summary>
 		/// Delegate for the setSelectedPosition overload that takes an int and a ViewHolderTask.

@@ -305,6 +305,17 @@ namespace Android.Support.V17.Leanback.Widget
 			}
 		}
 
+		[Register ("setOnChildSelectedListener", "(Landroid/support/v17/leanback/widget/OnChildSelectedListener;)V", "")]
+		public unsafe void SetOnChildSelectedListener (global::Android.Support.V17.Leanback.Widget.IOnChildSelectedListener listener)
+		{
+			if (id_setOnChildSelectedListener_Landroid_support_v17_leanback_widget_OnChildSelectedListener_ == IntPtr.Zero)
+				id_setOnChildSelectedListener_Landroid_support_v17_leanback_widget_OnChildSelectedListener_ = JNIEnv.GetMethodID (class_ref, "setOnChildSelectedListener", "(Landroid/support/v17/leanback/widget/OnChildSelectedListener;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (listener);
+			JNIEnv.CallVoidMethod (Handle, id_setOnChildSelectedListener_Landroid_support_v17_leanback_widget_OnChildSelectedListener_, __args);
+		}
+
+
 		[Register ("generateDefaultLayoutParams", "()Landroid/support/v7/widget/RecyclerView$LayoutParams;", "")]
 		public override RecyclerView.LayoutParams GenerateDefaultLayoutParams ()
 		{

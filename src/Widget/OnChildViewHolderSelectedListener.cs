@@ -59,6 +59,23 @@ namespace Android.Support.V17.Leanback.Widget {
 			get { return typeof (OnChildViewHolderSelectedListener); }
 		}
 
+		[Register ("onChildViewHolderSelected", "(Landroid/support/v7/widget/RecyclerView;Landroid/support/v7/widget/RecyclerView$ViewHolder;II)V", "GetOnChildViewHolderSelected_Landroid_support_v7_widget_RecyclerView_Landroid_support_v7_widget_RecyclerView_ViewHolder_IIHandler")]
+		public virtual unsafe void OnChildViewHolderSelected (global::Android.Support.V7.Widget.RecyclerView parent, global::Android.Support.V7.Widget.RecyclerView.ViewHolder child, int position, int subposition)
+		{
+			if (id_onChildViewHolderSelected_Landroid_support_v7_widget_RecyclerView_Landroid_support_v7_widget_RecyclerView_ViewHolder_II == IntPtr.Zero)
+				id_onChildViewHolderSelected_Landroid_support_v7_widget_RecyclerView_Landroid_support_v7_widget_RecyclerView_ViewHolder_II = JNIEnv.GetMethodID (class_ref, "onChildViewHolderSelected", "(Landroid/support/v7/widget/RecyclerView;Landroid/support/v7/widget/RecyclerView$ViewHolder;II)V");
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue (parent);
+			__args [1] = new JValue (child);
+			__args [2] = new JValue (position);
+			__args [3] = new JValue (subposition);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onChildViewHolderSelected_Landroid_support_v7_widget_RecyclerView_Landroid_support_v7_widget_RecyclerView_ViewHolder_II, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onChildViewHolderSelected_Landroid_support_v7_widget_RecyclerView_Landroid_support_v7_widget_RecyclerView_ViewHolder_II, __args);
+		}
+
+
 		static Delegate cb_onChildViewHolderSelected_Landroid_support_v7_widget_RecyclerView_Landroid_support_v7_widget_RecyclerView_ViewHolder_II;
 #pragma warning disable 0169
 		static Delegate GetOnChildViewHolderSelected_Landroid_support_v7_widget_RecyclerView_Landroid_support_v7_widget_RecyclerView_ViewHolder_IIHandler ()

@@ -45,6 +45,25 @@ namespace Android.Support.V17.Leanback.Widget
             static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I;
             static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
             static IntPtr id_ctor_Landroid_content_Context_;
+            [Register (".ctor", "(Landroid/content/Context;)V", "")]
+            public unsafe VerticalGridView (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            {
+                if (Handle != IntPtr.Zero)
+                    return;
+
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (context);
+                if (GetType () != typeof (VerticalGridView)) {
+                    SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args), JniHandleOwnership.TransferLocalRef);
+                    JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+                    return;
+                }
+
+                if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+                    id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+                SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+                JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+            }
 
             static Delegate cb_getExtraLayoutSpace;
 #pragma warning disable 0169
@@ -1199,6 +1218,20 @@ namespace Android.Support.V17.Leanback.Widget
 #pragma warning restore 0169
 
             static IntPtr id_initAttributes_Landroid_content_Context_Landroid_util_AttributeSet_;
+            [Register ("initAttributes", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "GetInitAttributes_Landroid_content_Context_Landroid_util_AttributeSet_Handler")]
+            protected virtual unsafe void InitAttributes (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs)
+            {
+            	if (id_initAttributes_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
+            		id_initAttributes_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "initAttributes", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+            	JValue* __args = stackalloc JValue [2];
+            	__args [0] = new JValue (context);
+            	__args [1] = new JValue (attrs);
+            	if (GetType () == ThresholdType)
+            		JNIEnv.CallVoidMethod (Handle, id_initAttributes_Landroid_content_Context_Landroid_util_AttributeSet_, __args);
+            	else
+            		JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_initAttributes_Landroid_content_Context_Landroid_util_AttributeSet_, __args);
+            }
+
             
             static Delegate cb_onRequestFocusInDescendants_ILandroid_graphics_Rect_;
 #pragma warning disable 0169
@@ -1330,6 +1363,19 @@ namespace Android.Support.V17.Leanback.Widget
 #pragma warning restore 0169
 
             static IntPtr id_setColumnWidth_I;
+            [Register ("setColumnWidth", "(I)V", "GetSetColumnWidth_IHandler")]
+            public virtual unsafe void SetColumnWidth (int width)
+            {
+            	if (id_setColumnWidth_I == IntPtr.Zero)
+            		id_setColumnWidth_I = JNIEnv.GetMethodID (class_ref, "setColumnWidth", "(I)V");
+            	JValue* __args = stackalloc JValue [1];
+            	__args [0] = new JValue (width);
+            	if (GetType () == ThresholdType)
+            		JNIEnv.CallVoidMethod (Handle, id_setColumnWidth_I, __args);
+            	else
+            		JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_setColumnWidth_I, __args);
+            }
+
             static Delegate cb_setGravity_I;
 #pragma warning disable 0169
             static Delegate GetSetGravity_IHandler ()
@@ -1410,6 +1456,19 @@ namespace Android.Support.V17.Leanback.Widget
 #pragma warning restore 0169
 
             static IntPtr id_setNumColumns_I;
+            [Register ("setNumColumns", "(I)V", "GetSetNumColumns_IHandler")]
+            public virtual unsafe void SetNumColumns (int numColumns)
+            {
+            	if (id_setNumColumns_I == IntPtr.Zero)
+            		id_setNumColumns_I = JNIEnv.GetMethodID (class_ref, "setNumColumns", "(I)V");
+            	JValue* __args = stackalloc JValue [1];
+            	__args [0] = new JValue (numColumns);
+            	if (GetType () == ThresholdType)
+            		JNIEnv.CallVoidMethod (Handle, id_setNumColumns_I, __args);
+            	else
+            		JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_setNumColumns_I, __args);
+            }
+
             static Delegate cb_setOnChildLaidOutListener_Landroid_support_v17_leanback_widget_OnChildLaidOutListener_;
 #pragma warning disable 0169
             static Delegate GetSetOnChildLaidOutListener_Landroid_support_v17_leanback_widget_OnChildLaidOutListener_Handler ()

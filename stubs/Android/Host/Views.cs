@@ -18,6 +18,12 @@ namespace Android.Views {
 		public View (Android.Content.Context context) { }
 		public View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
+		public virtual bool HasOverlappingRendering => true;
+		public virtual bool DispatchKeyEvent (KeyEvent e) => false;
+		public virtual bool DispatchTouchEvent (MotionEvent e) => false;
+		public virtual View FocusSearch (FocusSearchDirection direction) => null;
+		public virtual void OnRtlPropertiesChanged (LayoutDirection layoutDirection) { }
+
 		[Register ("android/view/View$OnClickListener", "", "Android.Views.View+IOnClickListenerInvoker")]
 		public interface IOnClickListener : IJavaObject { }
 
@@ -48,12 +54,70 @@ namespace Android.Views {
 		public ViewGroup (Android.Content.Context context) : base (context) { }
 		public ViewGroup (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
+
+	public enum FocusSearchDirection { Backward = 1, Forward = 2, Left = 17, Up = 33, Right = 66, Down = 130 }
+	public enum LayoutDirection { Ltr = 0, Rtl = 1 }
+
+	[Register ("android/view/KeyEvent", DoNotGenerateAcw = true)]
+	public sealed class KeyEvent : Java.Lang.Object {
+		public KeyEvent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/view/MotionEvent", DoNotGenerateAcw = true)]
+	public sealed class MotionEvent : Java.Lang.Object {
+		public MotionEvent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.Util {
+	[Register ("android/util/AttributeSet", "", "Android.Util.IAttributeSetInvoker")]
+	public interface IAttributeSet : IJavaObject { }
+
+	[Register ("android/util/AttributeSet", DoNotGenerateAcw = true)]
+	internal class IAttributeSetInvoker : Java.Lang.Object, IAttributeSet {
+		public IAttributeSetInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.OS {
+	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
+	public interface IParcelable : IJavaObject { }
+
+	[Register ("android/os/Parcelable", DoNotGenerateAcw = true)]
+	internal class IParcelableInvoker : Java.Lang.Object, IParcelable {
+		public IParcelableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
+	public interface IParcelableCreator : IJavaObject { }
+
+	[Register ("android/os/Parcelable$Creator", DoNotGenerateAcw = true)]
+	internal class IParcelableCreatorInvoker : Java.Lang.Object, IParcelableCreator {
+		public IParcelableCreatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.Widget {
+	[Register ("android/widget/LinearLayout", DoNotGenerateAcw = true)]
+	public class LinearLayout : Android.Views.ViewGroup {
+		public LinearLayout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
 }
 
 namespace Android.Support.V7.Widget {
 	[Register ("android/support/v7/widget/RecyclerView", DoNotGenerateAcw = true)]
 	public class RecyclerView : Android.Views.ViewGroup {
 		public RecyclerView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public virtual void SetRecyclerListener (IRecyclerListener listener) { }
+
+		[Register ("android/support/v7/widget/RecyclerView$RecyclerListener", "", "Android.Support.V7.Widget.RecyclerView+IRecyclerListenerInvoker")]
+		public interface IRecyclerListener : IJavaObject { }
+
+		[Register ("android/support/v7/widget/RecyclerView$RecyclerListener", DoNotGenerateAcw = true)]
+		internal class IRecyclerListenerInvoker : Java.Lang.Object, IRecyclerListener {
+			public IRecyclerListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		}
 
 		[Register ("android/support/v7/widget/RecyclerView$Adapter", DoNotGenerateAcw = true)]
 		public abstract class Adapter : Java.Lang.Object {
@@ -67,6 +131,28 @@ namespace Android.Support.V7.Widget {
 			protected ViewHolder (Android.Views.View itemView) { }
 			protected ViewHolder (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		}
+
+		[Register ("android/support/v7/widget/RecyclerView$ViewHolder", DoNotGenerateAcw = true)]
+		internal class ViewHolderInvoker : ViewHolder {
+			public ViewHolderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		}
+
+		[Register ("android/support/v7/widget/RecyclerView$LayoutManager", DoNotGenerateAcw = true)]
+		public abstract class LayoutManager : Java.Lang.Object {
+			protected LayoutManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+			public abstract LayoutParams GenerateDefaultLayoutParams ();
+		}
+
+		[Register ("android/support/v7/widget/RecyclerView$LayoutParams", DoNotGenerateAcw = true)]
+		public class LayoutParams : Java.Lang.Object {
+			public LayoutParams (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		}
+	}
+
+	[Register ("android/support/v7/widget/LinearSmoothScroller", DoNotGenerateAcw = true)]
+	public class LinearSmoothScroller : Java.Lang.Object {
+		public LinearSmoothScroller (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		protected virtual void OnStop () { }
 	}
 }
 
@@ -84,13 +170,16 @@ namespace Android.Database {
 	}
 }
 
-namespace Android.Graphics { internal static class Namespace { } }
+namespace Android.Graphics {
+	[Register ("android/graphics/Rect", DoNotGenerateAcw = true)]
+	public sealed class Rect : Java.Lang.Object {
+		public Rect (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
 namespace Android.Graphics.Drawables { internal static class Namespace { } }
 namespace Android.Content.PM { internal static class Namespace { } }
 namespace Android.Content.Res { internal static class Namespace { } }
 namespace Android.Views.Animations { internal static class Namespace { } }
 namespace Android.Media { internal static class Namespace { } }
 namespace Android.Net { internal static class Namespace { } }
-namespace Android.OS { internal static class Namespace { } }
-namespace Android.Widget { internal static class Namespace { } }
 namespace Java.Util { internal static class Namespace { } }
