@@ -470,6 +470,16 @@ namespace Android.Support.V17.Leanback.Widget {
 
 			global::System.IntPtr id_onRequestChildFocus_Landroid_view_View_Landroid_view_View_;
 
+			public unsafe void OnRequestChildFocus (Android.Views.View child, Android.Views.View focused)
+			{
+				if (id_onRequestChildFocus_Landroid_view_View_Landroid_view_View_ == global::System.IntPtr.Zero)
+					id_onRequestChildFocus_Landroid_view_View_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onRequestChildFocus", "(Landroid/view/View;Landroid/view/View;)V");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (child);
+				__args [1] = new JValue (focused);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onRequestChildFocus_Landroid_view_View_Landroid_view_View_, __args);
+			}
+
 			static global::System.Delegate cb_onRequestFocusInDescendants_ILandroid_graphics_Rect_;
 			static global::System.Delegate GetOnRequestFocusInDescendants_ILandroid_graphics_Rect_Handler ()
 			{
@@ -489,6 +499,16 @@ namespace Android.Support.V17.Leanback.Widget {
 			}
 
 			global::System.IntPtr id_onRequestFocusInDescendants_ILandroid_graphics_Rect_;
+
+			public unsafe bool OnRequestFocusInDescendants (int direction, Android.Graphics.Rect previouslyFocusedRect)
+			{
+				if (id_onRequestFocusInDescendants_ILandroid_graphics_Rect_ == global::System.IntPtr.Zero)
+					id_onRequestFocusInDescendants_ILandroid_graphics_Rect_ = JNIEnv.GetMethodID (class_ref, "onRequestFocusInDescendants", "(ILandroid/graphics/Rect;)Z");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (direction);
+				__args [1] = new JValue (previouslyFocusedRect);
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_onRequestFocusInDescendants_ILandroid_graphics_Rect_, __args);
+			}
 		}
 
 		[global::Android.Runtime.Register ("android/support/v17/leanback/widget/BrowseFrameLayout$OnFocusSearchListener", DoNotGenerateAcw=true)]
@@ -557,6 +577,16 @@ namespace Android.Support.V17.Leanback.Widget {
 			}
 
 			global::System.IntPtr id_onFocusSearch_Landroid_view_View_I;
+
+			public unsafe Android.Views.View OnFocusSearch (Android.Views.View focused, int direction)
+			{
+				if (id_onFocusSearch_Landroid_view_View_I == global::System.IntPtr.Zero)
+					id_onFocusSearch_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "onFocusSearch", "(Landroid/view/View;I)Landroid/view/View;");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (focused);
+				__args [1] = new JValue (direction);
+				return global::Java.Lang.Object.GetObject<Android.Views.View> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_onFocusSearch_Landroid_view_View_I, __args), JniHandleOwnership.TransferLocalRef);
+			}
 		}
 
 		/// <summary>

@@ -58,6 +58,11 @@ namespace Android.Views {
 	public enum FocusSearchDirection { Backward = 1, Forward = 2, Left = 17, Up = 33, Right = 66, Down = 130 }
 	public enum LayoutDirection { Ltr = 0, Rtl = 1 }
 
+	public sealed class ViewTreeObserver {
+		[Register ("android/view/ViewTreeObserver$OnPreDrawListener", "", "")]
+		public interface IOnPreDrawListener : IJavaObject { }
+	}
+
 	[Register ("android/view/KeyEvent", DoNotGenerateAcw = true)]
 	public sealed class KeyEvent : Java.Lang.Object {
 		public KeyEvent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -98,6 +103,11 @@ namespace Android.OS {
 }
 
 namespace Android.Widget {
+	[Register ("android/widget/FrameLayout", DoNotGenerateAcw = true)]
+	public class FrameLayout : Android.Views.ViewGroup {
+		public FrameLayout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
 	[Register ("android/widget/LinearLayout", DoNotGenerateAcw = true)]
 	public class LinearLayout : Android.Views.ViewGroup {
 		public LinearLayout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -161,6 +171,14 @@ namespace Android.Animation {
 	public class Animator : Java.Lang.Object {
 		public Animator (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
+
+	[Register ("android/animation/TimeAnimator", DoNotGenerateAcw = true)]
+	public sealed class TimeAnimator : Animator {
+		public TimeAnimator (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		[Register ("android/animation/TimeAnimator$TimeListener", "", "")]
+		public interface ITimeListener : IJavaObject { }
+	}
 }
 
 namespace Android.Database {
@@ -176,10 +194,26 @@ namespace Android.Graphics {
 		public Rect (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
-namespace Android.Graphics.Drawables { internal static class Namespace { } }
+namespace Android.Graphics.Drawables {
+	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
+	public class Drawable : Java.Lang.Object {
+		public Drawable (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
 namespace Android.Content.PM { internal static class Namespace { } }
 namespace Android.Content.Res { internal static class Namespace { } }
 namespace Android.Views.Animations { internal static class Namespace { } }
 namespace Android.Media { internal static class Namespace { } }
 namespace Android.Net { internal static class Namespace { } }
 namespace Java.Util { internal static class Namespace { } }
+namespace Android.Bluetooth { internal static class Namespace { } }
+namespace Android.Dalvik { internal static class Namespace { } }
+namespace Android.Graphics.Drawables.Shapes { internal static class Namespace { } }
+namespace Android.Locations { internal static class Namespace { } }
+namespace Android.Preferences { internal static class Namespace { } }
+namespace Android.Provider { internal static class Namespace { } }
+namespace Android.Telephony { internal static class Namespace { } }
+namespace Android.Text.Format { internal static class Namespace { } }
+namespace Android.Text { internal static class Namespace { } }
+namespace Android.Views.Accessibility { internal static class Namespace { } }
+namespace Java.IO { internal static class Namespace { } }
