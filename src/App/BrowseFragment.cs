@@ -303,6 +303,20 @@ namespace Android.Support.V17.Leanback.App
 				} finally {
 				}
 			}
+			[Register ("setAdapter", "(Landroid/support/v17/leanback/widget/ObjectAdapter;)V", "GetSetAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_Handler")]
+			set {
+				if (id_setAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_ == IntPtr.Zero)
+					id_setAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_ = JNIEnv.GetMethodID (class_ref, "setAdapter", "(Landroid/support/v17/leanback/widget/ObjectAdapter;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAdapter", "(Landroid/support/v17/leanback/widget/ObjectAdapter;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		/// <summary>
@@ -359,6 +373,20 @@ namespace Android.Support.V17.Leanback.App
 				} finally {
 				}
 			}
+			[Register ("setBadgeDrawable", "(Landroid/graphics/drawable/Drawable;)V", "GetSetBadgeDrawable_Landroid_graphics_drawable_Drawable_Handler")]
+			set {
+				if (id_setBadgeDrawable_Landroid_graphics_drawable_Drawable_ == IntPtr.Zero)
+					id_setBadgeDrawable_Landroid_graphics_drawable_Drawable_ = JNIEnv.GetMethodID (class_ref, "setBadgeDrawable", "(Landroid/graphics/drawable/Drawable;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setBadgeDrawable_Landroid_graphics_drawable_Drawable_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBadgeDrawable", "(Landroid/graphics/drawable/Drawable;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		/// <summary>
@@ -409,6 +437,20 @@ namespace Android.Support.V17.Leanback.App
 						return JNIEnv.CallIntMethod  (Handle, id_getBrandColor);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBrandColor", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setBrandColor", "(I)V", "GetSetBrandColor_IHandler")]
+			set {
+				if (id_setBrandColor_I == IntPtr.Zero)
+					id_setBrandColor_I = JNIEnv.GetMethodID (class_ref, "setBrandColor", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setBrandColor_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBrandColor", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -494,6 +536,20 @@ namespace Android.Support.V17.Leanback.App
 						return JNIEnv.CallIntMethod  (Handle, id_getHeadersState);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getHeadersState", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setHeadersState", "(I)V", "GetSetHeadersState_IHandler")]
+			set {
+				if (id_setHeadersState_I == IntPtr.Zero)
+					id_setHeadersState_I = JNIEnv.GetMethodID (class_ref, "setHeadersState", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setHeadersState_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHeadersState", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -638,6 +694,20 @@ namespace Android.Support.V17.Leanback.App
 				} finally {
 				}
 			}
+			[Register ("setOnItemViewClickedListener", "(Landroid/support/v17/leanback/widget/OnItemViewClickedListener;)V", "GetSetOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_Handler")]
+			set {
+				if (id_setOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_ == IntPtr.Zero)
+					id_setOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_ = JNIEnv.GetMethodID (class_ref, "setOnItemViewClickedListener", "(Landroid/support/v17/leanback/widget/OnItemViewClickedListener;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnItemViewClickedListener", "(Landroid/support/v17/leanback/widget/OnItemViewClickedListener;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate GetGetOnItemViewSelectedListenerHandler ()
@@ -686,6 +756,20 @@ namespace Android.Support.V17.Leanback.App
 						return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.IOnItemViewSelectedListener> (JNIEnv.CallObjectMethod  (Handle, id_getOnItemViewSelectedListener), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.IOnItemViewSelectedListener> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOnItemViewSelectedListener", "()Landroid/support/v17/leanback/widget/OnItemViewSelectedListener;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setOnItemViewSelectedListener", "(Landroid/support/v17/leanback/widget/OnItemViewSelectedListener;)V", "GetSetOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_Handler")]
+			set {
+				if (id_setOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_ == IntPtr.Zero)
+					id_setOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_ = JNIEnv.GetMethodID (class_ref, "setOnItemViewSelectedListener", "(Landroid/support/v17/leanback/widget/OnItemViewSelectedListener;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnItemViewSelectedListener", "(Landroid/support/v17/leanback/widget/OnItemViewSelectedListener;)V"), __args);
 				} finally {
 				}
 			}
@@ -771,6 +855,20 @@ namespace Android.Support.V17.Leanback.App
 				} finally {
 				}
 			}
+			[Register ("setSearchAffordanceColor", "(I)V", "GetSetSearchAffordanceColor_IHandler")]
+			set {
+				if (id_setSearchAffordanceColor_I == IntPtr.Zero)
+					id_setSearchAffordanceColor_I = JNIEnv.GetMethodID (class_ref, "setSearchAffordanceColor", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setSearchAffordanceColor_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSearchAffordanceColor", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate GetGetSearchAffordanceColorsHandler ()
@@ -822,6 +920,20 @@ namespace Android.Support.V17.Leanback.App
 				} finally {
 				}
 			}
+			[Register ("setSearchAffordanceColors", "(Landroid/support/v17/leanback/widget/SearchOrbView$Colors;)V", "GetSetSearchAffordanceColors_Landroid_support_v17_leanback_widget_SearchOrbView_Colors_Handler")]
+			set {
+				if (id_setSearchAffordanceColors_Landroid_support_v17_leanback_widget_SearchOrbView_Colors_ == IntPtr.Zero)
+					id_setSearchAffordanceColors_Landroid_support_v17_leanback_widget_SearchOrbView_Colors_ = JNIEnv.GetMethodID (class_ref, "setSearchAffordanceColors", "(Landroid/support/v17/leanback/widget/SearchOrbView$Colors;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setSearchAffordanceColors_Landroid_support_v17_leanback_widget_SearchOrbView_Colors_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSearchAffordanceColors", "(Landroid/support/v17/leanback/widget/SearchOrbView$Colors;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate GetGetSelectedPositionHandler ()
@@ -868,6 +980,20 @@ namespace Android.Support.V17.Leanback.App
 						return JNIEnv.CallIntMethod  (Handle, id_getSelectedPosition);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSelectedPosition", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setSelectedPosition", "(I)V", "GetSetSelectedPosition_IHandler")]
+			set {
+				if (id_setSelectedPosition_I == IntPtr.Zero)
+					id_setSelectedPosition_I = JNIEnv.GetMethodID (class_ref, "setSelectedPosition", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setSelectedPosition_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSelectedPosition", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -922,6 +1048,22 @@ namespace Android.Support.V17.Leanback.App
 				} finally {
 				}
 			}
+			[Register ("setTitle", "(Ljava/lang/String;)V", "GetSetTitle_Ljava_lang_String_Handler")]
+			set {
+				if (id_setTitle_Ljava_lang_String_ == IntPtr.Zero)
+					id_setTitle_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setTitle", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setTitle_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTitle", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate GetCreateEntranceTransitionHandler ()
@@ -972,6 +1114,22 @@ namespace Android.Support.V17.Leanback.App
 			global::Android.Support.V17.Leanback.App.BrowseFragment __this = global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.App.BrowseFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Forwards the bool from Java to the managed EnableRowScaling method.
 			__this.EnableRowScaling (enable);
+		}
+
+		[Register ("enableRowScaling", "(Z)V", "GetEnableRowScaling_ZHandler")]
+		public virtual unsafe void EnableRowScaling (bool enable)
+		{
+			if (id_enableRowScaling_Z == IntPtr.Zero)
+				id_enableRowScaling_Z = JNIEnv.GetMethodID (class_ref, "enableRowScaling", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (enable);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_enableRowScaling_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "enableRowScaling", "(Z)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetOnDestroyViewHandler ()
@@ -1193,6 +1351,22 @@ namespace Android.Support.V17.Leanback.App
 			__this.OnSaveInstanceState (outState);
 		}
 
+		[Register ("onSaveInstanceState", "(Landroid/os/Bundle;)V", "GetOnSaveInstanceState_Landroid_os_Bundle_Handler")]
+		public override unsafe void OnSaveInstanceState (global::Android.OS.Bundle outState)
+		{
+			if (id_onSaveInstanceState_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onSaveInstanceState_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onSaveInstanceState", "(Landroid/os/Bundle;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (outState);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onSaveInstanceState_Landroid_os_Bundle_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSaveInstanceState", "(Landroid/os/Bundle;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetOnStartHandler ()
 		{
 			// Caches the onStart lifecycle callback.
@@ -1246,6 +1420,23 @@ namespace Android.Support.V17.Leanback.App
 			__this.OnViewCreated (view, savedInstanceState);
 		}
 
+		[Register ("onViewCreated", "(Landroid/view/View;Landroid/os/Bundle;)V", "GetOnViewCreated_Landroid_view_View_Landroid_os_Bundle_Handler")]
+		public override unsafe void OnViewCreated (global::Android.Views.View view, global::Android.OS.Bundle savedInstanceState)
+		{
+			if (id_onViewCreated_Landroid_view_View_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onViewCreated_Landroid_view_View_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onViewCreated", "(Landroid/view/View;Landroid/os/Bundle;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (view);
+				__args [1] = new JValue (savedInstanceState);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onViewCreated_Landroid_view_View_Landroid_os_Bundle_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onViewCreated", "(Landroid/view/View;Landroid/os/Bundle;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetPrepareEntranceTransitionHandler ()
 		{
 			// Caches the prepareEntranceTransition callback delegate.
@@ -1296,6 +1487,22 @@ namespace Android.Support.V17.Leanback.App
 			__this.RunEntranceTransition (entranceTransition);
 		}
 
+		[Register ("runEntranceTransition", "(Ljava/lang/Object;)V", "GetRunEntranceTransition_Ljava_lang_Object_Handler")]
+		protected virtual unsafe void RunEntranceTransition (global::Java.Lang.Object entranceTransition)
+		{
+			if (id_runEntranceTransition_Ljava_lang_Object_ == IntPtr.Zero)
+				id_runEntranceTransition_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "runEntranceTransition", "(Ljava/lang/Object;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (entranceTransition);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_runEntranceTransition_Ljava_lang_Object_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "runEntranceTransition", "(Ljava/lang/Object;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetSetBrowseTransitionListener_Landroid_support_v17_leanback_app_BrowseFragment_BrowseTransitionListener_Handler ()
 		{
 			// Caches the setBrowseTransitionListener callback delegate.
@@ -1311,6 +1518,22 @@ namespace Android.Support.V17.Leanback.App
 			// before reaching the managed method.
 			global::Android.Support.V17.Leanback.App.BrowseFragment.BrowseTransitionListener listener = global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.App.BrowseFragment.BrowseTransitionListener> (native_listener, JniHandleOwnership.DoNotTransfer);
 			__this.SetBrowseTransitionListener (listener);
+		}
+
+		[Register ("setBrowseTransitionListener", "(Landroid/support/v17/leanback/app/BrowseFragment$BrowseTransitionListener;)V", "GetSetBrowseTransitionListener_Landroid_support_v17_leanback_app_BrowseFragment_BrowseTransitionListener_Handler")]
+		public virtual unsafe void SetBrowseTransitionListener (global::Android.Support.V17.Leanback.App.BrowseFragment.BrowseTransitionListener listener)
+		{
+			if (id_setBrowseTransitionListener_Landroid_support_v17_leanback_app_BrowseFragment_BrowseTransitionListener_ == IntPtr.Zero)
+				id_setBrowseTransitionListener_Landroid_support_v17_leanback_app_BrowseFragment_BrowseTransitionListener_ = JNIEnv.GetMethodID (class_ref, "setBrowseTransitionListener", "(Landroid/support/v17/leanback/app/BrowseFragment$BrowseTransitionListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setBrowseTransitionListener_Landroid_support_v17_leanback_app_BrowseFragment_BrowseTransitionListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBrowseTransitionListener", "(Landroid/support/v17/leanback/app/BrowseFragment$BrowseTransitionListener;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetSetHeaderPresenterSelector_Landroid_support_v17_leanback_widget_PresenterSelector_Handler ()
@@ -1330,6 +1553,22 @@ namespace Android.Support.V17.Leanback.App
 			__this.SetHeaderPresenterSelector (headerPresenterSelector);
 		}
 
+		[Register ("setHeaderPresenterSelector", "(Landroid/support/v17/leanback/widget/PresenterSelector;)V", "GetSetHeaderPresenterSelector_Landroid_support_v17_leanback_widget_PresenterSelector_Handler")]
+		public virtual unsafe void SetHeaderPresenterSelector (global::Android.Support.V17.Leanback.Widget.PresenterSelector headerPresenterSelector)
+		{
+			if (id_setHeaderPresenterSelector_Landroid_support_v17_leanback_widget_PresenterSelector_ == IntPtr.Zero)
+				id_setHeaderPresenterSelector_Landroid_support_v17_leanback_widget_PresenterSelector_ = JNIEnv.GetMethodID (class_ref, "setHeaderPresenterSelector", "(Landroid/support/v17/leanback/widget/PresenterSelector;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (headerPresenterSelector);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setHeaderPresenterSelector_Landroid_support_v17_leanback_widget_PresenterSelector_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHeaderPresenterSelector", "(Landroid/support/v17/leanback/widget/PresenterSelector;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetSetOnSearchClickedListener_Landroid_view_View_OnClickListener_Handler ()
 		{
 			// Caches the setOnSearchClickedListener callback delegate.
@@ -1345,6 +1584,22 @@ namespace Android.Support.V17.Leanback.App
 			// wrapped without taking ownership.
 			global::Android.Views.View.IOnClickListener listener = global::Java.Lang.Object.GetObject<global::Android.Views.View.IOnClickListener> (native_listener, JniHandleOwnership.DoNotTransfer);
 			__this.SetOnSearchClickedListener (listener);
+		}
+
+		[Register ("setOnSearchClickedListener", "(Landroid/view/View$OnClickListener;)V", "GetSetOnSearchClickedListener_Landroid_view_View_OnClickListener_Handler")]
+		public override unsafe void SetOnSearchClickedListener (global::Android.Views.View.IOnClickListener listener)
+		{
+			if (id_setOnSearchClickedListener_Landroid_view_View_OnClickListener_ == IntPtr.Zero)
+				id_setOnSearchClickedListener_Landroid_view_View_OnClickListener_ = JNIEnv.GetMethodID (class_ref, "setOnSearchClickedListener", "(Landroid/view/View$OnClickListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setOnSearchClickedListener_Landroid_view_View_OnClickListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnSearchClickedListener", "(Landroid/view/View$OnClickListener;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetSetSelectedPosition_IZHandler ()
@@ -1364,6 +1619,23 @@ namespace Android.Support.V17.Leanback.App
 			__this.SetSelectedPosition (position, smooth);
 		}
 
+		[Register ("setSelectedPosition", "(IZ)V", "GetSetSelectedPosition_IZHandler")]
+		public virtual unsafe void SetSelectedPosition (int position, bool smooth)
+		{
+			if (id_setSelectedPosition_IZ == IntPtr.Zero)
+				id_setSelectedPosition_IZ = JNIEnv.GetMethodID (class_ref, "setSelectedPosition", "(IZ)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (position);
+				__args [1] = new JValue (smooth);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSelectedPosition_IZ, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSelectedPosition", "(IZ)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetSetSelectedPosition_IZLandroid_support_v17_leanback_widget_Presenter_ViewHolderTask_Handler ()
 		{
 			// Caches the callback for the three-argument setSelectedPosition, whose delegate takes
@@ -1379,6 +1651,24 @@ namespace Android.Support.V17.Leanback.App
 			// Only the ViewHolderTask needs wrapping; rowPosition and smooth cross JNI by value.
 			global::Android.Support.V17.Leanback.Widget.Presenter.ViewHolderTask rowHolderTask = global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.Presenter.ViewHolderTask> (native_rowHolderTask, JniHandleOwnership.DoNotTransfer);
 			__this.SetSelectedPosition (rowPosition, smooth, rowHolderTask);
+		}
+
+		[Register ("setSelectedPosition", "(IZLandroid/support/v17/leanback/widget/Presenter$ViewHolderTask;)V", "GetSetSelectedPosition_IZLandroid_support_v17_leanback_widget_Presenter_ViewHolderTask_Handler")]
+		public virtual unsafe void SetSelectedPosition (int rowPosition, bool smooth, global::Android.Support.V17.Leanback.Widget.Presenter.ViewHolderTask rowHolderTask)
+		{
+			if (id_setSelectedPosition_IZLandroid_support_v17_leanback_widget_Presenter_ViewHolderTask_ == IntPtr.Zero)
+				id_setSelectedPosition_IZLandroid_support_v17_leanback_widget_Presenter_ViewHolderTask_ = JNIEnv.GetMethodID (class_ref, "setSelectedPosition", "(IZLandroid/support/v17/leanback/widget/Presenter$ViewHolderTask;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (rowPosition);
+				__args [1] = new JValue (smooth);
+				__args [2] = new JValue (rowHolderTask);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSelectedPosition_IZLandroid_support_v17_leanback_widget_Presenter_ViewHolderTask_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSelectedPosition", "(IZLandroid/support/v17/leanback/widget/Presenter$ViewHolderTask;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetStartEntranceTransitionHandler ()
@@ -1426,6 +1716,22 @@ namespace Android.Support.V17.Leanback.App
 			global::Android.Support.V17.Leanback.App.BrowseFragment __this = global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.App.BrowseFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Forwards withHeaders from Java to the managed StartHeadersTransition method.
 			__this.StartHeadersTransition (withHeaders);
+		}
+
+		[Register ("startHeadersTransition", "(Z)V", "GetStartHeadersTransition_ZHandler")]
+		public virtual unsafe void StartHeadersTransition (bool withHeaders)
+		{
+			if (id_startHeadersTransition_Z == IntPtr.Zero)
+				id_startHeadersTransition_Z = JNIEnv.GetMethodID (class_ref, "startHeadersTransition", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (withHeaders);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_startHeadersTransition_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "startHeadersTransition", "(Z)V"), __args);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -1633,6 +1939,22 @@ namespace Android.Support.V17.Leanback.App
 				// OnHeadersTransitionStart.
 				__this.OnHeadersTransitionStart (withHeaders);
 			}
+
+			[Register ("onHeadersTransitionStart", "(Z)V", "GetOnHeadersTransitionStart_ZHandler")]
+			public virtual unsafe void OnHeadersTransitionStart (bool withHeaders)
+			{
+				if (id_onHeadersTransitionStart_Z == IntPtr.Zero)
+					id_onHeadersTransitionStart_Z = JNIEnv.GetMethodID (class_ref, "onHeadersTransitionStart", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (withHeaders);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onHeadersTransitionStart_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onHeadersTransitionStart", "(Z)V"), __args);
+				} finally {
+				}
+			}
 			#pragma warning restore 0169
 
 			static IntPtr id_onHeadersTransitionStart_Z;
@@ -1655,6 +1977,22 @@ namespace Android.Support.V17.Leanback.App
 				// Forwards withHeaders to the managed OnHeadersTransitionStop of the peer found
 				// above.
 				__this.OnHeadersTransitionStop (withHeaders);
+			}
+
+			[Register ("onHeadersTransitionStop", "(Z)V", "GetOnHeadersTransitionStop_ZHandler")]
+			public virtual unsafe void OnHeadersTransitionStop (bool withHeaders)
+			{
+				if (id_onHeadersTransitionStop_Z == IntPtr.Zero)
+					id_onHeadersTransitionStop_Z = JNIEnv.GetMethodID (class_ref, "onHeadersTransitionStop", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (withHeaders);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onHeadersTransitionStop_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onHeadersTransitionStop", "(Z)V"), __args);
+				} finally {
+				}
 			}
 			#pragma warning restore 0169
 

@@ -201,6 +201,20 @@ namespace Android.Support.V17.Leanback.App {
 				} finally {
 				}
 			}
+			[Register ("setOnItemViewClickedListener", "(Landroid/support/v17/leanback/widget/OnItemViewClickedListener;)V", "GetSetOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_Handler")]
+			set {
+				if (id_setOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_ == IntPtr.Zero)
+					id_setOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_ = JNIEnv.GetMethodID (class_ref, "setOnItemViewClickedListener", "(Landroid/support/v17/leanback/widget/OnItemViewClickedListener;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnItemViewClickedListener", "(Landroid/support/v17/leanback/widget/OnItemViewClickedListener;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		/// <summary>
@@ -264,6 +278,20 @@ namespace Android.Support.V17.Leanback.App {
 						return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.IOnItemViewSelectedListener> (JNIEnv.CallObjectMethod (Handle, id_getOnItemViewSelectedListener), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.IOnItemViewSelectedListener> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOnItemViewSelectedListener", "()Landroid/support/v17/leanback/widget/OnItemViewSelectedListener;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setOnItemViewSelectedListener", "(Landroid/support/v17/leanback/widget/OnItemViewSelectedListener;)V", "GetSetOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_Handler")]
+			set {
+				if (id_setOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_ == IntPtr.Zero)
+					id_setOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_ = JNIEnv.GetMethodID (class_ref, "setOnItemViewSelectedListener", "(Landroid/support/v17/leanback/widget/OnItemViewSelectedListener;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnItemViewSelectedListener", "(Landroid/support/v17/leanback/widget/OnItemViewSelectedListener;)V"), __args);
 				} finally {
 				}
 			}
@@ -357,6 +385,22 @@ namespace Android.Support.V17.Leanback.App {
 		}
 #pragma warning restore 0169
 
+		[Register ("enableRowScaling", "(Z)V", "GetEnableRowScaling_ZHandler")]
+		public virtual unsafe void EnableRowScaling (bool enable)
+		{
+			if (id_enableRowScaling_Z == IntPtr.Zero)
+				id_enableRowScaling_Z = JNIEnv.GetMethodID (class_ref, "enableRowScaling", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (enable);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_enableRowScaling_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "enableRowScaling", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Callback for findGridViewFromRoot on a subclass peer: the root view is wrapped without
 		/// ownership and the managed result goes back to Java as a new local reference.
@@ -379,6 +423,22 @@ namespace Android.Support.V17.Leanback.App {
 		}
 #pragma warning restore 0169
 
+		[Register ("findGridViewFromRoot", "(Landroid/view/View;)Landroid/support/v17/leanback/widget/VerticalGridView;", "GetFindGridViewFromRoot_Landroid_view_View_Handler")]
+		protected virtual unsafe global::Android.Support.V17.Leanback.Widget.VerticalGridView FindGridViewFromRoot (global::Android.Views.View view)
+		{
+			if (id_findGridViewFromRoot_Landroid_view_View_ == IntPtr.Zero)
+				id_findGridViewFromRoot_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "findGridViewFromRoot", "(Landroid/view/View;)Landroid/support/v17/leanback/widget/VerticalGridView;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (view);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.VerticalGridView> (JNIEnv.CallObjectMethod  (Handle, id_findGridViewFromRoot_Landroid_view_View_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.VerticalGridView> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "findGridViewFromRoot", "(Landroid/view/View;)Landroid/support/v17/leanback/widget/VerticalGridView;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Callback for getRowViewHolder(int): the row position passes through unchanged and the
 		/// managed result comes back as a local reference.
@@ -398,6 +458,22 @@ namespace Android.Support.V17.Leanback.App {
 			return JNIEnv.ToLocalJniHandle (__this.GetRowViewHolder (position));
 		}
 #pragma warning restore 0169
+
+		[Register ("getRowViewHolder", "(I)Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;", "GetGetRowViewHolder_IHandler")]
+		public virtual unsafe global::Android.Support.V17.Leanback.Widget.RowPresenter.ViewHolder GetRowViewHolder (int position)
+		{
+			if (id_getRowViewHolder_I == IntPtr.Zero)
+				id_getRowViewHolder_I = JNIEnv.GetMethodID (class_ref, "getRowViewHolder", "(I)Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (position);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.RowPresenter.ViewHolder> (JNIEnv.CallObjectMethod  (Handle, id_getRowViewHolder_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.RowPresenter.ViewHolder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRowViewHolder", "(I)Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Callback for the fragment's onCreateView: the inflater, container and saved state are
@@ -425,6 +501,24 @@ namespace Android.Support.V17.Leanback.App {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("onCreateView", "(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;", "GetOnCreateView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_Handler")]
+		public override unsafe global::Android.Views.View OnCreateView (global::Android.Views.LayoutInflater inflater, global::Android.Views.ViewGroup container, global::Android.OS.Bundle savedInstanceState)
+		{
+			if (id_onCreateView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onCreateView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onCreateView", "(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (inflater);
+				__args [1] = new JValue (container);
+				__args [2] = new JValue (savedInstanceState);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_onCreateView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreateView", "(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Callback for onDestroyView, forwarded to the managed OnDestroyView so that subclass
@@ -490,6 +584,23 @@ namespace Android.Support.V17.Leanback.App {
 		}
 #pragma warning restore 0169
 
+		[Register ("onViewCreated", "(Landroid/view/View;Landroid/os/Bundle;)V", "GetOnViewCreated_Landroid_view_View_Landroid_os_Bundle_Handler")]
+		public override unsafe void OnViewCreated (global::Android.Views.View view, global::Android.OS.Bundle savedInstanceState)
+		{
+			if (id_onViewCreated_Landroid_view_View_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onViewCreated_Landroid_view_View_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onViewCreated", "(Landroid/view/View;Landroid/os/Bundle;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (view);
+				__args [1] = new JValue (savedInstanceState);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onViewCreated_Landroid_view_View_Landroid_os_Bundle_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onViewCreated", "(Landroid/view/View;Landroid/os/Bundle;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Callback for setExpand(boolean), forwarded to the managed SetExpand with the flag
 		/// unchanged.
@@ -509,6 +620,22 @@ namespace Android.Support.V17.Leanback.App {
 			__this.SetExpand (expand);
 		}
 #pragma warning restore 0169
+
+		[Register ("setExpand", "(Z)V", "GetSetExpand_ZHandler")]
+		public virtual unsafe void SetExpand (bool expand)
+		{
+			if (id_setExpand_Z == IntPtr.Zero)
+				id_setExpand_Z = JNIEnv.GetMethodID (class_ref, "setExpand", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (expand);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setExpand_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExpand", "(Z)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Callback for the two-argument setSelectedPosition(int, boolean); the position and the
@@ -530,6 +657,23 @@ namespace Android.Support.V17.Leanback.App {
 		}
 #pragma warning restore 0169
 
+		[Register ("setSelectedPosition", "(IZ)V", "GetSetSelectedPosition_IZHandler")]
+		public virtual unsafe void SetSelectedPosition (int position, bool smooth)
+		{
+			if (id_setSelectedPosition_IZ == IntPtr.Zero)
+				id_setSelectedPosition_IZ = JNIEnv.GetMethodID (class_ref, "setSelectedPosition", "(IZ)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (position);
+				__args [1] = new JValue (smooth);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSelectedPosition_IZ, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSelectedPosition", "(IZ)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Callback for the three-argument setSelectedPosition overload, which also carries a
 		/// Presenter.ViewHolderTask that is wrapped without ownership before forwarding.
@@ -550,6 +694,24 @@ namespace Android.Support.V17.Leanback.App {
 			__this.SetSelectedPosition (rowPosition, smooth, rowHolderTask);
 		}
 #pragma warning restore 0169
+
+		[Register ("setSelectedPosition", "(IZLandroid/support/v17/leanback/widget/Presenter$ViewHolderTask;)V", "GetSetSelectedPosition_IZLandroid_support_v17_leanback_widget_Presenter_ViewHolderTask_Handler")]
+		public virtual unsafe void SetSelectedPosition (int rowPosition, bool smooth, global::Android.Support.V17.Leanback.Widget.Presenter.ViewHolderTask rowHolderTask)
+		{
+			if (id_setSelectedPosition_IZLandroid_support_v17_leanback_widget_Presenter_ViewHolderTask_ == IntPtr.Zero)
+				id_setSelectedPosition_IZLandroid_support_v17_leanback_widget_Presenter_ViewHolderTask_ = JNIEnv.GetMethodID (class_ref, "setSelectedPosition", "(IZLandroid/support/v17/leanback/widget/Presenter$ViewHolderTask;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (rowPosition);
+				__args [1] = new JValue (smooth);
+				__args [2] = new JValue (rowHolderTask);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSelectedPosition_IZLandroid_support_v17_leanback_widget_Presenter_ViewHolderTask_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSelectedPosition", "(IZLandroid/support/v17/leanback/widget/Presenter$ViewHolderTask;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Method ID caches, each zero until its Java method is first looked up.

@@ -357,6 +357,7 @@ namespace Android.Support.V17.Leanback.Widget {
                 if (__i == null) {
 					__i = new IOnFocusSearchListenerImplementor ();
 					ImplFocusSearch = __i;
+					OnFocusSearchListener = __i;
 				}
 				__i.Handler = value;
 			}

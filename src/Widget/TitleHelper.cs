@@ -183,6 +183,22 @@ namespace Android.Support.V17.Leanback.Widget {
 			// decides whether the title is shown or hidden.
 			__this.ShowTitle (show);
 		}
+
+		[Register ("showTitle", "(Z)V", "GetShowTitle_ZHandler")]
+		public virtual unsafe void ShowTitle (bool show)
+		{
+			if (id_showTitle_Z == IntPtr.Zero)
+				id_showTitle_Z = JNIEnv.GetMethodID (class_ref, "showTitle", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (show);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_showTitle_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showTitle", "(Z)V"), __args);
+			} finally {
+			}
+		}
 		
 #pragma warning disable 0169
 		static Delegate GetShowTitle_ZHandler ()

@@ -135,6 +135,18 @@ namespace Android.Support.V17.Leanback.Widget
 				} finally {
 				}
 			}
+			[Register ("setOrbColor", "(I)V", "GetSetOrbColor_IHandler")]
+			set {
+				if (id_setOrbColor_I == IntPtr.Zero)
+					id_setOrbColor_I = JNIEnv.GetMethodID (class_ref, "setOrbColor", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setOrbColor_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOrbColor", "(I)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate GetGetOrbColorsHandler ()
@@ -177,6 +189,18 @@ namespace Android.Support.V17.Leanback.Widget
 					if (GetType () == ThresholdType)
 						return Java.Lang.Object.GetObject<SearchOrbView.Colors> (JNIEnv.CallObjectMethod (Handle, id_getOrbColors), JniHandleOwnership.TransferLocalRef);
 					return Java.Lang.Object.GetObject<SearchOrbView.Colors> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOrbColors", "()Landroid/support/v17/leanback/widget/SearchOrbView$Colors;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setOrbColors", "(Landroid/support/v17/leanback/widget/SearchOrbView$Colors;)V", "GetSetOrbColors_Landroid_support_v17_leanback_widget_SearchOrbView_Colors_Handler")]
+			set {
+				if (id_setOrbColors_Landroid_support_v17_leanback_widget_SearchOrbView_Colors_ == IntPtr.Zero)
+					id_setOrbColors_Landroid_support_v17_leanback_widget_SearchOrbView_Colors_ = JNIEnv.GetMethodID (class_ref, "setOrbColors", "(Landroid/support/v17/leanback/widget/SearchOrbView$Colors;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setOrbColors_Landroid_support_v17_leanback_widget_SearchOrbView_Colors_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOrbColors", "(Landroid/support/v17/leanback/widget/SearchOrbView$Colors;)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -224,6 +248,18 @@ namespace Android.Support.V17.Leanback.Widget
 				} finally {
 				}
 			}
+			[Register ("setOrbIcon", "(Landroid/graphics/drawable/Drawable;)V", "GetSetOrbIcon_Landroid_graphics_drawable_Drawable_Handler")]
+			set {
+				if (id_setOrbIcon_Landroid_graphics_drawable_Drawable_ == IntPtr.Zero)
+					id_setOrbIcon_Landroid_graphics_drawable_Drawable_ = JNIEnv.GetMethodID (class_ref, "setOrbIcon", "(Landroid/graphics/drawable/Drawable;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setOrbIcon_Landroid_graphics_drawable_Drawable_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOrbIcon", "(Landroid/graphics/drawable/Drawable;)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate GetEnableOrbColorAnimation_ZHandler ()
@@ -238,6 +274,20 @@ namespace Android.Support.V17.Leanback.Widget
 			SearchOrbView __this = Java.Lang.Object.GetObject<SearchOrbView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Passes the Java boolean unchanged to the managed EnableOrbColorAnimation.
 			__this.EnableOrbColorAnimation (enable);
+		}
+
+		[Register ("enableOrbColorAnimation", "(Z)V", "GetEnableOrbColorAnimation_ZHandler")]
+		public virtual void EnableOrbColorAnimation (bool enable)
+		{
+			if (id_enableOrbColorAnimation_Z == IntPtr.Zero)
+				id_enableOrbColorAnimation_Z = JNIEnv.GetMethodID (class_ref, "enableOrbColorAnimation", "(Z)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_enableOrbColorAnimation_Z, new JValue (enable));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "enableOrbColorAnimation", "(Z)V"), new JValue (enable));
+			} finally {
+			}
 		}
 
 		static Delegate GetOnClick_Landroid_view_View_Handler ()
@@ -258,6 +308,20 @@ namespace Android.Support.V17.Leanback.Widget
 			__this.OnClick (view);
 		}
 
+		[Register ("onClick", "(Landroid/view/View;)V", "GetOnClick_Landroid_view_View_Handler")]
+		public virtual void OnClick (View view)
+		{
+			if (id_onClick_Landroid_view_View_ == IntPtr.Zero)
+				id_onClick_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onClick", "(Landroid/view/View;)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onClick_Landroid_view_View_, new JValue (view));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onClick", "(Landroid/view/View;)V"), new JValue (view));
+			} finally {
+			}
+		}
+
 		static Delegate GetSetOnOrbClickedListener_Landroid_view_View_OnClickListener_Handler ()
 		{
 			if (cb_setOnOrbClickedListener_Landroid_view_View_OnClickListener_ == null)
@@ -274,6 +338,20 @@ namespace Android.Support.V17.Leanback.Widget
 			__this.SetOnOrbClickedListener (listener);
 		}
 
+		[Register ("setOnOrbClickedListener", "(Landroid/view/View$OnClickListener;)V", "GetSetOnOrbClickedListener_Landroid_view_View_OnClickListener_Handler")]
+		public virtual void SetOnOrbClickedListener (View.IOnClickListener listener)
+		{
+			if (id_setOnOrbClickedListener_Landroid_view_View_OnClickListener_ == IntPtr.Zero)
+				id_setOnOrbClickedListener_Landroid_view_View_OnClickListener_ = JNIEnv.GetMethodID (class_ref, "setOnOrbClickedListener", "(Landroid/view/View$OnClickListener;)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setOnOrbClickedListener_Landroid_view_View_OnClickListener_, new JValue (listener));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnOrbClickedListener", "(Landroid/view/View$OnClickListener;)V"), new JValue (listener));
+			} finally {
+			}
+		}
+
 		static Delegate GetSetOrbColor_IIHandler ()
 		{
 			if (cb_setOrbColor_II == null)
@@ -287,6 +365,20 @@ namespace Android.Support.V17.Leanback.Widget
 			// Two-argument form: the base colour and the bright colour arrive together and are
 			// forwarded in one call.
 			__this.SetOrbColor (color, brightColor);
+		}
+
+		[Register ("setOrbColor", "(II)V", "GetSetOrbColor_IIHandler")]
+		public virtual void SetOrbColor (int color, int brightColor)
+		{
+			if (id_setOrbColor_II == IntPtr.Zero)
+				id_setOrbColor_II = JNIEnv.GetMethodID (class_ref, "setOrbColor", "(II)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setOrbColor_II, new JValue (color), new JValue (brightColor));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOrbColor", "(II)V"), new JValue (color), new JValue (brightColor));
+			} finally {
+			}
 		}
 
 		/// <summary>

@@ -576,10 +576,11 @@ namespace Android.Runtime {
 			return null;
 		}
 
+		// A connector names a nested type with '/', as the Java side writes it; .NET writes '+'.
 		static Delegate Handler (Type declaring, string connector)
 		{
 			var parts = connector.Split (':', 2);
-			var owner = parts.Length == 2 ? Type.GetType (parts [1], true) : declaring;
+			var owner = parts.Length == 2 ? Type.GetType (parts [1].Replace ('/', '+'), true) : declaring;
 			var getter = owner.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
 				?? throw new MissingMethodException (owner.FullName, parts [0]);
 			return (Delegate) getter.Invoke (null, null);

@@ -9,7 +9,7 @@ namespace Program.Tests;
 public class AdapterPresenterTests {
 	const string ViewHolderType = "Landroid/support/v17/leanback/widget/Presenter$ViewHolder;";
 
-	class ListAdapter : ObjectAdapter {
+	internal class ListAdapter : ObjectAdapter {
 		public readonly List<Java.Lang.Object> Items = new ();
 		public override int Size () => Items.Count;
 		public override Java.Lang.Object Get (int index) => Items [index];
@@ -21,7 +21,7 @@ public class AdapterPresenterTests {
 		public void Reset () => NotifyChanged ();
 	}
 
-	class TitlePresenter : Presenter {
+	internal class TitlePresenter : Presenter {
 		public readonly List<string> Bound = new ();
 		public int Unbound;
 		public override ViewHolder OnCreateViewHolder (ViewGroup parent) => new ViewHolder (new View (null));

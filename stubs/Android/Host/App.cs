@@ -13,6 +13,9 @@ namespace Android.App {
 		public virtual void OnResume () { }
 		public virtual void OnPause () { }
 		public virtual void OnDestroyView () { }
+		public virtual Android.Views.View OnCreateView (Android.Views.LayoutInflater inflater, Android.Views.ViewGroup container, Android.OS.Bundle savedInstanceState) => null;
+		public virtual void OnViewCreated (Android.Views.View view, Android.OS.Bundle savedInstanceState) { }
+		public virtual void OnSaveInstanceState (Android.OS.Bundle outState) { }
 	}
 
 	[Register ("android/app/FragmentManager", DoNotGenerateAcw = true)]
@@ -33,6 +36,9 @@ namespace Android.Support.V4.App {
 		public virtual void OnResume () { }
 		public virtual void OnPause () { }
 		public virtual void OnDestroyView () { }
+		public virtual Android.Views.View OnCreateView (Android.Views.LayoutInflater inflater, Android.Views.ViewGroup container, Android.OS.Bundle savedInstanceState) => null;
+		public virtual void OnViewCreated (Android.Views.View view, Android.OS.Bundle savedInstanceState) { }
+		public virtual void OnSaveInstanceState (Android.OS.Bundle outState) { }
 	}
 
 	[Register ("android/support/v4/app/FragmentManager", DoNotGenerateAcw = true)]

@@ -49,6 +49,11 @@ namespace Android.Views {
 		}
 	}
 
+	[Register ("android/view/LayoutInflater", DoNotGenerateAcw = true)]
+	public abstract class LayoutInflater : Java.Lang.Object {
+		protected LayoutInflater (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
 	public class ViewGroup : View {
 		public ViewGroup (Android.Content.Context context) : base (context) { }
@@ -85,6 +90,12 @@ namespace Android.Util {
 }
 
 namespace Android.OS {
+	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
+	public sealed class Bundle : Java.Lang.Object {
+		public Bundle () { }
+		public Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
 	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
 	public interface IParcelable : IJavaObject { }
 
