@@ -188,6 +188,20 @@ namespace Android.Support.V17.Leanback.App
 				} finally {
 				}
 			}
+			[Register ("setAdapter", "(Landroid/support/v17/leanback/widget/ObjectAdapter;)V", "GetSetAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_Handler")]
+			set {
+				if (id_setAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_ == IntPtr.Zero)
+					id_setAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_ = JNIEnv.GetMethodID (class_ref, "setAdapter", "(Landroid/support/v17/leanback/widget/ObjectAdapter;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAdapter", "(Landroid/support/v17/leanback/widget/ObjectAdapter;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getBadgeDrawable;
@@ -302,6 +316,20 @@ namespace Android.Support.V17.Leanback.App
 						return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.IOnItemViewClickedListener> (JNIEnv.CallObjectMethod  (Handle, id_getOnItemViewClickedListener), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.IOnItemViewClickedListener> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOnItemViewClickedListener", "()Landroid/support/v17/leanback/widget/OnItemViewClickedListener;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setOnItemViewClickedListener", "(Landroid/support/v17/leanback/widget/OnItemViewClickedListener;)V", "GetSetOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_Handler")]
+			set {
+				if (id_setOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_ == IntPtr.Zero)
+					id_setOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_ = JNIEnv.GetMethodID (class_ref, "setOnItemViewClickedListener", "(Landroid/support/v17/leanback/widget/OnItemViewClickedListener;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnItemViewClickedListener", "(Landroid/support/v17/leanback/widget/OnItemViewClickedListener;)V"), __args);
 				} finally {
 				}
 			}
@@ -586,6 +614,24 @@ namespace Android.Support.V17.Leanback.App
 		}
 #pragma warning restore 0169
 
+		[Register ("inflateTitle", "(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;", "GetInflateTitle_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_Handler")]
+		protected virtual unsafe global::Android.Views.View InflateTitle (global::Android.Views.LayoutInflater p0, global::Android.Views.ViewGroup p1, global::Android.OS.Bundle p2)
+		{
+			if (id_inflateTitle_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_inflateTitle_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "inflateTitle", "(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_inflateTitle_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "inflateTitle", "(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_onDestroyView;
 #pragma warning disable 0169
 		static IntPtr id_onDestroyView;
@@ -835,6 +881,26 @@ namespace Android.Support.V17.Leanback.App
 		}
 #pragma warning restore 0169
 
+		[Register ("onSetDetailsOverviewRowStatus", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter;Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter$ViewHolder;III)V", "GetOnSetDetailsOverviewRowStatus_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_IIIHandler")]
+		protected virtual unsafe void OnSetDetailsOverviewRowStatus (global::Android.Support.V17.Leanback.Widget.FullWidthDetailsOverviewRowPresenter p0, global::Android.Support.V17.Leanback.Widget.FullWidthDetailsOverviewRowPresenter.ViewHolder p1, int adapterPosition, int selectedPosition, int selectedSubPosition)
+		{
+			if (id_onSetDetailsOverviewRowStatus_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_III == IntPtr.Zero)
+				id_onSetDetailsOverviewRowStatus_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_III = JNIEnv.GetMethodID (class_ref, "onSetDetailsOverviewRowStatus", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter;Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter$ViewHolder;III)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (adapterPosition);
+				__args [3] = new JValue (selectedPosition);
+				__args [4] = new JValue (selectedSubPosition);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onSetDetailsOverviewRowStatus_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_III, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSetDetailsOverviewRowStatus", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter;Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter$ViewHolder;III)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_onSetRowStatus_Landroid_support_v17_leanback_widget_RowPresenter_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_III;
 #pragma warning disable 0169
 		static IntPtr id_onSetRowStatus_Landroid_support_v17_leanback_widget_RowPresenter_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_III;
@@ -857,6 +923,26 @@ namespace Android.Support.V17.Leanback.App
 			__this.OnSetRowStatus (p0, p1, adapterPosition, selectedPosition, selectedSubPosition);
 		}
 #pragma warning restore 0169
+
+		[Register ("onSetRowStatus", "(Landroid/support/v17/leanback/widget/RowPresenter;Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;III)V", "GetOnSetRowStatus_Landroid_support_v17_leanback_widget_RowPresenter_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_IIIHandler")]
+		protected virtual unsafe void OnSetRowStatus (global::Android.Support.V17.Leanback.Widget.RowPresenter p0, global::Android.Support.V17.Leanback.Widget.RowPresenter.ViewHolder p1, int adapterPosition, int selectedPosition, int selectedSubPosition)
+		{
+			if (id_onSetRowStatus_Landroid_support_v17_leanback_widget_RowPresenter_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_III == IntPtr.Zero)
+				id_onSetRowStatus_Landroid_support_v17_leanback_widget_RowPresenter_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_III = JNIEnv.GetMethodID (class_ref, "onSetRowStatus", "(Landroid/support/v17/leanback/widget/RowPresenter;Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;III)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (adapterPosition);
+				__args [3] = new JValue (selectedPosition);
+				__args [4] = new JValue (selectedSubPosition);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onSetRowStatus_Landroid_support_v17_leanback_widget_RowPresenter_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_III, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSetRowStatus", "(Landroid/support/v17/leanback/widget/RowPresenter;Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;III)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onStart;
 #pragma warning disable 0169
@@ -964,6 +1050,22 @@ namespace Android.Support.V17.Leanback.App
 		}
 #pragma warning restore 0169
 
+		[Register ("runEntranceTransition", "(Ljava/lang/Object;)V", "GetRunEntranceTransition_Ljava_lang_Object_Handler")]
+		protected virtual unsafe void RunEntranceTransition (global::Java.Lang.Object p0)
+		{
+			if (id_runEntranceTransition_Ljava_lang_Object_ == IntPtr.Zero)
+				id_runEntranceTransition_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "runEntranceTransition", "(Ljava/lang/Object;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_runEntranceTransition_Ljava_lang_Object_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "runEntranceTransition", "(Ljava/lang/Object;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_setOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_;
 #pragma warning disable 0169
 		static IntPtr id_setOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_;
@@ -983,6 +1085,22 @@ namespace Android.Support.V17.Leanback.App
 			__this.SetOnItemViewSelectedListener (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("setOnItemViewSelectedListener", "(Landroid/support/v17/leanback/widget/OnItemViewSelectedListener;)V", "GetSetOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_Handler")]
+		public virtual unsafe void SetOnItemViewSelectedListener (global::Android.Support.V17.Leanback.Widget.IOnItemViewSelectedListener p0)
+		{
+			if (id_setOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_ == IntPtr.Zero)
+				id_setOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_ = JNIEnv.GetMethodID (class_ref, "setOnItemViewSelectedListener", "(Landroid/support/v17/leanback/widget/OnItemViewSelectedListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnItemViewSelectedListener", "(Landroid/support/v17/leanback/widget/OnItemViewSelectedListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setOnSearchClickedListener_Landroid_view_View_OnClickListener_;
 #pragma warning disable 0169
@@ -1025,6 +1143,22 @@ namespace Android.Support.V17.Leanback.App
 		}
 #pragma warning restore 0169
 
+		[Register ("setSelectedPosition", "(I)V", "GetSetSelectedPosition_IHandler")]
+		public virtual unsafe void SetSelectedPosition (int position)
+		{
+			if (id_setSelectedPosition_I == IntPtr.Zero)
+				id_setSelectedPosition_I = JNIEnv.GetMethodID (class_ref, "setSelectedPosition", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (position);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSelectedPosition_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSelectedPosition", "(I)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_setSelectedPosition_IZ;
 #pragma warning disable 0169
 		static IntPtr id_setSelectedPosition_IZ;
@@ -1044,6 +1178,23 @@ namespace Android.Support.V17.Leanback.App
 			__this.SetSelectedPosition (position, smooth);
 		}
 #pragma warning restore 0169
+
+		[Register ("setSelectedPosition", "(IZ)V", "GetSetSelectedPosition_IZHandler")]
+		public virtual unsafe void SetSelectedPosition (int position, bool smooth)
+		{
+			if (id_setSelectedPosition_IZ == IntPtr.Zero)
+				id_setSelectedPosition_IZ = JNIEnv.GetMethodID (class_ref, "setSelectedPosition", "(IZ)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (position);
+				__args [1] = new JValue (smooth);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSelectedPosition_IZ, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSelectedPosition", "(IZ)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setupDetailsOverviewRowPresenter_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_;
 #pragma warning disable 0169
@@ -1065,6 +1216,22 @@ namespace Android.Support.V17.Leanback.App
 		}
 #pragma warning restore 0169
 
+		[Register ("setupDetailsOverviewRowPresenter", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter;)V", "GetSetupDetailsOverviewRowPresenter_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_Handler")]
+		protected virtual unsafe void SetupDetailsOverviewRowPresenter (global::Android.Support.V17.Leanback.Widget.FullWidthDetailsOverviewRowPresenter p0)
+		{
+			if (id_setupDetailsOverviewRowPresenter_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ == IntPtr.Zero)
+				id_setupDetailsOverviewRowPresenter_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ = JNIEnv.GetMethodID (class_ref, "setupDetailsOverviewRowPresenter", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setupDetailsOverviewRowPresenter_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setupDetailsOverviewRowPresenter", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_setupPresenter_Landroid_support_v17_leanback_widget_Presenter_;
 #pragma warning disable 0169
 		static IntPtr id_setupPresenter_Landroid_support_v17_leanback_widget_Presenter_;
@@ -1084,6 +1251,22 @@ namespace Android.Support.V17.Leanback.App
 			__this.SetupPresenter (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("setupPresenter", "(Landroid/support/v17/leanback/widget/Presenter;)V", "GetSetupPresenter_Landroid_support_v17_leanback_widget_Presenter_Handler")]
+		protected virtual unsafe void SetupPresenter (global::Android.Support.V17.Leanback.Widget.Presenter p0)
+		{
+			if (id_setupPresenter_Landroid_support_v17_leanback_widget_Presenter_ == IntPtr.Zero)
+				id_setupPresenter_Landroid_support_v17_leanback_widget_Presenter_ = JNIEnv.GetMethodID (class_ref, "setupPresenter", "(Landroid/support/v17/leanback/widget/Presenter;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setupPresenter_Landroid_support_v17_leanback_widget_Presenter_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setupPresenter", "(Landroid/support/v17/leanback/widget/Presenter;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_startEntranceTransition;
 #pragma warning disable 0169

@@ -159,6 +159,18 @@ namespace Android.Support.V17.Leanback.App
 				} finally {
 				}
 			}
+			[Register ("setAdapter", "(Landroid/support/v17/leanback/widget/ObjectAdapter;)V", "GetSetAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_Handler")]
+			set {
+				if (id_setAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_ == IntPtr.Zero)
+					id_setAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_ = JNIEnv.GetMethodID (class_ref, "setAdapter", "(Landroid/support/v17/leanback/widget/ObjectAdapter;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAdapter", "(Landroid/support/v17/leanback/widget/ObjectAdapter;)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 #pragma warning restore 0109
 
@@ -281,6 +293,18 @@ namespace Android.Support.V17.Leanback.App
 						return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.IOnItemViewClickedListener> (JNIEnv.CallObjectMethod  (Handle, id_getOnItemViewClickedListener), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.IOnItemViewClickedListener> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOnItemViewClickedListener", "()Landroid/support/v17/leanback/widget/OnItemViewClickedListener;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setOnItemViewClickedListener", "(Landroid/support/v17/leanback/widget/OnItemViewClickedListener;)V", "GetSetOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_Handler")]
+			set {
+				if (id_setOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_ == IntPtr.Zero)
+					id_setOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_ = JNIEnv.GetMethodID (class_ref, "setOnItemViewClickedListener", "(Landroid/support/v17/leanback/widget/OnItemViewClickedListener;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnItemViewClickedListener", "(Landroid/support/v17/leanback/widget/OnItemViewClickedListener;)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -572,6 +596,20 @@ namespace Android.Support.V17.Leanback.App
 			return __ret;
 		}
 
+		[Register ("inflateTitle", "(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;", "GetInflateTitle_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_Handler")]
+		protected virtual global::Android.Views.View InflateTitle (global::Android.Views.LayoutInflater @inflater, global::Android.Views.ViewGroup @parent, global::Android.OS.Bundle @savedInstanceState)
+		{
+			if (id_inflateTitle_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_inflateTitle_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "inflateTitle", "(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;");
+			try {
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_inflateTitle_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_, new JValue (@inflater), new JValue (@parent), new JValue (@savedInstanceState)), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "inflateTitle", "(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;"), new JValue (@inflater), new JValue (@parent), new JValue (@savedInstanceState)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static IntPtr id_inflateTitle_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_;
 
 		static Delegate cb_onDestroyView;
@@ -832,6 +870,20 @@ namespace Android.Support.V17.Leanback.App
 			__this.OnSetDetailsOverviewRowStatus (@presenter, @viewHolder, adapterPosition, selectedPosition, selectedSubPosition);
 		}
 
+		[Register ("onSetDetailsOverviewRowStatus", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter;Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter$ViewHolder;III)V", "GetOnSetDetailsOverviewRowStatus_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_IIIHandler")]
+		protected virtual void OnSetDetailsOverviewRowStatus (global::Android.Support.V17.Leanback.Widget.FullWidthDetailsOverviewRowPresenter @presenter, global::Android.Support.V17.Leanback.Widget.FullWidthDetailsOverviewRowPresenter.ViewHolder @viewHolder, int adapterPosition, int selectedPosition, int selectedSubPosition)
+		{
+			if (id_onSetDetailsOverviewRowStatus_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_III == IntPtr.Zero)
+				id_onSetDetailsOverviewRowStatus_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_III = JNIEnv.GetMethodID (class_ref, "onSetDetailsOverviewRowStatus", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter;Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter$ViewHolder;III)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onSetDetailsOverviewRowStatus_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_III, new JValue (@presenter), new JValue (@viewHolder), new JValue (adapterPosition), new JValue (selectedPosition), new JValue (selectedSubPosition));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSetDetailsOverviewRowStatus", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter;Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter$ViewHolder;III)V"), new JValue (@presenter), new JValue (@viewHolder), new JValue (adapterPosition), new JValue (selectedPosition), new JValue (selectedSubPosition));
+			} finally {
+			}
+		}
+
 		static IntPtr id_onSetDetailsOverviewRowStatus_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_III;
 
 		static Delegate cb_onSetRowStatus_Landroid_support_v17_leanback_widget_RowPresenter_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_III;
@@ -852,6 +904,20 @@ namespace Android.Support.V17.Leanback.App
 			global::Android.Support.V17.Leanback.Widget.RowPresenter @presenter = global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.RowPresenter> (native_presenter, JniHandleOwnership.DoNotTransfer);
 			global::Android.Support.V17.Leanback.Widget.RowPresenter.ViewHolder @viewHolder = global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.RowPresenter.ViewHolder> (native_viewHolder, JniHandleOwnership.DoNotTransfer);
 			__this.OnSetRowStatus (@presenter, @viewHolder, adapterPosition, selectedPosition, selectedSubPosition);
+		}
+
+		[Register ("onSetRowStatus", "(Landroid/support/v17/leanback/widget/RowPresenter;Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;III)V", "GetOnSetRowStatus_Landroid_support_v17_leanback_widget_RowPresenter_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_IIIHandler")]
+		protected virtual void OnSetRowStatus (global::Android.Support.V17.Leanback.Widget.RowPresenter @presenter, global::Android.Support.V17.Leanback.Widget.RowPresenter.ViewHolder @viewHolder, int adapterPosition, int selectedPosition, int selectedSubPosition)
+		{
+			if (id_onSetRowStatus_Landroid_support_v17_leanback_widget_RowPresenter_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_III == IntPtr.Zero)
+				id_onSetRowStatus_Landroid_support_v17_leanback_widget_RowPresenter_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_III = JNIEnv.GetMethodID (class_ref, "onSetRowStatus", "(Landroid/support/v17/leanback/widget/RowPresenter;Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;III)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onSetRowStatus_Landroid_support_v17_leanback_widget_RowPresenter_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_III, new JValue (@presenter), new JValue (@viewHolder), new JValue (adapterPosition), new JValue (selectedPosition), new JValue (selectedSubPosition));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSetRowStatus", "(Landroid/support/v17/leanback/widget/RowPresenter;Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;III)V"), new JValue (@presenter), new JValue (@viewHolder), new JValue (adapterPosition), new JValue (selectedPosition), new JValue (selectedSubPosition));
+			} finally {
+			}
 		}
 
 		static IntPtr id_onSetRowStatus_Landroid_support_v17_leanback_widget_RowPresenter_Landroid_support_v17_leanback_widget_RowPresenter_ViewHolder_III;
@@ -969,6 +1035,20 @@ namespace Android.Support.V17.Leanback.App
 			__this.RunEntranceTransition (@entranceTransition);
 		}
 
+		[Register ("runEntranceTransition", "(Ljava/lang/Object;)V", "GetRunEntranceTransition_Ljava_lang_Object_Handler")]
+		protected virtual void RunEntranceTransition (global::Java.Lang.Object @entranceTransition)
+		{
+			if (id_runEntranceTransition_Ljava_lang_Object_ == IntPtr.Zero)
+				id_runEntranceTransition_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "runEntranceTransition", "(Ljava/lang/Object;)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_runEntranceTransition_Ljava_lang_Object_, new JValue (@entranceTransition));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "runEntranceTransition", "(Ljava/lang/Object;)V"), new JValue (@entranceTransition));
+			} finally {
+			}
+		}
+
 		static IntPtr id_runEntranceTransition_Ljava_lang_Object_;
 
 		static Delegate cb_setOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_;
@@ -988,6 +1068,20 @@ namespace Android.Support.V17.Leanback.App
 			global::Android.Support.V17.Leanback.App.DetailsSupportFragment __this = global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.App.DetailsSupportFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Support.V17.Leanback.Widget.IOnItemViewSelectedListener @listener = global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.IOnItemViewSelectedListener> (native_listener, JniHandleOwnership.DoNotTransfer);
 			__this.SetOnItemViewSelectedListener (@listener);
+		}
+
+		[Register ("setOnItemViewSelectedListener", "(Landroid/support/v17/leanback/widget/OnItemViewSelectedListener;)V", "GetSetOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_Handler")]
+		public virtual void SetOnItemViewSelectedListener (global::Android.Support.V17.Leanback.Widget.IOnItemViewSelectedListener @listener)
+		{
+			if (id_setOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_ == IntPtr.Zero)
+				id_setOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_ = JNIEnv.GetMethodID (class_ref, "setOnItemViewSelectedListener", "(Landroid/support/v17/leanback/widget/OnItemViewSelectedListener;)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_, new JValue (@listener));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnItemViewSelectedListener", "(Landroid/support/v17/leanback/widget/OnItemViewSelectedListener;)V"), new JValue (@listener));
+			} finally {
+			}
 		}
 
 		static IntPtr id_setOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_;
@@ -1030,6 +1124,20 @@ namespace Android.Support.V17.Leanback.App
 			__this.SetSelectedPosition (position);
 		}
 
+		[Register ("setSelectedPosition", "(I)V", "GetSetSelectedPosition_IHandler")]
+		public virtual void SetSelectedPosition (int position)
+		{
+			if (id_setSelectedPosition_I == IntPtr.Zero)
+				id_setSelectedPosition_I = JNIEnv.GetMethodID (class_ref, "setSelectedPosition", "(I)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSelectedPosition_I, new JValue (position));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSelectedPosition", "(I)V"), new JValue (position));
+			} finally {
+			}
+		}
+
 		static IntPtr id_setSelectedPosition_I;
 
 		static Delegate cb_setSelectedPosition_IZ;
@@ -1048,6 +1156,20 @@ namespace Android.Support.V17.Leanback.App
 		{
 			global::Android.Support.V17.Leanback.App.DetailsSupportFragment __this = global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.App.DetailsSupportFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetSelectedPosition (position, smooth);
+		}
+
+		[Register ("setSelectedPosition", "(IZ)V", "GetSetSelectedPosition_IZHandler")]
+		public virtual void SetSelectedPosition (int position, bool smooth)
+		{
+			if (id_setSelectedPosition_IZ == IntPtr.Zero)
+				id_setSelectedPosition_IZ = JNIEnv.GetMethodID (class_ref, "setSelectedPosition", "(IZ)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSelectedPosition_IZ, new JValue (position), new JValue (smooth));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSelectedPosition", "(IZ)V"), new JValue (position), new JValue (smooth));
+			} finally {
+			}
 		}
 
 		static IntPtr id_setSelectedPosition_IZ;
@@ -1070,6 +1192,20 @@ namespace Android.Support.V17.Leanback.App
 			__this.SetupDetailsOverviewRowPresenter (@presenter);
 		}
 
+		[Register ("setupDetailsOverviewRowPresenter", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter;)V", "GetSetupDetailsOverviewRowPresenter_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_Handler")]
+		protected virtual void SetupDetailsOverviewRowPresenter (global::Android.Support.V17.Leanback.Widget.FullWidthDetailsOverviewRowPresenter @presenter)
+		{
+			if (id_setupDetailsOverviewRowPresenter_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ == IntPtr.Zero)
+				id_setupDetailsOverviewRowPresenter_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ = JNIEnv.GetMethodID (class_ref, "setupDetailsOverviewRowPresenter", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter;)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setupDetailsOverviewRowPresenter_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_, new JValue (@presenter));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setupDetailsOverviewRowPresenter", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter;)V"), new JValue (@presenter));
+			} finally {
+			}
+		}
+
 		static IntPtr id_setupDetailsOverviewRowPresenter_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_;
 
 		static Delegate cb_setupPresenter_Landroid_support_v17_leanback_widget_Presenter_;
@@ -1089,6 +1225,20 @@ namespace Android.Support.V17.Leanback.App
 			global::Android.Support.V17.Leanback.App.DetailsSupportFragment __this = global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.App.DetailsSupportFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Support.V17.Leanback.Widget.Presenter @rowPresenter = global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.Presenter> (native_rowPresenter, JniHandleOwnership.DoNotTransfer);
 			__this.SetupPresenter (@rowPresenter);
+		}
+
+		[Register ("setupPresenter", "(Landroid/support/v17/leanback/widget/Presenter;)V", "GetSetupPresenter_Landroid_support_v17_leanback_widget_Presenter_Handler")]
+		protected virtual void SetupPresenter (global::Android.Support.V17.Leanback.Widget.Presenter @rowPresenter)
+		{
+			if (id_setupPresenter_Landroid_support_v17_leanback_widget_Presenter_ == IntPtr.Zero)
+				id_setupPresenter_Landroid_support_v17_leanback_widget_Presenter_ = JNIEnv.GetMethodID (class_ref, "setupPresenter", "(Landroid/support/v17/leanback/widget/Presenter;)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setupPresenter_Landroid_support_v17_leanback_widget_Presenter_, new JValue (@rowPresenter));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setupPresenter", "(Landroid/support/v17/leanback/widget/Presenter;)V"), new JValue (@rowPresenter));
+			} finally {
+			}
 		}
 
 		static IntPtr id_setupPresenter_Landroid_support_v17_leanback_widget_Presenter_;

@@ -68,6 +68,46 @@ public abstract partial class RowPresenter : Presenter
 	private static IntPtr id_setRowViewSelected_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Z;
 	private static IntPtr id_setSelectLevel_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_F;
 
+	[Register ("onBindViewHolder", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;Ljava/lang/Object;)V", "")]
+	public sealed override unsafe void OnBindViewHolder (Presenter.ViewHolder viewHolder, Java.Lang.Object item)
+	{
+		if (id_onBindViewHolder_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Ljava_lang_Object_ == IntPtr.Zero)
+			id_onBindViewHolder_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onBindViewHolder", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;Ljava/lang/Object;)V");
+		try {
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (viewHolder);
+			__args [1] = new JValue (item);
+			JNIEnv.CallVoidMethod  (Handle, id_onBindViewHolder_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Ljava_lang_Object_, __args);
+		} finally {
+		}
+	}
+
+	[Register ("onCreateViewHolder", "(Landroid/view/ViewGroup;)Landroid/support/v17/leanback/widget/Presenter$ViewHolder;", "")]
+	public sealed override unsafe Presenter.ViewHolder OnCreateViewHolder (ViewGroup parent)
+	{
+		if (id_onCreateViewHolder_Landroid_view_ViewGroup_ == IntPtr.Zero)
+			id_onCreateViewHolder_Landroid_view_ViewGroup_ = JNIEnv.GetMethodID (class_ref, "onCreateViewHolder", "(Landroid/view/ViewGroup;)Landroid/support/v17/leanback/widget/Presenter$ViewHolder;");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (parent);
+			return global::Java.Lang.Object.GetObject<Presenter.ViewHolder> (JNIEnv.CallObjectMethod  (Handle, id_onCreateViewHolder_Landroid_view_ViewGroup_, __args), JniHandleOwnership.TransferLocalRef);
+		} finally {
+		}
+	}
+
+	[Register ("onUnbindViewHolder", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;)V", "")]
+	public sealed override unsafe void OnUnbindViewHolder (Presenter.ViewHolder viewHolder)
+	{
+		if (id_onUnbindViewHolder_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_ == IntPtr.Zero)
+			id_onUnbindViewHolder_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onUnbindViewHolder", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;)V");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (viewHolder);
+			JNIEnv.CallVoidMethod  (Handle, id_onUnbindViewHolder_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_, __args);
+		} finally {
+		}
+	}
+
 #pragma warning disable 1591
 	/// <summary>
 	/// Subclasses must implement this. Java calls it through

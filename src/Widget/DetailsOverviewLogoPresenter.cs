@@ -149,6 +149,23 @@ namespace Android.Support.V17.Leanback.Widget
 			bool result = detailsOverviewLogoPresenter.IsBoundToImage(viewHolder, rowValue);
 			return result;
 		}
+
+		[Register ("isBoundToImage", "(Landroid/support/v17/leanback/widget/DetailsOverviewLogoPresenter$ViewHolder;Landroid/support/v17/leanback/widget/DetailsOverviewRow;)Z", "GetIsBoundToImage_Landroid_support_v17_leanback_widget_DetailsOverviewLogoPresenter_ViewHolder_Landroid_support_v17_leanback_widget_DetailsOverviewRow_Handler")]
+		protected virtual unsafe bool IsBoundToImage (DetailsOverviewLogoPresenter.ViewHolder viewHolder, DetailsOverviewRow rowValue)
+		{
+			if (id_isBoundToImage_Landroid_support_v17_leanback_widget_DetailsOverviewLogoPresenter_ViewHolder_Landroid_support_v17_leanback_widget_DetailsOverviewRow_ == IntPtr.Zero)
+				id_isBoundToImage_Landroid_support_v17_leanback_widget_DetailsOverviewLogoPresenter_ViewHolder_Landroid_support_v17_leanback_widget_DetailsOverviewRow_ = JNIEnv.GetMethodID (class_ref, "isBoundToImage", "(Landroid/support/v17/leanback/widget/DetailsOverviewLogoPresenter$ViewHolder;Landroid/support/v17/leanback/widget/DetailsOverviewRow;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (viewHolder);
+				__args [1] = new JValue (rowValue);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_isBoundToImage_Landroid_support_v17_leanback_widget_DetailsOverviewLogoPresenter_ViewHolder_Landroid_support_v17_leanback_widget_DetailsOverviewRow_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isBoundToImage", "(Landroid/support/v17/leanback/widget/DetailsOverviewLogoPresenter$ViewHolder;Landroid/support/v17/leanback/widget/DetailsOverviewRow;)Z"), __args);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Creates the bind callback delegate once. It has no return value, so it is an Action over
 		/// environment, this, holder and item.
@@ -173,6 +190,23 @@ namespace Android.Support.V17.Leanback.Widget
 			Java.Lang.Object item = Java.Lang.Object.GetObject<Java.Lang.Object>(native_item, JniHandleOwnership.DoNotTransfer);
 			detailsOverviewLogoPresenter.OnBindViewHolder(viewHolder, item);
 		}
+
+		[Register ("onBindViewHolder", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;Ljava/lang/Object;)V", "GetOnBindViewHolder_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Ljava_lang_Object_Handler")]
+		public override unsafe void OnBindViewHolder (Presenter.ViewHolder viewHolder, Java.Lang.Object item)
+		{
+			if (id_onBindViewHolder_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Ljava_lang_Object_ == IntPtr.Zero)
+				id_onBindViewHolder_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onBindViewHolder", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;Ljava/lang/Object;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (viewHolder);
+				__args [1] = new JValue (item);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onBindViewHolder_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Ljava_lang_Object_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onBindViewHolder", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;Ljava/lang/Object;)V"), __args);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Creates the view-creation callback delegate once. Its Func returns an IntPtr because a
 		/// Java object goes back to the caller.
@@ -196,6 +230,22 @@ namespace Android.Support.V17.Leanback.Widget
 			IntPtr result = JNIEnv.ToLocalJniHandle(detailsOverviewLogoPresenter.OnCreateView(parent));
 			return result;
 		}
+
+		[Register ("onCreateView", "(Landroid/view/ViewGroup;)Landroid/view/View;", "GetOnCreateView_Landroid_view_ViewGroup_Handler")]
+		protected virtual unsafe global::Android.Views.View OnCreateView (ViewGroup parent)
+		{
+			if (id_onCreateView_Landroid_view_ViewGroup_ == IntPtr.Zero)
+				id_onCreateView_Landroid_view_ViewGroup_ = JNIEnv.GetMethodID (class_ref, "onCreateView", "(Landroid/view/ViewGroup;)Landroid/view/View;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (parent);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_onCreateView_Landroid_view_ViewGroup_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreateView", "(Landroid/view/ViewGroup;)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Same lazy delegate caching as the other handlers, here for view-holder creation.
 		/// </summary>
@@ -218,6 +268,22 @@ namespace Android.Support.V17.Leanback.Widget
 			IntPtr result = JNIEnv.ToLocalJniHandle(detailsOverviewLogoPresenter.OnCreateViewHolder(parent));
 			return result;
 		}
+
+		[Register ("onCreateViewHolder", "(Landroid/view/ViewGroup;)Landroid/support/v17/leanback/widget/Presenter$ViewHolder;", "GetOnCreateViewHolder_Landroid_view_ViewGroup_Handler")]
+		public override unsafe Presenter.ViewHolder OnCreateViewHolder (ViewGroup parent)
+		{
+			if (id_onCreateViewHolder_Landroid_view_ViewGroup_ == IntPtr.Zero)
+				id_onCreateViewHolder_Landroid_view_ViewGroup_ = JNIEnv.GetMethodID (class_ref, "onCreateViewHolder", "(Landroid/view/ViewGroup;)Landroid/support/v17/leanback/widget/Presenter$ViewHolder;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (parent);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<Presenter.ViewHolder> (JNIEnv.CallObjectMethod  (Handle, id_onCreateViewHolder_Landroid_view_ViewGroup_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<Presenter.ViewHolder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreateViewHolder", "(Landroid/view/ViewGroup;)Landroid/support/v17/leanback/widget/Presenter$ViewHolder;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// The unbind callback takes only environment, this and holder, so its Action has three
 		/// parameters.
@@ -239,6 +305,22 @@ namespace Android.Support.V17.Leanback.Widget
 			DetailsOverviewLogoPresenter detailsOverviewLogoPresenter = Java.Lang.Object.GetObject<DetailsOverviewLogoPresenter>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			Presenter.ViewHolder viewHolder = Java.Lang.Object.GetObject<Presenter.ViewHolder>(native_viewHolder, JniHandleOwnership.DoNotTransfer);
 			detailsOverviewLogoPresenter.OnUnbindViewHolder(viewHolder);
+		}
+
+		[Register ("onUnbindViewHolder", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;)V", "GetOnUnbindViewHolder_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_Handler")]
+		public override unsafe void OnUnbindViewHolder (Presenter.ViewHolder viewHolder)
+		{
+			if (id_onUnbindViewHolder_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_ == IntPtr.Zero)
+				id_onUnbindViewHolder_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onUnbindViewHolder", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (viewHolder);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onUnbindViewHolder_Landroid_support_v17_leanback_widget_Presenter_ViewHolder_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onUnbindViewHolder", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;)V"), __args);
+			} finally {
+			}
 		}
 		/// <summary>
 		/// Creates the SetContext callback delegate once. It carries this plus three object
@@ -263,6 +345,24 @@ namespace Android.Support.V17.Leanback.Widget
 			FullWidthDetailsOverviewRowPresenter.ViewHolder parentViewHolder = Java.Lang.Object.GetObject<FullWidthDetailsOverviewRowPresenter.ViewHolder>(native_parentViewHolder, JniHandleOwnership.DoNotTransfer);
 			FullWidthDetailsOverviewRowPresenter parentPresenter = Java.Lang.Object.GetObject<FullWidthDetailsOverviewRowPresenter>(native_parentPresenter, JniHandleOwnership.DoNotTransfer);
 			detailsOverviewLogoPresenter.SetContext(viewHolder, parentViewHolder, parentPresenter);
+		}
+
+		[Register ("setContext", "(Landroid/support/v17/leanback/widget/DetailsOverviewLogoPresenter$ViewHolder;Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter$ViewHolder;Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter;)V", "GetSetContext_Landroid_support_v17_leanback_widget_DetailsOverviewLogoPresenter_ViewHolder_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_Handler")]
+		public virtual unsafe void SetContext (DetailsOverviewLogoPresenter.ViewHolder viewHolder, FullWidthDetailsOverviewRowPresenter.ViewHolder parentViewHolder, FullWidthDetailsOverviewRowPresenter parentPresenter)
+		{
+			if (id_setContext_Landroid_support_v17_leanback_widget_DetailsOverviewLogoPresenter_ViewHolder_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ == IntPtr.Zero)
+				id_setContext_Landroid_support_v17_leanback_widget_DetailsOverviewLogoPresenter_ViewHolder_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ = JNIEnv.GetMethodID (class_ref, "setContext", "(Landroid/support/v17/leanback/widget/DetailsOverviewLogoPresenter$ViewHolder;Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter$ViewHolder;Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (viewHolder);
+				__args [1] = new JValue (parentViewHolder);
+				__args [2] = new JValue (parentPresenter);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setContext_Landroid_support_v17_leanback_widget_DetailsOverviewLogoPresenter_ViewHolder_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContext", "(Landroid/support/v17/leanback/widget/DetailsOverviewLogoPresenter$ViewHolder;Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter$ViewHolder;Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter;)V"), __args);
+			} finally {
+			}
 		}
 		[Register("android/support/v17/leanback/widget/DetailsOverviewLogoPresenter$ViewHolder", DoNotGenerateAcw = true)]
 		public partial class ViewHolder : Presenter.ViewHolder
@@ -558,6 +658,19 @@ namespace Android.Support.V17.Leanback.Widget
 						return JNIEnv.CallBooleanMethod(base.Handle, ViewHolder.id_isSizeFromDrawableIntrinsic);
 					}
 					return JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "isSizeFromDrawableIntrinsic", "()Z"));
+				}
+				[Register("setSizeFromDrawableIntrinsic", "(Z)V", "GetSetSizeFromDrawableIntrinsic_ZHandler")]
+				set
+				{
+					if (ViewHolder.id_setSizeFromDrawableIntrinsic_Z == IntPtr.Zero)
+						ViewHolder.id_setSizeFromDrawableIntrinsic_Z = JNIEnv.GetMethodID (DetailsOverviewLogoPresenter.ViewHolder.class_ref, "setSizeFromDrawableIntrinsic", "(Z)V");
+					try {
+						if (GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod  (Handle, ViewHolder.id_setSizeFromDrawableIntrinsic_Z, new JValue (value));
+						else
+							JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSizeFromDrawableIntrinsic", "(Z)V"), new JValue (value));
+					} finally {
+					}
 				}
 			}
 		}

@@ -259,6 +259,22 @@ namespace Android.Support.V17.Leanback.Widget {
 			}
 #pragma warning restore 0169
 
+			[Register ("onActionsAdapterChanged", "(Landroid/support/v17/leanback/widget/DetailsOverviewRow;)V", "GetOnActionsAdapterChanged_Landroid_support_v17_leanback_widget_DetailsOverviewRow_Handler")]
+			public virtual unsafe void OnActionsAdapterChanged (global::Android.Support.V17.Leanback.Widget.DetailsOverviewRow rowValue)
+			{
+				if (id_onActionsAdapterChanged_Landroid_support_v17_leanback_widget_DetailsOverviewRow_ == IntPtr.Zero)
+					id_onActionsAdapterChanged_Landroid_support_v17_leanback_widget_DetailsOverviewRow_ = JNIEnv.GetMethodID (class_ref, "onActionsAdapterChanged", "(Landroid/support/v17/leanback/widget/DetailsOverviewRow;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (rowValue);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onActionsAdapterChanged_Landroid_support_v17_leanback_widget_DetailsOverviewRow_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onActionsAdapterChanged", "(Landroid/support/v17/leanback/widget/DetailsOverviewRow;)V"), __args);
+				} finally {
+				}
+			}
+
 			static Delegate cb_onImageDrawableChanged_Landroid_support_v17_leanback_widget_DetailsOverviewRow_;
 			static IntPtr id_onImageDrawableChanged_Landroid_support_v17_leanback_widget_DetailsOverviewRow_;
 #pragma warning disable 0169
@@ -280,6 +296,22 @@ namespace Android.Support.V17.Leanback.Widget {
 			}
 #pragma warning restore 0169
 
+			[Register ("onImageDrawableChanged", "(Landroid/support/v17/leanback/widget/DetailsOverviewRow;)V", "GetOnImageDrawableChanged_Landroid_support_v17_leanback_widget_DetailsOverviewRow_Handler")]
+			public virtual unsafe void OnImageDrawableChanged (global::Android.Support.V17.Leanback.Widget.DetailsOverviewRow rowValue)
+			{
+				if (id_onImageDrawableChanged_Landroid_support_v17_leanback_widget_DetailsOverviewRow_ == IntPtr.Zero)
+					id_onImageDrawableChanged_Landroid_support_v17_leanback_widget_DetailsOverviewRow_ = JNIEnv.GetMethodID (class_ref, "onImageDrawableChanged", "(Landroid/support/v17/leanback/widget/DetailsOverviewRow;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (rowValue);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onImageDrawableChanged_Landroid_support_v17_leanback_widget_DetailsOverviewRow_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onImageDrawableChanged", "(Landroid/support/v17/leanback/widget/DetailsOverviewRow;)V"), __args);
+				} finally {
+				}
+			}
+
 			static Delegate cb_onItemChanged_Landroid_support_v17_leanback_widget_DetailsOverviewRow_;
 			static IntPtr id_onItemChanged_Landroid_support_v17_leanback_widget_DetailsOverviewRow_;
 #pragma warning disable 0169
@@ -300,6 +332,22 @@ namespace Android.Support.V17.Leanback.Widget {
 				__this.OnItemChanged (rowValue);
 			}
 #pragma warning restore 0169
+
+			[Register ("onItemChanged", "(Landroid/support/v17/leanback/widget/DetailsOverviewRow;)V", "GetOnItemChanged_Landroid_support_v17_leanback_widget_DetailsOverviewRow_Handler")]
+			public virtual unsafe void OnItemChanged (global::Android.Support.V17.Leanback.Widget.DetailsOverviewRow rowValue)
+			{
+				if (id_onItemChanged_Landroid_support_v17_leanback_widget_DetailsOverviewRow_ == IntPtr.Zero)
+					id_onItemChanged_Landroid_support_v17_leanback_widget_DetailsOverviewRow_ = JNIEnv.GetMethodID (class_ref, "onItemChanged", "(Landroid/support/v17/leanback/widget/DetailsOverviewRow;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (rowValue);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onItemChanged_Landroid_support_v17_leanback_widget_DetailsOverviewRow_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onItemChanged", "(Landroid/support/v17/leanback/widget/DetailsOverviewRow;)V"), __args);
+				} finally {
+				}
+			}
 
 		}
 

@@ -92,6 +92,20 @@ namespace Android.Support.V17.Leanback.Widget
 				FullWidthDetailsOverviewRowPresenter.ViewHolder vh = global::Java.Lang.Object.GetObject<FullWidthDetailsOverviewRowPresenter.ViewHolder> (native_vh, JniHandleOwnership.DoNotTransfer);
 				__this.OnBindLogo (vh);
 			}
+
+			[Register ("onBindLogo", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter$ViewHolder;)V", "GetOnBindLogo_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_Handler")]
+			public virtual void OnBindLogo (FullWidthDetailsOverviewRowPresenter.ViewHolder vh)
+			{
+				if (id_onBindLogo_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_ == IntPtr.Zero)
+					id_onBindLogo_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onBindLogo", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter$ViewHolder;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onBindLogo_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_, new JValue (vh));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onBindLogo", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter$ViewHolder;)V"), new JValue (vh));
+				} finally {
+				}
+			}
 		}
 
 		/// <summary>

@@ -106,6 +106,26 @@ namespace Android.Support.V17.Leanback.Widget
 		static IntPtr id_ctor_Landroid_support_v17_leanback_widget_Presenter_;
 		static IntPtr id_ctor_Landroid_support_v17_leanback_widget_Presenter_Landroid_support_v17_leanback_widget_DetailsOverviewLogoPresenter_;
 
+		[Register (".ctor", "(Landroid/support/v17/leanback/widget/Presenter;)V", "")]
+		public unsafe FullWidthDetailsOverviewRowPresenter (Presenter detailsPresenter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (detailsPresenter);
+			if (GetType () != typeof (FullWidthDetailsOverviewRowPresenter)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/support/v17/leanback/widget/Presenter;)V", __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/support/v17/leanback/widget/Presenter;)V", __args);
+				return;
+			}
+
+			if (id_ctor_Landroid_support_v17_leanback_widget_Presenter_ == IntPtr.Zero)
+				id_ctor_Landroid_support_v17_leanback_widget_Presenter_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/support/v17/leanback/widget/Presenter;)V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_support_v17_leanback_widget_Presenter_, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_support_v17_leanback_widget_Presenter_, __args);
+		}
+
 		static IntPtr id_getActionsBackgroundColor;
 		static IntPtr id_setActionsBackgroundColor_I;
 		/// <summary>
@@ -119,6 +139,15 @@ namespace Android.Support.V17.Leanback.Widget
 					id_getActionsBackgroundColor = JNIEnv.GetMethodID (class_ref, "getActionsBackgroundColor", "()I");
 				try {
 					return JNIEnv.CallIntMethod (Handle, id_getActionsBackgroundColor);
+				} finally {
+				}
+			}
+			[Register ("setActionsBackgroundColor", "(I)V", "")]
+			set {
+				if (id_setActionsBackgroundColor_I == IntPtr.Zero)
+					id_setActionsBackgroundColor_I = JNIEnv.GetMethodID (class_ref, "setActionsBackgroundColor", "(I)V");
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setActionsBackgroundColor_I, new JValue (value));
 				} finally {
 				}
 			}
@@ -155,6 +184,15 @@ namespace Android.Support.V17.Leanback.Widget
 					id_getBackgroundColor = JNIEnv.GetMethodID (class_ref, "getBackgroundColor", "()I");
 				try {
 					return JNIEnv.CallIntMethod (Handle, id_getBackgroundColor);
+				} finally {
+				}
+			}
+			[Register ("setBackgroundColor", "(I)V", "")]
+			set {
+				if (id_setBackgroundColor_I == IntPtr.Zero)
+					id_setBackgroundColor_I = JNIEnv.GetMethodID (class_ref, "setBackgroundColor", "(I)V");
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setBackgroundColor_I, new JValue (value));
 				} finally {
 				}
 			}
@@ -355,6 +393,22 @@ namespace Android.Support.V17.Leanback.Widget
 			return __ret;
 		}
 
+		[Register ("createRowViewHolder", "(Landroid/view/ViewGroup;)Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;", "GetCreateRowViewHolder_Landroid_view_ViewGroup_Handler")]
+		protected override unsafe RowPresenter.ViewHolder CreateRowViewHolder (ViewGroup parent)
+		{
+			if (id_createRowViewHolder_Landroid_view_ViewGroup_ == IntPtr.Zero)
+				id_createRowViewHolder_Landroid_view_ViewGroup_ = JNIEnv.GetMethodID (class_ref, "createRowViewHolder", "(Landroid/view/ViewGroup;)Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (parent);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<RowPresenter.ViewHolder> (JNIEnv.CallObjectMethod  (Handle, id_createRowViewHolder_Landroid_view_ViewGroup_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<RowPresenter.ViewHolder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createRowViewHolder", "(Landroid/view/ViewGroup;)Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static IntPtr id_notifyOnBindLogo_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_;
 
 		static Delegate cb_onLayoutLogo_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_IZ;
@@ -377,6 +431,24 @@ namespace Android.Support.V17.Leanback.Widget
 			__this.OnLayoutLogo (viewHolder, oldState, logoChanged);
 		}
 
+		[Register ("onLayoutLogo", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter$ViewHolder;IZ)V", "GetOnLayoutLogo_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_IZHandler")]
+		protected virtual unsafe void OnLayoutLogo (FullWidthDetailsOverviewRowPresenter.ViewHolder viewHolder, int oldState, bool logoChanged)
+		{
+			if (id_onLayoutLogo_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_IZ == IntPtr.Zero)
+				id_onLayoutLogo_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_IZ = JNIEnv.GetMethodID (class_ref, "onLayoutLogo", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter$ViewHolder;IZ)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (viewHolder);
+				__args [1] = new JValue (oldState);
+				__args [2] = new JValue (logoChanged);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onLayoutLogo_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_IZ, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onLayoutLogo", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter$ViewHolder;IZ)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_onLayoutOverviewFrame_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_IZ;
 		static IntPtr id_onLayoutOverviewFrame_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_IZ;
 		static Delegate GetOnLayoutOverviewFrame_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_IZHandler ()
@@ -395,6 +467,24 @@ namespace Android.Support.V17.Leanback.Widget
 			FullWidthDetailsOverviewRowPresenter __this = global::Java.Lang.Object.GetObject<FullWidthDetailsOverviewRowPresenter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			FullWidthDetailsOverviewRowPresenter.ViewHolder viewHolder = global::Java.Lang.Object.GetObject<FullWidthDetailsOverviewRowPresenter.ViewHolder> (native_viewHolder, JniHandleOwnership.DoNotTransfer);
 			__this.OnLayoutOverviewFrame (viewHolder, oldState, logoChanged);
+		}
+
+		[Register ("onLayoutOverviewFrame", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter$ViewHolder;IZ)V", "GetOnLayoutOverviewFrame_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_IZHandler")]
+		protected virtual unsafe void OnLayoutOverviewFrame (FullWidthDetailsOverviewRowPresenter.ViewHolder viewHolder, int oldState, bool logoChanged)
+		{
+			if (id_onLayoutOverviewFrame_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_IZ == IntPtr.Zero)
+				id_onLayoutOverviewFrame_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_IZ = JNIEnv.GetMethodID (class_ref, "onLayoutOverviewFrame", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter$ViewHolder;IZ)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (viewHolder);
+				__args [1] = new JValue (oldState);
+				__args [2] = new JValue (logoChanged);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onLayoutOverviewFrame_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_IZ, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onLayoutOverviewFrame", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter$ViewHolder;IZ)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate cb_onStateChanged_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_I;
@@ -417,8 +507,36 @@ namespace Android.Support.V17.Leanback.Widget
 			__this.OnStateChanged (viewHolder, oldState);
 		}
 
+		[Register ("onStateChanged", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter$ViewHolder;I)V", "GetOnStateChanged_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_IHandler")]
+		protected virtual unsafe void OnStateChanged (FullWidthDetailsOverviewRowPresenter.ViewHolder viewHolder, int oldState)
+		{
+			if (id_onStateChanged_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_I == IntPtr.Zero)
+				id_onStateChanged_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_I = JNIEnv.GetMethodID (class_ref, "onStateChanged", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter$ViewHolder;I)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (viewHolder);
+				__args [1] = new JValue (oldState);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onStateChanged_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onStateChanged", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter$ViewHolder;I)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setListener_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_Listener_;
 		static IntPtr id_setState_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_ViewHolder_I;
+
+		[Register ("setListener", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter$Listener;)V", "")]
+		public void SetListener (FullWidthDetailsOverviewRowPresenter.Listener listener)
+		{
+			if (id_setListener_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_Listener_ == IntPtr.Zero)
+				id_setListener_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_Listener_ = JNIEnv.GetMethodID (class_ref, "setListener", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter$Listener;)V");
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_setListener_Landroid_support_v17_leanback_widget_FullWidthDetailsOverviewRowPresenter_Listener_, new JValue (listener));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Holds the ActionClicked listener implementor only weakly, so this field alone does not

@@ -158,6 +158,18 @@ namespace Android.Support.V17.Leanback.Widget
 				} finally {
 				}
 			}
+			[Register ("setAutoStartSharedElementTransition", "(Z)V", "GetSetAutoStartSharedElementTransition_ZHandler")]
+			set {
+				if (id_setAutoStartSharedElementTransition_Z == IntPtr.Zero)
+					id_setAutoStartSharedElementTransition_Z = JNIEnv.GetMethodID (class_ref, "setAutoStartSharedElementTransition", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setAutoStartSharedElementTransition_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAutoStartSharedElementTransition", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_setSharedElementEnterTransition_Landroid_app_Activity_Ljava_lang_String_;
@@ -183,6 +195,22 @@ namespace Android.Support.V17.Leanback.Widget
 		}
 #pragma warning restore 0169
 
+		[Register ("setSharedElementEnterTransition", "(Landroid/app/Activity;Ljava/lang/String;)V", "GetSetSharedElementEnterTransition_Landroid_app_Activity_Ljava_lang_String_Handler")]
+		public virtual void SetSharedElementEnterTransition (global::Android.App.Activity activity, string sharedElementName)
+		{
+			if (id_setSharedElementEnterTransition_Landroid_app_Activity_Ljava_lang_String_ == IntPtr.Zero)
+				id_setSharedElementEnterTransition_Landroid_app_Activity_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSharedElementEnterTransition", "(Landroid/app/Activity;Ljava/lang/String;)V");
+			IntPtr native_sharedElementName = JNIEnv.NewString (sharedElementName);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSharedElementEnterTransition_Landroid_app_Activity_Ljava_lang_String_, new JValue (activity), new JValue (native_sharedElementName));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSharedElementEnterTransition", "(Landroid/app/Activity;Ljava/lang/String;)V"), new JValue (activity), new JValue (native_sharedElementName));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_sharedElementName);
+			}
+		}
+
 		static Delegate cb_setSharedElementEnterTransition_Landroid_app_Activity_Ljava_lang_String_J;
 #pragma warning disable 0169
 		static Delegate GetSetSharedElementEnterTransition_Landroid_app_Activity_Ljava_lang_String_JHandler ()
@@ -205,6 +233,22 @@ namespace Android.Support.V17.Leanback.Widget
 			__this.SetSharedElementEnterTransition (activity, sharedElementName, timeoutMs);
 		}
 #pragma warning restore 0169
+
+		[Register ("setSharedElementEnterTransition", "(Landroid/app/Activity;Ljava/lang/String;J)V", "GetSetSharedElementEnterTransition_Landroid_app_Activity_Ljava_lang_String_JHandler")]
+		public virtual void SetSharedElementEnterTransition (global::Android.App.Activity activity, string sharedElementName, long timeoutMs)
+		{
+			if (id_setSharedElementEnterTransition_Landroid_app_Activity_Ljava_lang_String_J == IntPtr.Zero)
+				id_setSharedElementEnterTransition_Landroid_app_Activity_Ljava_lang_String_J = JNIEnv.GetMethodID (class_ref, "setSharedElementEnterTransition", "(Landroid/app/Activity;Ljava/lang/String;J)V");
+			IntPtr native_sharedElementName = JNIEnv.NewString (sharedElementName);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSharedElementEnterTransition_Landroid_app_Activity_Ljava_lang_String_J, new JValue (activity), new JValue (native_sharedElementName), new JValue (timeoutMs));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSharedElementEnterTransition", "(Landroid/app/Activity;Ljava/lang/String;J)V"), new JValue (activity), new JValue (native_sharedElementName), new JValue (timeoutMs));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_sharedElementName);
+			}
+		}
 
 		static IntPtr id_setSharedElementEnterTransition_Landroid_app_Activity_Ljava_lang_String_;
 		static IntPtr id_setSharedElementEnterTransition_Landroid_app_Activity_Ljava_lang_String_J;

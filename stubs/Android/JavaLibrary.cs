@@ -23,6 +23,8 @@ namespace Android.Runtime {
 		/// <summary>Constructor arguments kept under the names of the getters that read them,
 		/// by Java class and constructor signature.</summary>
 		static readonly Dictionary<string, string[]> Constructors = new () {
+			["android/support/v17/leanback/widget/Action(JLjava/lang/CharSequence;Ljava/lang/CharSequence;)V"] = new [] { "id", "label1", "label2" },
+			["android/support/v17/leanback/widget/DetailsOverviewRow(Ljava/lang/Object;)V"] = new [] { "item" },
 			["android/support/v17/leanback/widget/HeaderItem(JLjava/lang/String;)V"] = new [] { "id", "name" },
 			["android/support/v17/leanback/widget/Presenter$ViewHolder(Landroid/view/View;)V"] = new [] { "view" },
 			["android/support/v17/leanback/widget/Row(Landroid/support/v17/leanback/widget/HeaderItem;)V"] = new [] { "headerItem" },

@@ -18,6 +18,11 @@ namespace Android.App {
 		public virtual void OnSaveInstanceState (Android.OS.Bundle outState) { }
 	}
 
+	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
+	public class Activity : Android.Content.Context {
+		public Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
 	[Register ("android/app/FragmentManager", DoNotGenerateAcw = true)]
 	public abstract class FragmentManager : Java.Lang.Object {
 		protected FragmentManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }

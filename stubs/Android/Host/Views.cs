@@ -204,6 +204,11 @@ namespace Android.Graphics {
 	public sealed class Rect : Java.Lang.Object {
 		public Rect (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
+
+	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
+	public sealed class Bitmap : Java.Lang.Object {
+		public Bitmap (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
 }
 namespace Android.Graphics.Drawables {
 	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
@@ -228,3 +233,5 @@ namespace Android.Text.Format { internal static class Namespace { } }
 namespace Android.Text { internal static class Namespace { } }
 namespace Android.Views.Accessibility { internal static class Namespace { } }
 namespace Java.IO { internal static class Namespace { } }
+namespace Android.Text.Method { internal static class Namespace { } }
+namespace Android.Views.InputMethods { internal static class Namespace { } }
