@@ -136,6 +136,33 @@ namespace Android.Support.V17.Leanback.App
 		static IntPtr id_ctor_Landroid_content_Context_Landroid_support_v17_leanback_app_PlaybackOverlayFragment_arrayI;
 		static IntPtr id_ctor_Landroid_content_Context_arrayIarrayI;
 		static IntPtr id_ctor_Landroid_content_Context_arrayI;
+
+		[Register (".ctor", "(Landroid/content/Context;Landroid/support/v17/leanback/app/PlaybackOverlayFragment;[I)V", "")]
+		protected unsafe PlaybackControlGlue (global::Android.Content.Context context, global::Android.Support.V17.Leanback.App.PlaybackOverlayFragment fragment, int[] seekSpeeds) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_seekSpeeds = JNIEnv.NewArray (seekSpeeds);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (fragment);
+				__args [2] = new JValue (native_seekSpeeds);
+				if (GetType () != typeof (PlaybackControlGlue)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/support/v17/leanback/app/PlaybackOverlayFragment;[I)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/support/v17/leanback/app/PlaybackOverlayFragment;[I)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Landroid_support_v17_leanback_app_PlaybackOverlayFragment_arrayI == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Landroid_support_v17_leanback_app_PlaybackOverlayFragment_arrayI = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/support/v17/leanback/app/PlaybackOverlayFragment;[I)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_support_v17_leanback_app_PlaybackOverlayFragment_arrayI, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_support_v17_leanback_app_PlaybackOverlayFragment_arrayI, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_seekSpeeds);
+			}
+		}
 		/// <summary>
 		/// The method ID for Java getContext. It is filled on the first read of Context and then
 		/// reused by the virtual-call branch.
@@ -259,6 +286,20 @@ namespace Android.Support.V17.Leanback.App
 						return global::Java.Lang.Object.GetObject<Android.Support.V17.Leanback.Widget.PlaybackControlsRow> (JNIEnv.CallObjectMethod  (Handle, id_getControlsRow), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<Android.Support.V17.Leanback.Widget.PlaybackControlsRow> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getControlsRow", "()Landroid/support/v17/leanback/widget/PlaybackControlsRow;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setControlsRow", "(Landroid/support/v17/leanback/widget/PlaybackControlsRow;)V", "GetSetControlsRow_Landroid_support_v17_leanback_widget_PlaybackControlsRow_Handler")]
+			set {
+				if (id_setControlsRow_Landroid_support_v17_leanback_widget_PlaybackControlsRow_ == IntPtr.Zero)
+					id_setControlsRow_Landroid_support_v17_leanback_widget_PlaybackControlsRow_ = JNIEnv.GetMethodID (class_ref, "setControlsRow", "(Landroid/support/v17/leanback/widget/PlaybackControlsRow;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setControlsRow_Landroid_support_v17_leanback_widget_PlaybackControlsRow_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setControlsRow", "(Landroid/support/v17/leanback/widget/PlaybackControlsRow;)V"), __args);
 				} finally {
 				}
 			}
@@ -393,6 +434,20 @@ namespace Android.Support.V17.Leanback.App
 						return JNIEnv.CallBooleanMethod  (Handle, id_isFadingEnabled);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isFadingEnabled", "()Z"));
+				} finally {
+				}
+			}
+			[Register ("setFadingEnabled", "(Z)V", "GetSetFadingEnabled_ZHandler")]
+			set {
+				if (id_setFadingEnabled_Z == IntPtr.Zero)
+					id_setFadingEnabled_Z = JNIEnv.GetMethodID (class_ref, "setFadingEnabled", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setFadingEnabled_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFadingEnabled", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -718,6 +773,20 @@ namespace Android.Support.V17.Leanback.App
 				} finally {
 				}
 			}
+			[Register ("setOnItemViewClickedListener", "(Landroid/support/v17/leanback/widget/OnItemViewClickedListener;)V", "GetSetOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_Handler")]
+			set {
+				if (id_setOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_ == IntPtr.Zero)
+					id_setOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_ = JNIEnv.GetMethodID (class_ref, "setOnItemViewClickedListener", "(Landroid/support/v17/leanback/widget/OnItemViewClickedListener;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnItemViewClickedListener", "(Landroid/support/v17/leanback/widget/OnItemViewClickedListener;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getSupportedActions;
@@ -869,6 +938,22 @@ namespace Android.Support.V17.Leanback.App
 		}
 #pragma warning restore 0169
 
+		[Register ("createPrimaryActionsAdapter", "(Landroid/support/v17/leanback/widget/PresenterSelector;)Landroid/support/v17/leanback/widget/SparseArrayObjectAdapter;", "GetCreatePrimaryActionsAdapter_Landroid_support_v17_leanback_widget_PresenterSelector_Handler")]
+		protected virtual unsafe global::Android.Support.V17.Leanback.Widget.ObjectAdapter CreatePrimaryActionsAdapter (Android.Support.V17.Leanback.Widget.PresenterSelector presenterSelector)
+		{
+			if (id_createPrimaryActionsAdapter_Landroid_support_v17_leanback_widget_PresenterSelector_ == IntPtr.Zero)
+				id_createPrimaryActionsAdapter_Landroid_support_v17_leanback_widget_PresenterSelector_ = JNIEnv.GetMethodID (class_ref, "createPrimaryActionsAdapter", "(Landroid/support/v17/leanback/widget/PresenterSelector;)Landroid/support/v17/leanback/widget/SparseArrayObjectAdapter;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (presenterSelector);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.ObjectAdapter> (JNIEnv.CallObjectMethod  (Handle, id_createPrimaryActionsAdapter_Landroid_support_v17_leanback_widget_PresenterSelector_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.ObjectAdapter> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createPrimaryActionsAdapter", "(Landroid/support/v17/leanback/widget/PresenterSelector;)Landroid/support/v17/leanback/widget/SparseArrayObjectAdapter;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static IntPtr id_enableProgressUpdating_Z;
 		static Delegate cb_enableProgressUpdating_Z;
 #pragma warning disable 0169
@@ -893,6 +978,22 @@ namespace Android.Support.V17.Leanback.App
 			__this.EnableProgressUpdating (enable);
 		}
 #pragma warning restore 0169
+
+		[Register ("enableProgressUpdating", "(Z)V", "GetEnableProgressUpdating_ZHandler")]
+		public virtual unsafe void EnableProgressUpdating (bool enable)
+		{
+			if (id_enableProgressUpdating_Z == IntPtr.Zero)
+				id_enableProgressUpdating_Z = JNIEnv.GetMethodID (class_ref, "enableProgressUpdating", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (enable);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_enableProgressUpdating_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "enableProgressUpdating", "(Z)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_getFastForwardSpeeds;
 		static Delegate cb_getFastForwardSpeeds;
@@ -1005,6 +1106,22 @@ namespace Android.Support.V17.Leanback.App
 		}
 #pragma warning restore 0169
 
+		[Register ("onActionClicked", "(Landroid/support/v17/leanback/widget/Action;)V", "GetOnActionClicked_Landroid_support_v17_leanback_widget_Action_Handler")]
+		public virtual unsafe void OnActionClicked (Android.Support.V17.Leanback.Widget.Action action)
+		{
+			if (id_onActionClicked_Landroid_support_v17_leanback_widget_Action_ == IntPtr.Zero)
+				id_onActionClicked_Landroid_support_v17_leanback_widget_Action_ = JNIEnv.GetMethodID (class_ref, "onActionClicked", "(Landroid/support/v17/leanback/widget/Action;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (action);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onActionClicked_Landroid_support_v17_leanback_widget_Action_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onActionClicked", "(Landroid/support/v17/leanback/widget/Action;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_onKey_Landroid_view_View_ILandroid_view_KeyEvent_;
 		static Delegate cb_onKey_Landroid_view_View_ILandroid_view_KeyEvent_;
 #pragma warning disable 0169
@@ -1034,6 +1151,24 @@ namespace Android.Support.V17.Leanback.App
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("onKey", "(Landroid/view/View;ILandroid/view/KeyEvent;)Z", "GetOnKey_Landroid_view_View_ILandroid_view_KeyEvent_Handler")]
+		public virtual unsafe bool OnKey (Android.Views.View vValue, Android.Views.Keycode keyCode, Android.Views.KeyEvent evt)
+		{
+			if (id_onKey_Landroid_view_View_ILandroid_view_KeyEvent_ == IntPtr.Zero)
+				id_onKey_Landroid_view_View_ILandroid_view_KeyEvent_ = JNIEnv.GetMethodID (class_ref, "onKey", "(Landroid/view/View;ILandroid/view/KeyEvent;)Z");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (vValue);
+				__args [1] = new JValue ((int) keyCode);
+				__args [2] = new JValue (evt);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_onKey_Landroid_view_View_ILandroid_view_KeyEvent_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onKey", "(Landroid/view/View;ILandroid/view/KeyEvent;)Z"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_onMetadataChanged;
 		static Delegate cb_onMetadataChanged;

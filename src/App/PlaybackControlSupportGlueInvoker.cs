@@ -36,6 +36,28 @@ namespace Android.Support.V17.Leanback.App {
 		static IntPtr id_skipToPrevious;
 		static IntPtr id_startPlayback_I;
 
+		[Register ("onRowChanged", "(Landroid/support/v17/leanback/widget/PlaybackControlsRow;)V", "GetOnRowChanged_Landroid_support_v17_leanback_widget_PlaybackControlsRow_Handler")]
+		protected override void OnRowChanged (global::Android.Support.V17.Leanback.Widget.PlaybackControlsRow row)
+		{
+			if (id_onRowChanged_Landroid_support_v17_leanback_widget_PlaybackControlsRow_ == IntPtr.Zero)
+				id_onRowChanged_Landroid_support_v17_leanback_widget_PlaybackControlsRow_ = JNIEnv.GetMethodID (class_ref, "onRowChanged", "(Landroid/support/v17/leanback/widget/PlaybackControlsRow;)V");
+			try {
+				JNIEnv.CallVoidMethod  (Handle, id_onRowChanged_Landroid_support_v17_leanback_widget_PlaybackControlsRow_, new JValue (row));
+			} finally {
+			}
+		}
+
+		[Register ("startPlayback", "(I)V", "GetStartPlayback_IHandler")]
+		protected override void StartPlayback (int speed)
+		{
+			if (id_startPlayback_I == IntPtr.Zero)
+				id_startPlayback_I = JNIEnv.GetMethodID (class_ref, "startPlayback", "(I)V");
+			try {
+				JNIEnv.CallVoidMethod  (Handle, id_startPlayback_I, new JValue (speed));
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Passes the raw handle and its ownership mode unchanged to the base constructor.
 		/// </summary>

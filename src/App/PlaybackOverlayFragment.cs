@@ -360,6 +360,20 @@ namespace Android.Support.V17.Leanback.App
 				__this.OnAnimationCancel (p0);
 			}
 
+			[Register ("onAnimationCancel", "(Landroid/animation/Animator;)V", "GetOnAnimationCancel_Landroid_animation_Animator_Handler")]
+			public virtual void OnAnimationCancel (Animator p0)
+			{
+				if (id_onAnimationCancel_Landroid_animation_Animator_ == IntPtr.Zero)
+					id_onAnimationCancel_Landroid_animation_Animator_ = JNIEnv.GetMethodID (class_ref, "onAnimationCancel", "(Landroid/animation/Animator;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onAnimationCancel_Landroid_animation_Animator_, new JValue (p0));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAnimationCancel", "(Landroid/animation/Animator;)V"), new JValue (p0));
+				} finally {
+				}
+			}
+
 			static Delegate GetOnAnimationEnd_Landroid_animation_Animator_Handler ()
 			{
 				if (cb_onAnimationEnd_Landroid_animation_Animator_ == null)
@@ -372,6 +386,20 @@ namespace Android.Support.V17.Leanback.App
 				PlaybackOverlayFragment.AnimatorListener __this = Java.Lang.Object.GetObject<PlaybackOverlayFragment.AnimatorListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				Animator p0 = Java.Lang.Object.GetObject<Animator> (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.OnAnimationEnd (p0);
+			}
+
+			[Register ("onAnimationEnd", "(Landroid/animation/Animator;)V", "GetOnAnimationEnd_Landroid_animation_Animator_Handler")]
+			public virtual void OnAnimationEnd (Animator p0)
+			{
+				if (id_onAnimationEnd_Landroid_animation_Animator_ == IntPtr.Zero)
+					id_onAnimationEnd_Landroid_animation_Animator_ = JNIEnv.GetMethodID (class_ref, "onAnimationEnd", "(Landroid/animation/Animator;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onAnimationEnd_Landroid_animation_Animator_, new JValue (p0));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAnimationEnd", "(Landroid/animation/Animator;)V"), new JValue (p0));
+				} finally {
+				}
 			}
 
 			static Delegate GetOnAnimationRepeat_Landroid_animation_Animator_Handler ()
@@ -388,6 +416,20 @@ namespace Android.Support.V17.Leanback.App
 				__this.OnAnimationRepeat (p0);
 			}
 
+			[Register ("onAnimationRepeat", "(Landroid/animation/Animator;)V", "GetOnAnimationRepeat_Landroid_animation_Animator_Handler")]
+			public virtual void OnAnimationRepeat (Animator p0)
+			{
+				if (id_onAnimationRepeat_Landroid_animation_Animator_ == IntPtr.Zero)
+					id_onAnimationRepeat_Landroid_animation_Animator_ = JNIEnv.GetMethodID (class_ref, "onAnimationRepeat", "(Landroid/animation/Animator;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onAnimationRepeat_Landroid_animation_Animator_, new JValue (p0));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAnimationRepeat", "(Landroid/animation/Animator;)V"), new JValue (p0));
+				} finally {
+				}
+			}
+
 			static Delegate GetOnAnimationStart_Landroid_animation_Animator_Handler ()
 			{
 				if (cb_onAnimationStart_Landroid_animation_Animator_ == null)
@@ -400,6 +442,20 @@ namespace Android.Support.V17.Leanback.App
 				PlaybackOverlayFragment.AnimatorListener __this = Java.Lang.Object.GetObject<PlaybackOverlayFragment.AnimatorListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				Animator p0 = Java.Lang.Object.GetObject<Animator> (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.OnAnimationStart (p0);
+			}
+
+			[Register ("onAnimationStart", "(Landroid/animation/Animator;)V", "GetOnAnimationStart_Landroid_animation_Animator_Handler")]
+			public virtual void OnAnimationStart (Animator p0)
+			{
+				if (id_onAnimationStart_Landroid_animation_Animator_ == IntPtr.Zero)
+					id_onAnimationStart_Landroid_animation_Animator_ = JNIEnv.GetMethodID (class_ref, "onAnimationStart", "(Landroid/animation/Animator;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onAnimationStart_Landroid_animation_Animator_, new JValue (p0));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAnimationStart", "(Landroid/animation/Animator;)V"), new JValue (p0));
+				} finally {
+				}
 			}
 		}
 
@@ -494,6 +550,13 @@ namespace Android.Support.V17.Leanback.App
 				InputEvent evt = Java.Lang.Object.GetObject<InputEvent> (native_evt, JniHandleOwnership.DoNotTransfer);
 				bool __ret = __this.HandleInputEvent (evt);
 				return __ret;
+			}
+
+			public bool HandleInputEvent (InputEvent evt)
+			{
+				if (id_handleInputEvent_Landroid_view_InputEvent_ == IntPtr.Zero)
+					id_handleInputEvent_Landroid_view_InputEvent_ = JNIEnv.GetMethodID (class_ref, "handleInputEvent", "(Landroid/view/InputEvent;)Z");
+				return JNIEnv.CallBooleanMethod (Handle, id_handleInputEvent_Landroid_view_InputEvent_, new JValue (evt));
 			}
 		}
 

@@ -7,7 +7,7 @@ namespace Android.Support.V17.Leanback.Widget
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v17.leanback.widget']/class[@name='PlaybackControlsRow.MoreActions']"
 		[global::Android.Runtime.Register ("android/support/v17/leanback/widget/PlaybackControlsRow$MoreActions", DoNotGenerateAcw=true)]
-		public partial class MoreActions : global::Android.Support.V17.Leanback.Widget.PlaybackControlsRow.Action {
+		public partial class MoreActions : global::Android.Support.V17.Leanback.Widget.Action {
 			static IntPtr java_class_handle;
 			internal static new IntPtr class_ref {
 				get {

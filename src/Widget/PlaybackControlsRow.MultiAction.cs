@@ -8,7 +8,7 @@ namespace Android.Support.V17.Leanback.Widget
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v17.leanback.widget']/class[@name='PlaybackControlsRow.MultiAction']"
 		[global::Android.Runtime.Register ("android/support/v17/leanback/widget/PlaybackControlsRow$MultiAction", DoNotGenerateAcw=true)]
-		public abstract partial class MultiAction : global::Android.Support.V17.Leanback.Widget.PlaybackControlsRow.Action {
+		public abstract partial class MultiAction : global::Android.Support.V17.Leanback.Widget.Action {
 			static IntPtr java_class_handle;
 			internal static new IntPtr class_ref {
 				get {
@@ -326,6 +326,24 @@ namespace Android.Support.V17.Leanback.Widget
 			}
 #pragma warning restore 0169
 
+			[Register ("setDrawables", "([Landroid/graphics/drawable/Drawable;)V", "GetSetDrawables_arrayLandroid_graphics_drawable_Drawable_Handler")]
+			public virtual unsafe void SetDrawables (global::Android.Graphics.Drawables.Drawable[] drawables)
+			{
+				if (id_setDrawables_arrayLandroid_graphics_drawable_Drawable_ == IntPtr.Zero)
+					id_setDrawables_arrayLandroid_graphics_drawable_Drawable_ = JNIEnv.GetMethodID (class_ref, "setDrawables", "([Landroid/graphics/drawable/Drawable;)V");
+				IntPtr native_drawables = JNIEnv.NewArray (drawables);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_drawables);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setDrawables_arrayLandroid_graphics_drawable_Drawable_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDrawables", "([Landroid/graphics/drawable/Drawable;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_drawables);
+				}
+			}
+
 			static Delegate cb_setLabels_arrayLjava_lang_String_;
 			static IntPtr id_setLabels_arrayLjava_lang_String_;
 #pragma warning disable 0169
@@ -351,6 +369,24 @@ namespace Android.Support.V17.Leanback.Widget
 			}
 #pragma warning restore 0169
 
+			[Register ("setLabels", "([Ljava/lang/String;)V", "GetSetLabels_arrayLjava_lang_String_Handler")]
+			public virtual unsafe void SetLabels (string[] labels)
+			{
+				if (id_setLabels_arrayLjava_lang_String_ == IntPtr.Zero)
+					id_setLabels_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setLabels", "([Ljava/lang/String;)V");
+				IntPtr native_labels = JNIEnv.NewArray (labels);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_labels);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setLabels_arrayLjava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabels", "([Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_labels);
+				}
+			}
+
 			static Delegate cb_setSecondaryLabels_arrayLjava_lang_String_;
 			static IntPtr id_setSecondaryLabels_arrayLjava_lang_String_;
 #pragma warning disable 0169
@@ -373,6 +409,24 @@ namespace Android.Support.V17.Leanback.Widget
 					JNIEnv.CopyArray (labels, native_labels);
 			}
 #pragma warning restore 0169
+
+			[Register ("setSecondaryLabels", "([Ljava/lang/String;)V", "GetSetSecondaryLabels_arrayLjava_lang_String_Handler")]
+			public virtual unsafe void SetSecondaryLabels (string[] labels)
+			{
+				if (id_setSecondaryLabels_arrayLjava_lang_String_ == IntPtr.Zero)
+					id_setSecondaryLabels_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSecondaryLabels", "([Ljava/lang/String;)V");
+				IntPtr native_labels = JNIEnv.NewArray (labels);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_labels);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setSecondaryLabels_arrayLjava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSecondaryLabels", "([Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_labels);
+				}
+			}
 
 		} // PlaybackControlsRow.MultiAction
 

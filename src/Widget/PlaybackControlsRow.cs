@@ -470,7 +470,7 @@ namespace Android.Support.V17.Leanback.Widget
 		static IntPtr id_getActionForKeyCode_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v17.leanback.widget']/class[@name='PlaybackControlsRow']/method[@name='getActionForKeyCode' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("getActionForKeyCode", "(I)Landroid/support/v17/leanback/widget/PlaybackControlsRow$Action;", "GetGetActionForKeyCode_IHandler")]
-		public virtual unsafe global::Android.Support.V17.Leanback.Widget.PlaybackControlsRow.Action GetActionForKeyCode (int keyCode)
+		public virtual unsafe global::Android.Support.V17.Leanback.Widget.Action GetActionForKeyCode (int keyCode)
 		{
 			if (id_getActionForKeyCode_I == IntPtr.Zero)
 				id_getActionForKeyCode_I = JNIEnv.GetMethodID (class_ref, "getActionForKeyCode", "(I)Landroid/support/v17/leanback/widget/PlaybackControlsRow$Action;");
@@ -478,9 +478,9 @@ namespace Android.Support.V17.Leanback.Widget
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (keyCode);
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.PlaybackControlsRow.Action> (JNIEnv.CallObjectMethod  (Handle, id_getActionForKeyCode_I, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.Action> (JNIEnv.CallObjectMethod  (Handle, id_getActionForKeyCode_I, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.PlaybackControlsRow.Action> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getActionForKeyCode", "(I)Landroid/support/v17/leanback/widget/PlaybackControlsRow$Action;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.Action> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getActionForKeyCode", "(I)Landroid/support/v17/leanback/widget/PlaybackControlsRow$Action;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}

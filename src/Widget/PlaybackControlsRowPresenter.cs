@@ -133,6 +133,20 @@ namespace Android.Support.V17.Leanback.Widget {
 				} finally {
 				}
 			}
+			[Register ("setBackgroundColor", "(I)V", "GetSetBackgroundColor_IHandler")]
+			set {
+				if (id_setBackgroundColor_I == IntPtr.Zero)
+					id_setBackgroundColor_I = JNIEnv.GetMethodID (class_ref, "setBackgroundColor", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setBackgroundColor_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBackgroundColor", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		/// <summary>
@@ -207,6 +221,20 @@ namespace Android.Support.V17.Leanback.Widget {
 							return JNIEnv.CallIntMethod (Handle, id_getProgressColor);
 						else
 							return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getProgressColor", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setProgressColor", "(I)V", "GetSetProgressColor_IHandler")]
+			set {
+				if (id_setProgressColor_I == IntPtr.Zero)
+					id_setProgressColor_I = JNIEnv.GetMethodID (class_ref, "setProgressColor", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setProgressColor_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setProgressColor", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -451,6 +479,22 @@ namespace Android.Support.V17.Leanback.Widget {
 			return __ret;
 		}
 
+		[Register ("createRowViewHolder", "(Landroid/view/ViewGroup;)Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;", "GetCreateRowViewHolder_Landroid_view_ViewGroup_Handler")]
+		protected override unsafe global::Android.Support.V17.Leanback.Widget.RowPresenter.ViewHolder CreateRowViewHolder (global::Android.Views.ViewGroup parent)
+		{
+			if (id_createRowViewHolder_Landroid_view_ViewGroup_ == IntPtr.Zero)
+				id_createRowViewHolder_Landroid_view_ViewGroup_ = JNIEnv.GetMethodID (class_ref, "createRowViewHolder", "(Landroid/view/ViewGroup;)Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (parent);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.RowPresenter.ViewHolder> (JNIEnv.CallObjectMethod  (Handle, id_createRowViewHolder_Landroid_view_ViewGroup_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.RowPresenter.ViewHolder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createRowViewHolder", "(Landroid/view/ViewGroup;)Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate GetCreateRowViewHolder_Landroid_view_ViewGroup_Handler ()
 		{
 			if (cb_createRowViewHolder_Landroid_view_ViewGroup_ == null)
@@ -465,6 +509,22 @@ namespace Android.Support.V17.Leanback.Widget {
 		{
 			global::Android.Support.V17.Leanback.Widget.PlaybackControlsRowPresenter __this = global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.PlaybackControlsRowPresenter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetSecondaryActionsHidden (hidden);
+		}
+
+		[Register ("setSecondaryActionsHidden", "(Z)V", "GetSetSecondaryActionsHidden_ZHandler")]
+		public virtual unsafe void SetSecondaryActionsHidden (bool hidden)
+		{
+			if (id_setSecondaryActionsHidden_Z == IntPtr.Zero)
+				id_setSecondaryActionsHidden_Z = JNIEnv.GetMethodID (class_ref, "setSecondaryActionsHidden", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (hidden);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSecondaryActionsHidden_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSecondaryActionsHidden", "(Z)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetSetSecondaryActionsHidden_ZHandler ()
@@ -485,6 +545,23 @@ namespace Android.Support.V17.Leanback.Widget {
 			__this.ShowBottomSpace (vh, show);
 		}
 
+		[Register ("showBottomSpace", "(Landroid/support/v17/leanback/widget/PlaybackControlsRowPresenter$ViewHolder;Z)V", "GetShowBottomSpace_Landroid_support_v17_leanback_widget_PlaybackControlsRowPresenter_ViewHolder_ZHandler")]
+		protected virtual unsafe void ShowBottomSpace (global::Android.Support.V17.Leanback.Widget.PlaybackControlsRowPresenter.ViewHolder vh, bool show)
+		{
+			if (id_showBottomSpace_Landroid_support_v17_leanback_widget_PlaybackControlsRowPresenter_ViewHolder_Z == IntPtr.Zero)
+				id_showBottomSpace_Landroid_support_v17_leanback_widget_PlaybackControlsRowPresenter_ViewHolder_Z = JNIEnv.GetMethodID (class_ref, "showBottomSpace", "(Landroid/support/v17/leanback/widget/PlaybackControlsRowPresenter$ViewHolder;Z)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (vh);
+				__args [1] = new JValue (show);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_showBottomSpace_Landroid_support_v17_leanback_widget_PlaybackControlsRowPresenter_ViewHolder_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showBottomSpace", "(Landroid/support/v17/leanback/widget/PlaybackControlsRowPresenter$ViewHolder;Z)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetShowBottomSpace_Landroid_support_v17_leanback_widget_PlaybackControlsRowPresenter_ViewHolder_ZHandler ()
 		{
 			if (cb_showBottomSpace_Landroid_support_v17_leanback_widget_PlaybackControlsRowPresenter_ViewHolder_Z == null)
@@ -500,6 +577,22 @@ namespace Android.Support.V17.Leanback.Widget {
 			global::Android.Support.V17.Leanback.Widget.PlaybackControlsRowPresenter __this = global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.PlaybackControlsRowPresenter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Support.V17.Leanback.Widget.PlaybackControlsRowPresenter.ViewHolder vh = global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.PlaybackControlsRowPresenter.ViewHolder> (native_vh, JniHandleOwnership.DoNotTransfer);
 			__this.ShowPrimaryActions (vh);
+		}
+
+		[Register ("showPrimaryActions", "(Landroid/support/v17/leanback/widget/PlaybackControlsRowPresenter$ViewHolder;)V", "GetShowPrimaryActions_Landroid_support_v17_leanback_widget_PlaybackControlsRowPresenter_ViewHolder_Handler")]
+		public virtual unsafe void ShowPrimaryActions (global::Android.Support.V17.Leanback.Widget.PlaybackControlsRowPresenter.ViewHolder vh)
+		{
+			if (id_showPrimaryActions_Landroid_support_v17_leanback_widget_PlaybackControlsRowPresenter_ViewHolder_ == IntPtr.Zero)
+				id_showPrimaryActions_Landroid_support_v17_leanback_widget_PlaybackControlsRowPresenter_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "showPrimaryActions", "(Landroid/support/v17/leanback/widget/PlaybackControlsRowPresenter$ViewHolder;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vh);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_showPrimaryActions_Landroid_support_v17_leanback_widget_PlaybackControlsRowPresenter_ViewHolder_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showPrimaryActions", "(Landroid/support/v17/leanback/widget/PlaybackControlsRowPresenter$ViewHolder;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetShowPrimaryActions_Landroid_support_v17_leanback_widget_PlaybackControlsRowPresenter_ViewHolder_Handler ()

@@ -49,6 +49,11 @@ namespace Android.Views {
 		}
 	}
 
+	[Register ("android/view/InputEvent", DoNotGenerateAcw = true)]
+	public abstract class InputEvent : Java.Lang.Object {
+		protected InputEvent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
 	[Register ("android/view/LayoutInflater", DoNotGenerateAcw = true)]
 	public abstract class LayoutInflater : Java.Lang.Object {
 		protected LayoutInflater (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -67,6 +72,8 @@ namespace Android.Views {
 		[Register ("android/view/ViewTreeObserver$OnPreDrawListener", "", "")]
 		public interface IOnPreDrawListener : IJavaObject { }
 	}
+
+	public enum Keycode { }
 
 	[Register ("android/view/KeyEvent", DoNotGenerateAcw = true)]
 	public sealed class KeyEvent : Java.Lang.Object {
@@ -181,6 +188,9 @@ namespace Android.Animation {
 	[Register ("android/animation/Animator", DoNotGenerateAcw = true)]
 	public class Animator : Java.Lang.Object {
 		public Animator (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		[Register ("android/animation/Animator$AnimatorListener", "", "")]
+		public interface IAnimatorListener : IJavaObject { }
 	}
 
 	[Register ("android/animation/TimeAnimator", DoNotGenerateAcw = true)]
@@ -234,4 +244,6 @@ namespace Android.Text { internal static class Namespace { } }
 namespace Android.Views.Accessibility { internal static class Namespace { } }
 namespace Java.IO { internal static class Namespace { } }
 namespace Android.Text.Method { internal static class Namespace { } }
+namespace Android.Support.V4.View { internal static class Namespace { } }
+namespace Android.Support.V4.Media.Session { internal static class Namespace { } }
 namespace Android.Views.InputMethods { internal static class Namespace { } }
