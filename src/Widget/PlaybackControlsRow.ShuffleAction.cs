@@ -69,6 +69,26 @@ namespace Android.Support.V17.Leanback.Widget
 			}
 
 			static IntPtr id_ctor_Landroid_content_Context_;
+
+			[Register (".ctor", "(Landroid/content/Context;)V", "")]
+			public unsafe ShuffleAction (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (context);
+				if (GetType () != typeof (ShuffleAction)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+			}
 			static IntPtr id_ctor_Landroid_content_Context_I;
 		} // PlaybackControlsRow.ShuffleAction
 

@@ -18,6 +18,10 @@ namespace Android.Runtime {
 			// ObjectAdapter asks its presenter selector for the item's presenter.
 			["getPresenter"] = (o, a) => o.Fields.TryGetValue ("presenterSelector", out var s) && s is IntPtr h && h != IntPtr.Zero
 				? JNIEnv.CallFromJava (h, "getPresenter", "(Ljava/lang/Object;)Landroid/support/v17/leanback/widget/Presenter;", a) : null,
+			// The playback glue answers a clicked control: only while it has valid media, play/pause
+			// pauses or plays at normal speed, fast forward and rewind play at the first fast speed
+			// forwards or backwards, and the skip actions skip.
+			["onActionClicked"] = (o, a) => { GlueActionClicked (o, a [0] is IntPtr h ? h : IntPtr.Zero); return null; },
 		};
 
 		/// <summary>Constructor arguments kept under the names of the getters that read them,
@@ -96,6 +100,34 @@ namespace Android.Runtime {
 				return null;
 			}
 			return null;
+		}
+
+		static void GlueActionClicked (JObject glue, IntPtr action)
+		{
+			if (!Is (glue.Class, "/PlaybackControlGlue", "/PlaybackControlSupportGlue") || action == IntPtr.Zero
+					|| !(bool) JNIEnv.CallFromJava (glue.Handle, "hasValidMedia", "()Z", new object [0]))
+				return;
+			var kind = JNIEnv.Get (action).Class;
+			if (Is (kind, "$PlayPauseAction")) {
+				if ((bool) JNIEnv.CallFromJava (glue.Handle, "isMediaPlaying", "()Z", new object [0]))
+					JNIEnv.CallFromJava (glue.Handle, "pausePlayback", "()V", new object [0]);
+				else
+					JNIEnv.CallFromJava (glue.Handle, "startPlayback", "(I)V", new object [] { 1 });
+			} else if (Is (kind, "$FastForwardAction") || Is (kind, "$RewindAction"))
+				JNIEnv.CallFromJava (glue.Handle, "startPlayback", "(I)V", new object [] { Is (kind, "$RewindAction") ? -10 : 10 });
+			else if (Is (kind, "$SkipNextAction"))
+				JNIEnv.CallFromJava (glue.Handle, "skipToNext", "()V", new object [0]);
+			else if (Is (kind, "$SkipPreviousAction"))
+				JNIEnv.CallFromJava (glue.Handle, "skipToPrevious", "()V", new object [0]);
+		}
+
+		/// <summary>Whether the class or one of its superclasses has a name ending in one of these.</summary>
+		static bool Is (JClass cls, params string[] endings)
+		{
+			for (var c = cls; c != null; c = c.Super)
+				if (endings.Any (e => c.Name.EndsWith (e, StringComparison.Ordinal)))
+					return true;
+			return false;
 		}
 
 		/// <summary>Calls a method on each object of a list, as the library notifies listeners.</summary>
