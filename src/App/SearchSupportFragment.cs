@@ -345,6 +345,24 @@ namespace Android.Support.V17.Leanback.App
 			if (completions != null)
 				JNIEnv.CopyArray (completions, native_completions);
 		}
+
+		[Register ("displayCompletions", "([Landroid/view/inputmethod/CompletionInfo;)V", "GetDisplayCompletions_arrayLandroid_view_inputmethod_CompletionInfo_Handler")]
+		public virtual unsafe void DisplayCompletions (global::Android.Views.InputMethods.CompletionInfo[] completions)
+		{
+			if (id_displayCompletions_arrayLandroid_view_inputmethod_CompletionInfo_ == IntPtr.Zero)
+				id_displayCompletions_arrayLandroid_view_inputmethod_CompletionInfo_ = JNIEnv.GetMethodID (class_ref, "displayCompletions", "([Landroid/view/inputmethod/CompletionInfo;)V");
+			IntPtr native_completions = JNIEnv.NewArray (completions);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_completions);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_displayCompletions_arrayLandroid_view_inputmethod_CompletionInfo_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "displayCompletions", "([Landroid/view/inputmethod/CompletionInfo;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_completions);
+			}
+		}
 	
 		static IntPtr id_displayCompletions_Ljava_util_List_;
 	#pragma warning disable 0169
@@ -364,6 +382,24 @@ namespace Android.Support.V17.Leanback.App
 			// nothing is copied back after the call.
 			global::System.Collections.Generic.IList<string> completions = global::Android.Runtime.JavaList<string>.FromJniHandle (native_completions, JniHandleOwnership.DoNotTransfer);
 			__this.DisplayCompletions (completions);
+		}
+
+		[Register ("displayCompletions", "(Ljava/util/List;)V", "GetDisplayCompletions_Ljava_util_List_Handler")]
+		public virtual unsafe void DisplayCompletions (global::System.Collections.Generic.IList<string> completions)
+		{
+			if (id_displayCompletions_Ljava_util_List_ == IntPtr.Zero)
+				id_displayCompletions_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "displayCompletions", "(Ljava/util/List;)V");
+			IntPtr native_completions = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (completions);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_completions);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_displayCompletions_Ljava_util_List_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "displayCompletions", "(Ljava/util/List;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_completions);
+			}
 		}
 	
 		static IntPtr id_newInstance_Ljava_lang_String_;
@@ -386,6 +422,22 @@ namespace Android.Support.V17.Leanback.App
 			global::Android.Support.V17.Leanback.Widget.IOnItemViewClickedListener listener = global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.IOnItemViewClickedListener> (native_listener, JniHandleOwnership.DoNotTransfer);
 			__this.SetOnItemViewClickedListener (listener);
 		}
+
+		[Register ("setOnItemViewClickedListener", "(Landroid/support/v17/leanback/widget/OnItemViewClickedListener;)V", "GetSetOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_Handler")]
+		public virtual unsafe void SetOnItemViewClickedListener (global::Android.Support.V17.Leanback.Widget.IOnItemViewClickedListener listener)
+		{
+			if (id_setOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_ == IntPtr.Zero)
+				id_setOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_ = JNIEnv.GetMethodID (class_ref, "setOnItemViewClickedListener", "(Landroid/support/v17/leanback/widget/OnItemViewClickedListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnItemViewClickedListener", "(Landroid/support/v17/leanback/widget/OnItemViewClickedListener;)V"), __args);
+			} finally {
+			}
+		}
 	
 		static IntPtr id_setOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_;
 	#pragma warning disable 0169
@@ -405,6 +457,22 @@ namespace Android.Support.V17.Leanback.App
 			// it to the managed setter.
 			global::Android.Support.V17.Leanback.Widget.IOnItemViewSelectedListener listener = global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.IOnItemViewSelectedListener> (native_listener, JniHandleOwnership.DoNotTransfer);
 			__this.SetOnItemViewSelectedListener (listener);
+		}
+
+		[Register ("setOnItemViewSelectedListener", "(Landroid/support/v17/leanback/widget/OnItemViewSelectedListener;)V", "GetSetOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_Handler")]
+		public virtual unsafe void SetOnItemViewSelectedListener (global::Android.Support.V17.Leanback.Widget.IOnItemViewSelectedListener listener)
+		{
+			if (id_setOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_ == IntPtr.Zero)
+				id_setOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_ = JNIEnv.GetMethodID (class_ref, "setOnItemViewSelectedListener", "(Landroid/support/v17/leanback/widget/OnItemViewSelectedListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnItemViewSelectedListener", "(Landroid/support/v17/leanback/widget/OnItemViewSelectedListener;)V"), __args);
+			} finally {
+			}
 		}
 	
 		static IntPtr id_setSearchQuery_Landroid_content_Intent_Z;
@@ -426,6 +494,23 @@ namespace Android.Support.V17.Leanback.App
 			global::Android.Content.Intent intent = global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (native_intent, JniHandleOwnership.DoNotTransfer);
 			__this.SetSearchQuery (intent, submit);
 		}
+
+		[Register ("setSearchQuery", "(Landroid/content/Intent;Z)V", "GetSetSearchQuery_Landroid_content_Intent_ZHandler")]
+		public virtual unsafe void SetSearchQuery (global::Android.Content.Intent intent, bool submit)
+		{
+			if (id_setSearchQuery_Landroid_content_Intent_Z == IntPtr.Zero)
+				id_setSearchQuery_Landroid_content_Intent_Z = JNIEnv.GetMethodID (class_ref, "setSearchQuery", "(Landroid/content/Intent;Z)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (intent);
+				__args [1] = new JValue (submit);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSearchQuery_Landroid_content_Intent_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSearchQuery", "(Landroid/content/Intent;Z)V"), __args);
+			} finally {
+			}
+		}
 	
 		static IntPtr id_setSearchQuery_Ljava_lang_String_Z;
 	#pragma warning disable 0169
@@ -445,6 +530,25 @@ namespace Android.Support.V17.Leanback.App
 			// overload receives it together with submit.
 			string query = JNIEnv.GetString (native_query, JniHandleOwnership.DoNotTransfer);
 			__this.SetSearchQuery (query, submit);
+		}
+
+		[Register ("setSearchQuery", "(Ljava/lang/String;Z)V", "GetSetSearchQuery_Ljava_lang_String_ZHandler")]
+		public virtual unsafe void SetSearchQuery (string query, bool submit)
+		{
+			if (id_setSearchQuery_Ljava_lang_String_Z == IntPtr.Zero)
+				id_setSearchQuery_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "setSearchQuery", "(Ljava/lang/String;Z)V");
+			IntPtr native_query = JNIEnv.NewString (query);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_query);
+				__args [1] = new JValue (submit);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSearchQuery_Ljava_lang_String_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSearchQuery", "(Ljava/lang/String;Z)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_query);
+			}
 		}
 	
 		static IntPtr id_setSearchResultProvider_Landroid_support_v17_leanback_app_SearchSupportFragment_SearchResultProvider_;
@@ -467,6 +571,22 @@ namespace Android.Support.V17.Leanback.App
 			global::Android.Support.V17.Leanback.App.SearchSupportFragment.ISearchResultProvider searchResultProvider = global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.App.SearchSupportFragment.ISearchResultProvider> (native_searchResultProvider, JniHandleOwnership.DoNotTransfer);
 			__this.SetSearchResultProvider (searchResultProvider);
 		}
+
+		[Register ("setSearchResultProvider", "(Landroid/support/v17/leanback/app/SearchSupportFragment$SearchResultProvider;)V", "GetSetSearchResultProvider_Landroid_support_v17_leanback_app_SearchSupportFragment_SearchResultProvider_Handler")]
+		public virtual unsafe void SetSearchResultProvider (global::Android.Support.V17.Leanback.App.SearchSupportFragment.ISearchResultProvider searchResultProvider)
+		{
+			if (id_setSearchResultProvider_Landroid_support_v17_leanback_app_SearchSupportFragment_SearchResultProvider_ == IntPtr.Zero)
+				id_setSearchResultProvider_Landroid_support_v17_leanback_app_SearchSupportFragment_SearchResultProvider_ = JNIEnv.GetMethodID (class_ref, "setSearchResultProvider", "(Landroid/support/v17/leanback/app/SearchSupportFragment$SearchResultProvider;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (searchResultProvider);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSearchResultProvider_Landroid_support_v17_leanback_app_SearchSupportFragment_SearchResultProvider_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSearchResultProvider", "(Landroid/support/v17/leanback/app/SearchSupportFragment$SearchResultProvider;)V"), __args);
+			} finally {
+			}
+		}
 	
 		static IntPtr id_setSpeechRecognitionCallback_Landroid_support_v17_leanback_widget_SpeechRecognitionCallback_;
 	#pragma warning disable 0169
@@ -486,6 +606,22 @@ namespace Android.Support.V17.Leanback.App
 			// ISpeechRecognitionCallback before the managed setter receives it.
 			global::Android.Support.V17.Leanback.Widget.ISpeechRecognitionCallback callback = global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.ISpeechRecognitionCallback> (native_callback, JniHandleOwnership.DoNotTransfer);
 			__this.SetSpeechRecognitionCallback (callback);
+		}
+
+		[Register ("setSpeechRecognitionCallback", "(Landroid/support/v17/leanback/widget/SpeechRecognitionCallback;)V", "GetSetSpeechRecognitionCallback_Landroid_support_v17_leanback_widget_SpeechRecognitionCallback_Handler")]
+		public virtual unsafe void SetSpeechRecognitionCallback (global::Android.Support.V17.Leanback.Widget.ISpeechRecognitionCallback callback)
+		{
+			if (id_setSpeechRecognitionCallback_Landroid_support_v17_leanback_widget_SpeechRecognitionCallback_ == IntPtr.Zero)
+				id_setSpeechRecognitionCallback_Landroid_support_v17_leanback_widget_SpeechRecognitionCallback_ = JNIEnv.GetMethodID (class_ref, "setSpeechRecognitionCallback", "(Landroid/support/v17/leanback/widget/SpeechRecognitionCallback;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (callback);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSpeechRecognitionCallback_Landroid_support_v17_leanback_widget_SpeechRecognitionCallback_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSpeechRecognitionCallback", "(Landroid/support/v17/leanback/widget/SpeechRecognitionCallback;)V"), __args);
+			} finally {
+			}
 		}
 	
 		static IntPtr id_startRecognition;
@@ -741,6 +877,16 @@ namespace Android.Support.V17.Leanback.App
 			/// id_getResultsAdapter.
 			/// </summary>
 			IntPtr id_onQueryTextChange_Ljava_lang_String_;
+
+			public unsafe bool OnQueryTextChange (string newQuery)
+			{
+				if (id_onQueryTextChange_Ljava_lang_String_ == IntPtr.Zero)
+					id_onQueryTextChange_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onQueryTextChange", "(Ljava/lang/String;)Z");
+				IntPtr native_newQuery = JNIEnv.NewString (newQuery);
+				bool __ret = JNIEnv.CallBooleanMethod (Handle, id_onQueryTextChange_Ljava_lang_String_, new JValue (native_newQuery));
+				JNIEnv.DeleteLocalRef (native_newQuery);
+				return __ret;
+			}
 	
 			static Delegate cb_onQueryTextSubmit_Ljava_lang_String_;
 	#pragma warning disable 0169
@@ -769,6 +915,16 @@ namespace Android.Support.V17.Leanback.App
 			/// class_ref.
 			/// </summary>
 			IntPtr id_onQueryTextSubmit_Ljava_lang_String_;
+
+			public unsafe bool OnQueryTextSubmit (string query)
+			{
+				if (id_onQueryTextSubmit_Ljava_lang_String_ == IntPtr.Zero)
+					id_onQueryTextSubmit_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onQueryTextSubmit", "(Ljava/lang/String;)Z");
+				IntPtr native_query = JNIEnv.NewString (query);
+				bool __ret = JNIEnv.CallBooleanMethod (Handle, id_onQueryTextSubmit_Ljava_lang_String_, new JValue (native_query));
+				JNIEnv.DeleteLocalRef (native_query);
+				return __ret;
+			}
 	
 		}
 		

@@ -77,6 +77,22 @@ namespace Android.Support.V17.Leanback.Widget {
 		}
 #pragma warning restore 0169
 
+		[Register ("onInitializeAccessibilityNodeInfo", "(Landroid/view/accessibility/AccessibilityNodeInfo;)V", "GetOnInitializeAccessibilityNodeInfo_Landroid_view_accessibility_AccessibilityNodeInfo_Handler")]
+		public override unsafe void OnInitializeAccessibilityNodeInfo (global::Android.Views.Accessibility.AccessibilityNodeInfo info)
+		{
+			if (id_onInitializeAccessibilityNodeInfo_Landroid_view_accessibility_AccessibilityNodeInfo_ == IntPtr.Zero)
+				id_onInitializeAccessibilityNodeInfo_Landroid_view_accessibility_AccessibilityNodeInfo_ = JNIEnv.GetMethodID (class_ref, "onInitializeAccessibilityNodeInfo", "(Landroid/view/accessibility/AccessibilityNodeInfo;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (info);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onInitializeAccessibilityNodeInfo_Landroid_view_accessibility_AccessibilityNodeInfo_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onInitializeAccessibilityNodeInfo", "(Landroid/view/accessibility/AccessibilityNodeInfo;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_reset;
 #pragma warning disable 0169
 		/// <summary>
@@ -141,6 +157,22 @@ namespace Android.Support.V17.Leanback.Widget {
 		}
 #pragma warning restore 0169
 
+		[Register ("setFinalRecognizedText", "(Ljava/lang/CharSequence;)V", "GetSetFinalRecognizedText_Ljava_lang_CharSequence_Handler")]
+		public virtual unsafe void SetFinalRecognizedText (Java.Lang.ICharSequence finalText)
+		{
+			if (id_setFinalRecognizedText_Ljava_lang_CharSequence_ == IntPtr.Zero)
+				id_setFinalRecognizedText_Ljava_lang_CharSequence_ = JNIEnv.GetMethodID (class_ref, "setFinalRecognizedText", "(Ljava/lang/CharSequence;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (finalText);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setFinalRecognizedText_Ljava_lang_CharSequence_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFinalRecognizedText", "(Ljava/lang/CharSequence;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_setOnKeyboardDismissListener_Landroid_support_v17_leanback_widget_SearchEditText_OnKeyboardDismissListener_;
 #pragma warning disable 0169
 		static Delegate GetSetOnKeyboardDismissListener_Landroid_support_v17_leanback_widget_SearchEditText_OnKeyboardDismissListener_Handler ()
@@ -161,6 +193,22 @@ namespace Android.Support.V17.Leanback.Widget {
 			__this.SetOnKeyboardDismissListener (listener);
 		}
 #pragma warning restore 0169
+
+		[Register ("setOnKeyboardDismissListener", "(Landroid/support/v17/leanback/widget/SearchEditText$OnKeyboardDismissListener;)V", "GetSetOnKeyboardDismissListener_Landroid_support_v17_leanback_widget_SearchEditText_OnKeyboardDismissListener_Handler")]
+		public virtual unsafe void SetOnKeyboardDismissListener (global::Android.Support.V17.Leanback.Widget.SearchEditText.IOnKeyboardDismissListener listener)
+		{
+			if (id_setOnKeyboardDismissListener_Landroid_support_v17_leanback_widget_SearchEditText_OnKeyboardDismissListener_ == IntPtr.Zero)
+				id_setOnKeyboardDismissListener_Landroid_support_v17_leanback_widget_SearchEditText_OnKeyboardDismissListener_ = JNIEnv.GetMethodID (class_ref, "setOnKeyboardDismissListener", "(Landroid/support/v17/leanback/widget/SearchEditText$OnKeyboardDismissListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setOnKeyboardDismissListener_Landroid_support_v17_leanback_widget_SearchEditText_OnKeyboardDismissListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnKeyboardDismissListener", "(Landroid/support/v17/leanback/widget/SearchEditText$OnKeyboardDismissListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_updateRecognizedText_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -183,6 +231,27 @@ namespace Android.Support.V17.Leanback.Widget {
 			__this.UpdateRecognizedText (stableText, pendingText);
 		}
 #pragma warning restore 0169
+
+		[Register ("updateRecognizedText", "(Ljava/lang/String;Ljava/lang/String;)V", "GetUpdateRecognizedText_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void UpdateRecognizedText (string stableText, string pendingText)
+		{
+			if (id_updateRecognizedText_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_updateRecognizedText_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "updateRecognizedText", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_stableText = JNIEnv.NewString (stableText);
+			IntPtr native_pendingText = JNIEnv.NewString (pendingText);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_stableText);
+				__args [1] = new JValue (native_pendingText);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_updateRecognizedText_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateRecognizedText", "(Ljava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_stableText);
+				JNIEnv.DeleteLocalRef (native_pendingText);
+			}
+		}
 
 		static IntPtr id_setFinalRecognizedText_Ljava_lang_CharSequence_;
 

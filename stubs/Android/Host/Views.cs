@@ -5,6 +5,11 @@ using System;
 using Android.Runtime;
 
 namespace Android.Content {
+	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
+	public class Intent : Java.Lang.Object {
+		public Intent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
 	public class Context : Java.Lang.Object {
 		public Context () { }
@@ -20,6 +25,7 @@ namespace Android.Views {
 
 		public virtual bool HasOverlappingRendering => true;
 		public virtual bool DispatchKeyEvent (KeyEvent e) => false;
+		public virtual void OnInitializeAccessibilityNodeInfo (Android.Views.Accessibility.AccessibilityNodeInfo info) { }
 		public virtual bool DispatchTouchEvent (MotionEvent e) => false;
 		public virtual View FocusSearch (FocusSearchDirection direction) => null;
 		public virtual void OnRtlPropertiesChanged (LayoutDirection layoutDirection) { }
@@ -124,6 +130,11 @@ namespace Android.Widget {
 	[Register ("android/widget/FrameLayout", DoNotGenerateAcw = true)]
 	public class FrameLayout : Android.Views.ViewGroup {
 		public FrameLayout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/widget/EditText", DoNotGenerateAcw = true)]
+	public class EditText : Android.Views.View {
+		public EditText (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("android/widget/LinearLayout", DoNotGenerateAcw = true)]
@@ -241,9 +252,20 @@ namespace Android.Provider { internal static class Namespace { } }
 namespace Android.Telephony { internal static class Namespace { } }
 namespace Android.Text.Format { internal static class Namespace { } }
 namespace Android.Text { internal static class Namespace { } }
-namespace Android.Views.Accessibility { internal static class Namespace { } }
+namespace Android.Views.Accessibility {
+	[Register ("android/view/accessibility/AccessibilityNodeInfo", DoNotGenerateAcw = true)]
+	public sealed class AccessibilityNodeInfo : Java.Lang.Object {
+		public AccessibilityNodeInfo (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
 namespace Java.IO { internal static class Namespace { } }
 namespace Android.Text.Method { internal static class Namespace { } }
+namespace Java.Nio { internal static class Namespace { } }
 namespace Android.Support.V4.View { internal static class Namespace { } }
 namespace Android.Support.V4.Media.Session { internal static class Namespace { } }
-namespace Android.Views.InputMethods { internal static class Namespace { } }
+namespace Android.Views.InputMethods {
+	[Register ("android/view/inputmethod/CompletionInfo", DoNotGenerateAcw = true)]
+	public sealed class CompletionInfo : Java.Lang.Object {
+		public CompletionInfo (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
