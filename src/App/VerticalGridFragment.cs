@@ -1199,6 +1199,23 @@ namespace Android.Support.V17.Leanback.App
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_runEntranceTransition_Ljava_lang_Object_;
+		[Register ("runEntranceTransition", "(Ljava/lang/Object;)V", "GetRunEntranceTransition_Ljava_lang_Object_Handler")]
+		protected virtual unsafe void RunEntranceTransition (global::Java.Lang.Object entranceTransition)
+		{
+			if (id_runEntranceTransition_Ljava_lang_Object_ == IntPtr.Zero)
+				id_runEntranceTransition_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "runEntranceTransition", "(Ljava/lang/Object;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (entranceTransition);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_runEntranceTransition_Ljava_lang_Object_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "runEntranceTransition", "(Ljava/lang/Object;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Cached delegate for Java-side setOnItemViewSelectedListener calls.
 		/// </summary>

@@ -191,6 +191,18 @@ namespace Android.Support.V17.Leanback.App {
 				// must not reuse the ID cached for class_ref.
 				return Java.Lang.Object.GetObject<Android.Support.V17.Leanback.Widget.ObjectAdapter> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAdapter", "()Landroid/support/v17/leanback/widget/ObjectAdapter;")), JniHandleOwnership.TransferLocalRef);
 			}
+			[Register ("setAdapter", "(Landroid/support/v17/leanback/widget/ObjectAdapter;)V", "GetSetAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_Handler")]
+			set {
+				if (id_setAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_ == IntPtr.Zero)
+					id_setAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_ = JNIEnv.GetMethodID (class_ref, "setAdapter", "(Landroid/support/v17/leanback/widget/ObjectAdapter;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAdapter", "(Landroid/support/v17/leanback/widget/ObjectAdapter;)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate GetGetBadgeDrawableHandler ()
@@ -271,6 +283,18 @@ namespace Android.Support.V17.Leanback.App {
 					return Java.Lang.Object.GetObject<Android.Support.V17.Leanback.Widget.VerticalGridPresenter> (JNIEnv.CallObjectMethod (Handle, id_getGridPresenter), JniHandleOwnership.TransferLocalRef);
 				return Java.Lang.Object.GetObject<Android.Support.V17.Leanback.Widget.VerticalGridPresenter> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getGridPresenter", "()Landroid/support/v17/leanback/widget/VerticalGridPresenter;")), JniHandleOwnership.TransferLocalRef);
 			}
+			[Register ("setGridPresenter", "(Landroid/support/v17/leanback/widget/VerticalGridPresenter;)V", "GetSetGridPresenter_Landroid_support_v17_leanback_widget_VerticalGridPresenter_Handler")]
+			set {
+				if (id_setGridPresenter_Landroid_support_v17_leanback_widget_VerticalGridPresenter_ == IntPtr.Zero)
+					id_setGridPresenter_Landroid_support_v17_leanback_widget_VerticalGridPresenter_ = JNIEnv.GetMethodID (class_ref, "setGridPresenter", "(Landroid/support/v17/leanback/widget/VerticalGridPresenter;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setGridPresenter_Landroid_support_v17_leanback_widget_VerticalGridPresenter_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGridPresenter", "(Landroid/support/v17/leanback/widget/VerticalGridPresenter;)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate GetGetOnItemViewClickedListenerHandler ()
@@ -308,6 +332,18 @@ namespace Android.Support.V17.Leanback.App {
 				if (GetType () == ThresholdType)
 					return Java.Lang.Object.GetObject<Android.Support.V17.Leanback.Widget.IOnItemViewClickedListener> (JNIEnv.CallObjectMethod (Handle, id_getOnItemViewClickedListener), JniHandleOwnership.TransferLocalRef);
 				return Java.Lang.Object.GetObject<Android.Support.V17.Leanback.Widget.IOnItemViewClickedListener> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOnItemViewClickedListener", "()Landroid/support/v17/leanback/widget/OnItemViewClickedListener;")), JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setOnItemViewClickedListener", "(Landroid/support/v17/leanback/widget/OnItemViewClickedListener;)V", "GetSetOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_Handler")]
+			set {
+				if (id_setOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_ == IntPtr.Zero)
+					id_setOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_ = JNIEnv.GetMethodID (class_ref, "setOnItemViewClickedListener", "(Landroid/support/v17/leanback/widget/OnItemViewClickedListener;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setOnItemViewClickedListener_Landroid_support_v17_leanback_widget_OnItemViewClickedListener_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnItemViewClickedListener", "(Landroid/support/v17/leanback/widget/OnItemViewClickedListener;)V"), new JValue (value));
+				} finally {
+				}
 			}
 		}
 
@@ -648,6 +684,20 @@ namespace Android.Support.V17.Leanback.App {
 			__this.RunEntranceTransition (entranceTransition);
 		}
 
+		[Register ("runEntranceTransition", "(Ljava/lang/Object;)V", "GetRunEntranceTransition_Ljava_lang_Object_Handler")]
+		protected virtual void RunEntranceTransition (Java.Lang.Object entranceTransition)
+		{
+			if (id_runEntranceTransition_Ljava_lang_Object_ == IntPtr.Zero)
+				id_runEntranceTransition_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "runEntranceTransition", "(Ljava/lang/Object;)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_runEntranceTransition_Ljava_lang_Object_, new JValue (entranceTransition));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "runEntranceTransition", "(Ljava/lang/Object;)V"), new JValue (entranceTransition));
+			} finally {
+			}
+		}
+
 		static Delegate GetSetOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_Handler ()
 		{
 			if (cb_setOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_ == null)
@@ -664,6 +714,20 @@ namespace Android.Support.V17.Leanback.App {
 			VerticalGridSupportFragment __this = Java.Lang.Object.GetObject<VerticalGridSupportFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			Android.Support.V17.Leanback.Widget.IOnItemViewSelectedListener listener = Java.Lang.Object.GetObject<Android.Support.V17.Leanback.Widget.IOnItemViewSelectedListener> (native_listener, JniHandleOwnership.DoNotTransfer);
 			__this.SetOnItemViewSelectedListener (listener);
+		}
+
+		[Register ("setOnItemViewSelectedListener", "(Landroid/support/v17/leanback/widget/OnItemViewSelectedListener;)V", "GetSetOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_Handler")]
+		public virtual void SetOnItemViewSelectedListener (Android.Support.V17.Leanback.Widget.IOnItemViewSelectedListener listener)
+		{
+			if (id_setOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_ == IntPtr.Zero)
+				id_setOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_ = JNIEnv.GetMethodID (class_ref, "setOnItemViewSelectedListener", "(Landroid/support/v17/leanback/widget/OnItemViewSelectedListener;)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setOnItemViewSelectedListener_Landroid_support_v17_leanback_widget_OnItemViewSelectedListener_, new JValue (listener));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnItemViewSelectedListener", "(Landroid/support/v17/leanback/widget/OnItemViewSelectedListener;)V"), new JValue (listener));
+			} finally {
+			}
 		}
 
 		static Delegate GetSetOnSearchClickedListener_Landroid_view_View_OnClickListener_Handler ()
@@ -695,6 +759,20 @@ namespace Android.Support.V17.Leanback.App {
 		{
 			VerticalGridSupportFragment __this = Java.Lang.Object.GetObject<VerticalGridSupportFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetSelectedPosition (position);
+		}
+
+		[Register ("setSelectedPosition", "(I)V", "GetSetSelectedPosition_IHandler")]
+		public virtual void SetSelectedPosition (int position)
+		{
+			if (id_setSelectedPosition_I == IntPtr.Zero)
+				id_setSelectedPosition_I = JNIEnv.GetMethodID (class_ref, "setSelectedPosition", "(I)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSelectedPosition_I, new JValue (position));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSelectedPosition", "(I)V"), new JValue (position));
+			} finally {
+			}
 		}
 
 		static Delegate GetStartEntranceTransitionHandler ()
