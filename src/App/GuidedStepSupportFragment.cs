@@ -232,6 +232,22 @@ namespace Android.Support.V17.Leanback.App {
 				} finally {
 				}
 			}
+			[Register ("setActions", "(Ljava/util/List;)V", "GetSetActions_Ljava_util_List_Handler")]
+			set {
+				if (id_setActions_Ljava_util_List_ == IntPtr.Zero)
+					id_setActions_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setActions", "(Ljava/util/List;)V");
+				IntPtr native_value = global::Android.Runtime.JavaList<global::Android.Support.V17.Leanback.Widget.GuidedAction>.ToLocalJniHandle (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setActions_Ljava_util_List_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setActions", "(Ljava/util/List;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -306,6 +322,22 @@ namespace Android.Support.V17.Leanback.App {
 					else
 						return global::Android.Runtime.JavaList<global::Android.Support.V17.Leanback.Widget.GuidedAction>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getButtonActions", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setButtonActions", "(Ljava/util/List;)V", "GetSetButtonActions_Ljava_util_List_Handler")]
+			set {
+				if (id_setButtonActions_Ljava_util_List_ == IntPtr.Zero)
+					id_setButtonActions_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setButtonActions", "(Ljava/util/List;)V");
+				IntPtr native_value = global::Android.Runtime.JavaList<global::Android.Support.V17.Leanback.Widget.GuidedAction>.ToLocalJniHandle (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setButtonActions_Ljava_util_List_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setButtonActions", "(Ljava/util/List;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -671,6 +703,20 @@ namespace Android.Support.V17.Leanback.App {
 				} finally {
 				}
 			}
+			[Register ("setSelectedActionPosition", "(I)V", "GetSetSelectedActionPosition_IHandler")]
+			set {
+				if (id_setSelectedActionPosition_I == IntPtr.Zero)
+					id_setSelectedActionPosition_I = JNIEnv.GetMethodID (class_ref, "setSelectedActionPosition", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setSelectedActionPosition_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSelectedActionPosition", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		/// <summary>
@@ -736,6 +782,20 @@ namespace Android.Support.V17.Leanback.App {
 						return JNIEnv.CallIntMethod  (Handle, id_getSelectedButtonActionPosition);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSelectedButtonActionPosition", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setSelectedButtonActionPosition", "(I)V", "GetSetSelectedButtonActionPosition_IHandler")]
+			set {
+				if (id_setSelectedButtonActionPosition_I == IntPtr.Zero)
+					id_setSelectedButtonActionPosition_I = JNIEnv.GetMethodID (class_ref, "setSelectedButtonActionPosition", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setSelectedButtonActionPosition_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSelectedButtonActionPosition", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -807,6 +867,20 @@ namespace Android.Support.V17.Leanback.App {
 						return JNIEnv.CallIntMethod  (Handle, id_getUiStyle);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUiStyle", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setUiStyle", "(I)V", "GetSetUiStyle_IHandler")]
+			set {
+				if (id_setUiStyle_I == IntPtr.Zero)
+					id_setUiStyle_I = JNIEnv.GetMethodID (class_ref, "setUiStyle", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setUiStyle_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUiStyle", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -886,6 +960,22 @@ namespace Android.Support.V17.Leanback.App {
 		}
 #pragma warning restore 0169
 
+		[Register ("expandSubActions", "(Landroid/support/v17/leanback/widget/GuidedAction;)V", "GetExpandSubActions_Landroid_support_v17_leanback_widget_GuidedAction_Handler")]
+		public virtual unsafe void ExpandSubActions (global::Android.Support.V17.Leanback.Widget.GuidedAction action)
+		{
+			if (id_expandSubActions_Landroid_support_v17_leanback_widget_GuidedAction_ == IntPtr.Zero)
+				id_expandSubActions_Landroid_support_v17_leanback_widget_GuidedAction_ = JNIEnv.GetMethodID (class_ref, "expandSubActions", "(Landroid/support/v17/leanback/widget/GuidedAction;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (action);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_expandSubActions_Landroid_support_v17_leanback_widget_GuidedAction_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "expandSubActions", "(Landroid/support/v17/leanback/widget/GuidedAction;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_expandSubActions_Landroid_support_v17_leanback_widget_GuidedAction_;
 
 		/// <summary>
@@ -910,6 +1000,22 @@ namespace Android.Support.V17.Leanback.App {
 			return JNIEnv.ToLocalJniHandle (__this.FindActionById (id));
 		}
 #pragma warning restore 0169
+
+		[Register ("findActionById", "(J)Landroid/support/v17/leanback/widget/GuidedAction;", "GetFindActionById_JHandler")]
+		public virtual unsafe global::Android.Support.V17.Leanback.Widget.GuidedAction FindActionById (long id)
+		{
+			if (id_findActionById_J == IntPtr.Zero)
+				id_findActionById_J = JNIEnv.GetMethodID (class_ref, "findActionById", "(J)Landroid/support/v17/leanback/widget/GuidedAction;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (id);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.GuidedAction> (JNIEnv.CallObjectMethod  (Handle, id_findActionById_J, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.GuidedAction> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "findActionById", "(J)Landroid/support/v17/leanback/widget/GuidedAction;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static IntPtr id_findActionById_J;
 
@@ -936,6 +1042,22 @@ namespace Android.Support.V17.Leanback.App {
 		}
 #pragma warning restore 0169
 
+		[Register ("findActionPositionById", "(J)I", "GetFindActionPositionById_JHandler")]
+		public virtual unsafe int FindActionPositionById (long id)
+		{
+			if (id_findActionPositionById_J == IntPtr.Zero)
+				id_findActionPositionById_J = JNIEnv.GetMethodID (class_ref, "findActionPositionById", "(J)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (id);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod  (Handle, id_findActionPositionById_J, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "findActionPositionById", "(J)I"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_findActionPositionById_J;
 
 		/// <summary>
@@ -961,6 +1083,22 @@ namespace Android.Support.V17.Leanback.App {
 		}
 #pragma warning restore 0169
 
+		[Register ("findButtonActionById", "(J)Landroid/support/v17/leanback/widget/GuidedAction;", "GetFindButtonActionById_JHandler")]
+		public virtual unsafe global::Android.Support.V17.Leanback.Widget.GuidedAction FindButtonActionById (long id)
+		{
+			if (id_findButtonActionById_J == IntPtr.Zero)
+				id_findButtonActionById_J = JNIEnv.GetMethodID (class_ref, "findButtonActionById", "(J)Landroid/support/v17/leanback/widget/GuidedAction;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (id);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.GuidedAction> (JNIEnv.CallObjectMethod  (Handle, id_findButtonActionById_J, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.GuidedAction> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "findButtonActionById", "(J)Landroid/support/v17/leanback/widget/GuidedAction;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static IntPtr id_findButtonActionById_J;
 
 		/// <summary>
@@ -985,6 +1123,22 @@ namespace Android.Support.V17.Leanback.App {
 			return __this.FindButtonActionPositionById (id);
 		}
 #pragma warning restore 0169
+
+		[Register ("findButtonActionPositionById", "(J)I", "GetFindButtonActionPositionById_JHandler")]
+		public virtual unsafe int FindButtonActionPositionById (long id)
+		{
+			if (id_findButtonActionPositionById_J == IntPtr.Zero)
+				id_findButtonActionPositionById_J = JNIEnv.GetMethodID (class_ref, "findButtonActionPositionById", "(J)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (id);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod  (Handle, id_findButtonActionPositionById_J, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "findButtonActionPositionById", "(J)I"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_findButtonActionPositionById_J;
 
@@ -1055,6 +1209,22 @@ namespace Android.Support.V17.Leanback.App {
 		}
 #pragma warning restore 0169
 
+		[Register ("getActionItemView", "(I)Landroid/view/View;", "GetGetActionItemView_IHandler")]
+		public virtual unsafe global::Android.Views.View GetActionItemView (int position)
+		{
+			if (id_getActionItemView_I == IntPtr.Zero)
+				id_getActionItemView_I = JNIEnv.GetMethodID (class_ref, "getActionItemView", "(I)Landroid/view/View;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (position);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_getActionItemView_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getActionItemView", "(I)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static IntPtr id_getActionItemView_I;
 
 		/// <summary>
@@ -1079,6 +1249,22 @@ namespace Android.Support.V17.Leanback.App {
 			return JNIEnv.ToLocalJniHandle (__this.GetButtonActionItemView (position));
 		}
 #pragma warning restore 0169
+
+		[Register ("getButtonActionItemView", "(I)Landroid/view/View;", "GetGetButtonActionItemView_IHandler")]
+		public virtual unsafe global::Android.Views.View GetButtonActionItemView (int position)
+		{
+			if (id_getButtonActionItemView_I == IntPtr.Zero)
+				id_getButtonActionItemView_I = JNIEnv.GetMethodID (class_ref, "getButtonActionItemView", "(I)Landroid/view/View;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (position);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_getButtonActionItemView_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getButtonActionItemView", "(I)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static IntPtr id_getButtonActionItemView_I;
 
@@ -1107,6 +1293,22 @@ namespace Android.Support.V17.Leanback.App {
 		}
 #pragma warning restore 0169
 
+		[Register ("notifyActionChanged", "(I)V", "GetNotifyActionChanged_IHandler")]
+		public virtual unsafe void NotifyActionChanged (int position)
+		{
+			if (id_notifyActionChanged_I == IntPtr.Zero)
+				id_notifyActionChanged_I = JNIEnv.GetMethodID (class_ref, "notifyActionChanged", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (position);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_notifyActionChanged_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notifyActionChanged", "(I)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_notifyActionChanged_I;
 
 		/// <summary>
@@ -1131,6 +1333,22 @@ namespace Android.Support.V17.Leanback.App {
 			__this.NotifyButtonActionChanged (position);
 		}
 #pragma warning restore 0169
+
+		[Register ("notifyButtonActionChanged", "(I)V", "GetNotifyButtonActionChanged_IHandler")]
+		public virtual unsafe void NotifyButtonActionChanged (int position)
+		{
+			if (id_notifyButtonActionChanged_I == IntPtr.Zero)
+				id_notifyButtonActionChanged_I = JNIEnv.GetMethodID (class_ref, "notifyButtonActionChanged", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (position);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_notifyButtonActionChanged_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notifyButtonActionChanged", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_notifyButtonActionChanged_I;
 
@@ -1161,6 +1379,23 @@ namespace Android.Support.V17.Leanback.App {
 		}
 #pragma warning restore 0169
 
+		[Register ("onAddSharedElementTransition", "(Landroid/support/v4/app/FragmentTransaction;Landroid/support/v17/leanback/app/GuidedStepSupportFragment;)V", "GetOnAddSharedElementTransition_Landroid_support_v4_app_FragmentTransaction_Landroid_support_v17_leanback_app_GuidedStepSupportFragment_Handler")]
+		public virtual unsafe void OnAddSharedElementTransition (global::Android.Support.V4.App.FragmentTransaction ft, global::Android.Support.V17.Leanback.App.GuidedStepSupportFragment disappearing)
+		{
+			if (id_onAddSharedElementTransition_Landroid_support_v4_app_FragmentTransaction_Landroid_support_v17_leanback_app_GuidedStepSupportFragment_ == IntPtr.Zero)
+				id_onAddSharedElementTransition_Landroid_support_v4_app_FragmentTransaction_Landroid_support_v17_leanback_app_GuidedStepSupportFragment_ = JNIEnv.GetMethodID (class_ref, "onAddSharedElementTransition", "(Landroid/support/v4/app/FragmentTransaction;Landroid/support/v17/leanback/app/GuidedStepSupportFragment;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ft);
+				__args [1] = new JValue (disappearing);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onAddSharedElementTransition_Landroid_support_v4_app_FragmentTransaction_Landroid_support_v17_leanback_app_GuidedStepSupportFragment_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAddSharedElementTransition", "(Landroid/support/v4/app/FragmentTransaction;Landroid/support/v17/leanback/app/GuidedStepSupportFragment;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_onAddSharedElementTransition_Landroid_support_v4_app_FragmentTransaction_Landroid_support_v17_leanback_app_GuidedStepSupportFragment_;
 
 		/// <summary>
@@ -1189,6 +1424,25 @@ namespace Android.Support.V17.Leanback.App {
 			__this.OnCreateActions (actions, savedInstanceState);
 		}
 #pragma warning restore 0169
+
+		[Register ("onCreateActions", "(Ljava/util/List;Landroid/os/Bundle;)V", "GetOnCreateActions_Ljava_util_List_Landroid_os_Bundle_Handler")]
+		public virtual unsafe void OnCreateActions (global::System.Collections.Generic.IList<global::Android.Support.V17.Leanback.Widget.GuidedAction> actions, global::Android.OS.Bundle savedInstanceState)
+		{
+			if (id_onCreateActions_Ljava_util_List_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onCreateActions_Ljava_util_List_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onCreateActions", "(Ljava/util/List;Landroid/os/Bundle;)V");
+			IntPtr native_actions = global::Android.Runtime.JavaList<global::Android.Support.V17.Leanback.Widget.GuidedAction>.ToLocalJniHandle (actions);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_actions);
+				__args [1] = new JValue (savedInstanceState);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onCreateActions_Ljava_util_List_Landroid_os_Bundle_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreateActions", "(Ljava/util/List;Landroid/os/Bundle;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_actions);
+			}
+		}
 
 		static IntPtr id_onCreateActions_Ljava_util_List_Landroid_os_Bundle_;
 
@@ -1264,6 +1518,24 @@ namespace Android.Support.V17.Leanback.App {
 		}
 #pragma warning restore 0169
 
+		[Register ("onCreateBackgroundView", "(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;", "GetOnCreateBackgroundView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_Handler")]
+		public virtual unsafe global::Android.Views.View OnCreateBackgroundView (global::Android.Views.LayoutInflater inflater, global::Android.Views.ViewGroup container, global::Android.OS.Bundle savedInstanceState)
+		{
+			if (id_onCreateBackgroundView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onCreateBackgroundView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onCreateBackgroundView", "(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (inflater);
+				__args [1] = new JValue (container);
+				__args [2] = new JValue (savedInstanceState);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_onCreateBackgroundView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreateBackgroundView", "(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static IntPtr id_onCreateBackgroundView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_;
 
 		/// <summary>
@@ -1290,6 +1562,25 @@ namespace Android.Support.V17.Leanback.App {
 			__this.OnCreateButtonActions (actions, savedInstanceState);
 		}
 #pragma warning restore 0169
+
+		[Register ("onCreateButtonActions", "(Ljava/util/List;Landroid/os/Bundle;)V", "GetOnCreateButtonActions_Ljava_util_List_Landroid_os_Bundle_Handler")]
+		public virtual unsafe void OnCreateButtonActions (global::System.Collections.Generic.IList<global::Android.Support.V17.Leanback.Widget.GuidedAction> actions, global::Android.OS.Bundle savedInstanceState)
+		{
+			if (id_onCreateButtonActions_Ljava_util_List_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onCreateButtonActions_Ljava_util_List_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onCreateButtonActions", "(Ljava/util/List;Landroid/os/Bundle;)V");
+			IntPtr native_actions = global::Android.Runtime.JavaList<global::Android.Support.V17.Leanback.Widget.GuidedAction>.ToLocalJniHandle (actions);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_actions);
+				__args [1] = new JValue (savedInstanceState);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onCreateButtonActions_Ljava_util_List_Landroid_os_Bundle_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreateButtonActions", "(Ljava/util/List;Landroid/os/Bundle;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_actions);
+			}
+		}
 
 		static IntPtr id_onCreateButtonActions_Ljava_util_List_Landroid_os_Bundle_;
 
@@ -1360,6 +1651,22 @@ namespace Android.Support.V17.Leanback.App {
 		}
 #pragma warning restore 0169
 
+		[Register ("onCreateGuidance", "(Landroid/os/Bundle;)Landroid/support/v17/leanback/widget/GuidanceStylist$Guidance;", "GetOnCreateGuidance_Landroid_os_Bundle_Handler")]
+		public virtual unsafe global::Android.Support.V17.Leanback.Widget.GuidanceStylist.Guidance OnCreateGuidance (global::Android.OS.Bundle savedInstanceState)
+		{
+			if (id_onCreateGuidance_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onCreateGuidance_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onCreateGuidance", "(Landroid/os/Bundle;)Landroid/support/v17/leanback/widget/GuidanceStylist$Guidance;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (savedInstanceState);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.GuidanceStylist.Guidance> (JNIEnv.CallObjectMethod  (Handle, id_onCreateGuidance_Landroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.GuidanceStylist.Guidance> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreateGuidance", "(Landroid/os/Bundle;)Landroid/support/v17/leanback/widget/GuidanceStylist$Guidance;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static IntPtr id_onCreateGuidance_Landroid_os_Bundle_;
 
 		/// <summary>
@@ -1428,6 +1735,22 @@ namespace Android.Support.V17.Leanback.App {
 		}
 #pragma warning restore 0169
 
+		[Register ("onGuidedActionClicked", "(Landroid/support/v17/leanback/widget/GuidedAction;)V", "GetOnGuidedActionClicked_Landroid_support_v17_leanback_widget_GuidedAction_Handler")]
+		public virtual unsafe void OnGuidedActionClicked (global::Android.Support.V17.Leanback.Widget.GuidedAction action)
+		{
+			if (id_onGuidedActionClicked_Landroid_support_v17_leanback_widget_GuidedAction_ == IntPtr.Zero)
+				id_onGuidedActionClicked_Landroid_support_v17_leanback_widget_GuidedAction_ = JNIEnv.GetMethodID (class_ref, "onGuidedActionClicked", "(Landroid/support/v17/leanback/widget/GuidedAction;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (action);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onGuidedActionClicked_Landroid_support_v17_leanback_widget_GuidedAction_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onGuidedActionClicked", "(Landroid/support/v17/leanback/widget/GuidedAction;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_onGuidedActionClicked_Landroid_support_v17_leanback_widget_GuidedAction_;
 
 		/// <summary>
@@ -1453,6 +1776,22 @@ namespace Android.Support.V17.Leanback.App {
 			__this.OnGuidedActionEdited (action);
 		}
 #pragma warning restore 0169
+
+		[Register ("onGuidedActionEdited", "(Landroid/support/v17/leanback/widget/GuidedAction;)V", "GetOnGuidedActionEdited_Landroid_support_v17_leanback_widget_GuidedAction_Handler")]
+		public virtual unsafe void OnGuidedActionEdited (global::Android.Support.V17.Leanback.Widget.GuidedAction action)
+		{
+			if (id_onGuidedActionEdited_Landroid_support_v17_leanback_widget_GuidedAction_ == IntPtr.Zero)
+				id_onGuidedActionEdited_Landroid_support_v17_leanback_widget_GuidedAction_ = JNIEnv.GetMethodID (class_ref, "onGuidedActionEdited", "(Landroid/support/v17/leanback/widget/GuidedAction;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (action);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onGuidedActionEdited_Landroid_support_v17_leanback_widget_GuidedAction_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onGuidedActionEdited", "(Landroid/support/v17/leanback/widget/GuidedAction;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_onGuidedActionEdited_Landroid_support_v17_leanback_widget_GuidedAction_;
 
@@ -1481,6 +1820,22 @@ namespace Android.Support.V17.Leanback.App {
 		}
 #pragma warning restore 0169
 
+		[Register ("onGuidedActionEditedAndProceed", "(Landroid/support/v17/leanback/widget/GuidedAction;)J", "GetOnGuidedActionEditedAndProceed_Landroid_support_v17_leanback_widget_GuidedAction_Handler")]
+		public virtual unsafe long OnGuidedActionEditedAndProceed (global::Android.Support.V17.Leanback.Widget.GuidedAction action)
+		{
+			if (id_onGuidedActionEditedAndProceed_Landroid_support_v17_leanback_widget_GuidedAction_ == IntPtr.Zero)
+				id_onGuidedActionEditedAndProceed_Landroid_support_v17_leanback_widget_GuidedAction_ = JNIEnv.GetMethodID (class_ref, "onGuidedActionEditedAndProceed", "(Landroid/support/v17/leanback/widget/GuidedAction;)J");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (action);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallLongMethod  (Handle, id_onGuidedActionEditedAndProceed_Landroid_support_v17_leanback_widget_GuidedAction_, __args);
+				else
+					return JNIEnv.CallNonvirtualLongMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onGuidedActionEditedAndProceed", "(Landroid/support/v17/leanback/widget/GuidedAction;)J"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_onGuidedActionEditedAndProceed_Landroid_support_v17_leanback_widget_GuidedAction_;
 
 		/// <summary>
@@ -1506,6 +1861,22 @@ namespace Android.Support.V17.Leanback.App {
 			__this.OnGuidedActionFocused (action);
 		}
 #pragma warning restore 0169
+
+		[Register ("onGuidedActionFocused", "(Landroid/support/v17/leanback/widget/GuidedAction;)V", "GetOnGuidedActionFocused_Landroid_support_v17_leanback_widget_GuidedAction_Handler")]
+		public virtual unsafe void OnGuidedActionFocused (global::Android.Support.V17.Leanback.Widget.GuidedAction action)
+		{
+			if (id_onGuidedActionFocused_Landroid_support_v17_leanback_widget_GuidedAction_ == IntPtr.Zero)
+				id_onGuidedActionFocused_Landroid_support_v17_leanback_widget_GuidedAction_ = JNIEnv.GetMethodID (class_ref, "onGuidedActionFocused", "(Landroid/support/v17/leanback/widget/GuidedAction;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (action);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onGuidedActionFocused_Landroid_support_v17_leanback_widget_GuidedAction_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onGuidedActionFocused", "(Landroid/support/v17/leanback/widget/GuidedAction;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_onGuidedActionFocused_Landroid_support_v17_leanback_widget_GuidedAction_;
 
@@ -1617,6 +1988,22 @@ namespace Android.Support.V17.Leanback.App {
 		}
 #pragma warning restore 0169
 
+		[Register ("onSubGuidedActionClicked", "(Landroid/support/v17/leanback/widget/GuidedAction;)Z", "GetOnSubGuidedActionClicked_Landroid_support_v17_leanback_widget_GuidedAction_Handler")]
+		public virtual unsafe bool OnSubGuidedActionClicked (global::Android.Support.V17.Leanback.Widget.GuidedAction action)
+		{
+			if (id_onSubGuidedActionClicked_Landroid_support_v17_leanback_widget_GuidedAction_ == IntPtr.Zero)
+				id_onSubGuidedActionClicked_Landroid_support_v17_leanback_widget_GuidedAction_ = JNIEnv.GetMethodID (class_ref, "onSubGuidedActionClicked", "(Landroid/support/v17/leanback/widget/GuidedAction;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (action);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_onSubGuidedActionClicked_Landroid_support_v17_leanback_widget_GuidedAction_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSubGuidedActionClicked", "(Landroid/support/v17/leanback/widget/GuidedAction;)Z"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_onSubGuidedActionClicked_Landroid_support_v17_leanback_widget_GuidedAction_;
 
 		/// <summary>
@@ -1643,6 +2030,23 @@ namespace Android.Support.V17.Leanback.App {
 		}
 #pragma warning restore 0169
 
+		[Register ("popBackStackToGuidedStepSupportFragment", "(Ljava/lang/Class;I)V", "GetPopBackStackToGuidedStepSupportFragment_Ljava_lang_Class_IHandler")]
+		public virtual unsafe void PopBackStackToGuidedStepSupportFragment (global::Java.Lang.Class guidedStepFragmentClass, int flags)
+		{
+			if (id_popBackStackToGuidedStepSupportFragment_Ljava_lang_Class_I == IntPtr.Zero)
+				id_popBackStackToGuidedStepSupportFragment_Ljava_lang_Class_I = JNIEnv.GetMethodID (class_ref, "popBackStackToGuidedStepSupportFragment", "(Ljava/lang/Class;I)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (guidedStepFragmentClass);
+				__args [1] = new JValue (flags);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_popBackStackToGuidedStepSupportFragment_Ljava_lang_Class_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "popBackStackToGuidedStepSupportFragment", "(Ljava/lang/Class;I)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_popBackStackToGuidedStepSupportFragment_Ljava_lang_Class_I;
 
 		/// <summary>
@@ -1667,6 +2071,22 @@ namespace Android.Support.V17.Leanback.App {
 			__this.SetEntranceTransitionType (transitionType);
 		}
 #pragma warning restore 0169
+
+		[Register ("setEntranceTransitionType", "(I)V", "GetSetEntranceTransitionType_IHandler")]
+		public virtual unsafe void SetEntranceTransitionType (int transitionType)
+		{
+			if (id_setEntranceTransitionType_I == IntPtr.Zero)
+				id_setEntranceTransitionType_I = JNIEnv.GetMethodID (class_ref, "setEntranceTransitionType", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (transitionType);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setEntranceTransitionType_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEntranceTransitionType", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_setEntranceTransitionType_I;
 

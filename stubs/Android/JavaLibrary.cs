@@ -29,6 +29,7 @@ namespace Android.Runtime {
 		static readonly Dictionary<string, string[]> Constructors = new () {
 			["android/support/v17/leanback/widget/Action(JLjava/lang/CharSequence;Ljava/lang/CharSequence;)V"] = new [] { "id", "label1", "label2" },
 			["android/support/v17/leanback/widget/DetailsOverviewRow(Ljava/lang/Object;)V"] = new [] { "item" },
+			["android/support/v17/leanback/widget/GuidanceStylist$Guidance(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Landroid/graphics/drawable/Drawable;)V"] = new [] { "title", "description", "breadcrumb", "iconDrawable" },
 			["android/support/v17/leanback/widget/HeaderItem(JLjava/lang/String;)V"] = new [] { "id", "name" },
 			["android/support/v17/leanback/widget/Presenter$ViewHolder(Landroid/view/View;)V"] = new [] { "view" },
 			["android/support/v17/leanback/widget/Row(Landroid/support/v17/leanback/widget/HeaderItem;)V"] = new [] { "headerItem" },

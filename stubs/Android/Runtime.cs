@@ -147,6 +147,9 @@ namespace Android.Runtime {
 	public static class CharSequence {
 		public static IntPtr ToLocalJniHandle (Java.Lang.ICharSequence value) => value == null ? IntPtr.Zero : value.Handle;
 		public static IntPtr ToLocalJniHandle (string value) => JNIEnv.NewString (value);
+		public static string[] ArrayToStringArray (Java.Lang.ICharSequence[] values) => values == null ? null : Array.ConvertAll (values, v => v?.ToString ());
+		public static Java.Lang.ICharSequence[] ArrayFromStringArray (string[] values)
+			=> values == null ? null : Array.ConvertAll (values, v => v == null ? null : (Java.Lang.ICharSequence) new Java.Lang.String (v));
 	}
 
 	/// <summary>A Java list: its elements live in the Java object, as handles.</summary>

@@ -192,6 +192,22 @@ namespace Android.Support.V17.Leanback.Widget.Picker {
 				} finally {
 				}
 			}
+			[Register ("setDatePickerFormat", "(Ljava/lang/String;)V", "GetSetDatePickerFormat_Ljava_lang_String_Handler")]
+			set {
+				if (id_setDatePickerFormat_Ljava_lang_String_ == IntPtr.Zero)
+					id_setDatePickerFormat_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDatePickerFormat", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setDatePickerFormat_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDatePickerFormat", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getMaxDate;
@@ -217,6 +233,20 @@ namespace Android.Support.V17.Leanback.Widget.Picker {
 				} finally {
 				}
 			}
+			[Register ("setMaxDate", "(J)V", "GetSetMaxDate_JHandler")]
+			set {
+				if (id_setMaxDate_J == IntPtr.Zero)
+					id_setMaxDate_J = JNIEnv.GetMethodID (class_ref, "setMaxDate", "(J)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMaxDate_J, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMaxDate", "(J)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getMinDate;
@@ -237,6 +267,20 @@ namespace Android.Support.V17.Leanback.Widget.Picker {
 						return JNIEnv.CallLongMethod  (Handle, id_getMinDate);
 					else
 						return JNIEnv.CallNonvirtualLongMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMinDate", "()J"));
+				} finally {
+				}
+			}
+			[Register ("setMinDate", "(J)V", "GetSetMinDate_JHandler")]
+			set {
+				if (id_setMinDate_J == IntPtr.Zero)
+					id_setMinDate_J = JNIEnv.GetMethodID (class_ref, "setMinDate", "(J)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMinDate_J, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMinDate", "(J)V"), __args);
 				} finally {
 				}
 			}
@@ -266,6 +310,25 @@ namespace Android.Support.V17.Leanback.Widget.Picker {
 		{
 			global::Android.Support.V17.Leanback.Widget.Picker.DatePicker __this = global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.Picker.DatePicker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.UpdateDate (year, month, dayOfMonth, animation);
+		}
+
+		[Register ("updateDate", "(IIIZ)V", "GetUpdateDate_IIIZHandler")]
+		public virtual unsafe void UpdateDate (int year, int month, int dayOfMonth, bool animation)
+		{
+			if (id_updateDate_IIIZ == IntPtr.Zero)
+				id_updateDate_IIIZ = JNIEnv.GetMethodID (class_ref, "updateDate", "(IIIZ)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (year);
+				__args [1] = new JValue (month);
+				__args [2] = new JValue (dayOfMonth);
+				__args [3] = new JValue (animation);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_updateDate_IIIZ, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateDate", "(IIIZ)V"), __args);
+			} finally {
+			}
 		}
 
 		#pragma warning disable 0169

@@ -148,6 +148,20 @@ namespace Android.Support.V17.Leanback.Widget.Picker {
 				} finally {
 				}
 			}
+			[Register ("setCurrentValue", "(I)V", "GetSetCurrentValue_IHandler")]
+			set {
+				if (id_setCurrentValue_I == IntPtr.Zero)
+					id_setCurrentValue_I = JNIEnv.GetMethodID (class_ref, "setCurrentValue", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCurrentValue_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCurrentValue", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		private static Delegate GetGetCurrentValueHandler ()
@@ -196,6 +210,22 @@ namespace Android.Support.V17.Leanback.Widget.Picker {
 				} finally {
 				}
 			}
+			[Register ("setLabelFormat", "(Ljava/lang/String;)V", "GetSetLabelFormat_Ljava_lang_String_Handler")]
+			set {
+				if (id_setLabelFormat_Ljava_lang_String_ == IntPtr.Zero)
+					id_setLabelFormat_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setLabelFormat", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setLabelFormat_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabelFormat", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		private static Delegate GetGetLabelFormatHandler ()
@@ -239,6 +269,20 @@ namespace Android.Support.V17.Leanback.Widget.Picker {
 						return JNIEnv.CallIntMethod  (Handle, id_getMaxValue);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMaxValue", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setMaxValue", "(I)V", "GetSetMaxValue_IHandler")]
+			set {
+				if (id_setMaxValue_I == IntPtr.Zero)
+					id_setMaxValue_I = JNIEnv.GetMethodID (class_ref, "setMaxValue", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMaxValue_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMaxValue", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -291,6 +335,20 @@ namespace Android.Support.V17.Leanback.Widget.Picker {
 				} finally {
 				}
 			}
+			[Register ("setMinValue", "(I)V", "GetSetMinValue_IHandler")]
+			set {
+				if (id_setMinValue_I == IntPtr.Zero)
+					id_setMinValue_I = JNIEnv.GetMethodID (class_ref, "setMinValue", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMinValue_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMinValue", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		private static Delegate GetGetMinValueHandler ()
@@ -339,6 +397,22 @@ namespace Android.Support.V17.Leanback.Widget.Picker {
 		{
 			PickerColumn __this = Java.Lang.Object.GetObject<Android.Support.V17.Leanback.Widget.Picker.PickerColumn> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return CharSequence.ToLocalJniHandle (__this.GetLabelForFormatted (value));
+		}
+
+		[Register ("getLabelFor", "(I)Ljava/lang/CharSequence;", "GetGetLabelFor_IHandler")]
+		public virtual unsafe global::Java.Lang.ICharSequence GetLabelForFormatted (int value)
+		{
+			if (id_getLabelFor_I == IntPtr.Zero)
+				id_getLabelFor_I = JNIEnv.GetMethodID (class_ref, "getLabelFor", "(I)Ljava/lang/CharSequence;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (JNIEnv.CallObjectMethod  (Handle, id_getLabelFor_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLabelFor", "(I)Ljava/lang/CharSequence;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -416,6 +490,24 @@ namespace Android.Support.V17.Leanback.Widget.Picker {
 			// step is skipped when the conversion produced null.
 			if (labels != null)
 				JNIEnv.CopyArray (labels, native_labels);
+		}
+
+		[Register ("setStaticLabels", "([Ljava/lang/CharSequence;)V", "GetSetStaticLabels_arrayLjava_lang_CharSequence_Handler")]
+		public virtual unsafe void SetStaticLabels (global::Java.Lang.ICharSequence[] labels)
+		{
+			if (id_setStaticLabels_arrayLjava_lang_CharSequence_ == IntPtr.Zero)
+				id_setStaticLabels_arrayLjava_lang_CharSequence_ = JNIEnv.GetMethodID (class_ref, "setStaticLabels", "([Ljava/lang/CharSequence;)V");
+			IntPtr native_labels = JNIEnv.NewArray (labels);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_labels);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setStaticLabels_arrayLjava_lang_CharSequence_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStaticLabels", "([Ljava/lang/CharSequence;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_labels);
+			}
 		}
 		/// <summary>
 		/// Converts the strings to char-sequence wrappers and passes them to the ICharSequence[]
