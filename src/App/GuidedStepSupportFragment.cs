@@ -887,6 +887,20 @@ namespace Android.Support.V17.Leanback.App {
 		}
 
 		static IntPtr id_add_Landroid_support_v4_app_FragmentManager_Landroid_support_v17_leanback_app_GuidedStepSupportFragment_;
+		[Register ("add", "(Landroid/support/v4/app/FragmentManager;Landroid/support/v17/leanback/app/GuidedStepSupportFragment;)I", "")]
+		public static unsafe int Add (global::Android.Support.V4.App.FragmentManager fragmentManager, global::Android.Support.V17.Leanback.App.GuidedStepSupportFragment fragment)
+		{
+			if (id_add_Landroid_support_v4_app_FragmentManager_Landroid_support_v17_leanback_app_GuidedStepSupportFragment_ == IntPtr.Zero)
+				id_add_Landroid_support_v4_app_FragmentManager_Landroid_support_v17_leanback_app_GuidedStepSupportFragment_ = JNIEnv.GetStaticMethodID (class_ref, "add", "(Landroid/support/v4/app/FragmentManager;Landroid/support/v17/leanback/app/GuidedStepSupportFragment;)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (fragmentManager);
+				__args [1] = new JValue (fragment);
+				return JNIEnv.CallStaticIntMethod (class_ref, id_add_Landroid_support_v4_app_FragmentManager_Landroid_support_v17_leanback_app_GuidedStepSupportFragment_, __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_add_Landroid_support_v4_app_FragmentManager_Landroid_support_v17_leanback_app_GuidedStepSupportFragment_I;
 		static IntPtr id_addAsRoot_Landroid_support_v4_app_FragmentActivity_Landroid_support_v17_leanback_app_GuidedStepSupportFragment_I;
 

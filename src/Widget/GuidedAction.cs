@@ -27,6 +27,22 @@ namespace Android.Support.V17.Leanback.Widget {
 		{
 		}
 
+		static IntPtr id_getTitle;
+		public virtual unsafe string Title {
+			[Register ("getTitle", "()Ljava/lang/CharSequence;", "")]
+			get {
+				if (id_getTitle == IntPtr.Zero)
+					id_getTitle = JNIEnv.GetMethodID (class_ref, "getTitle", "()Ljava/lang/CharSequence;");
+				try {
+					if (GetType () == ThresholdType)
+						return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getTitle), JniHandleOwnership.TransferLocalRef);
+					else
+						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTitle", "()Ljava/lang/CharSequence;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
 		/// <summary>
 		/// Wraps the Java GuidedAction.BuilderBase that the action builders extend.
 		/// </summary>
@@ -51,6 +67,22 @@ namespace Android.Support.V17.Leanback.Widget {
 
 			protected BuilderBase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 			{
+			}
+
+			static IntPtr id_title_Ljava_lang_CharSequence_;
+			[Register ("title", "(Ljava/lang/CharSequence;)Landroid/support/v17/leanback/widget/GuidedAction$BuilderBase;", "")]
+			public unsafe global::Android.Support.V17.Leanback.Widget.GuidedAction.BuilderBase Title (string title)
+			{
+				if (id_title_Ljava_lang_CharSequence_ == IntPtr.Zero)
+					id_title_Ljava_lang_CharSequence_ = JNIEnv.GetMethodID (class_ref, "title", "(Ljava/lang/CharSequence;)Landroid/support/v17/leanback/widget/GuidedAction$BuilderBase;");
+				IntPtr native_title = CharSequence.ToLocalJniHandle (title);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_title);
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.GuidedAction.BuilderBase> (JNIEnv.CallObjectMethod (Handle, id_title_Ljava_lang_CharSequence_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_title);
+				}
 			}
 		}
 	}

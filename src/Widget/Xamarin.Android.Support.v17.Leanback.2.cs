@@ -582,6 +582,24 @@ namespace Android.Support.V17.Leanback.Widget {
 			}
 
 			static IntPtr id_ctor_Landroid_content_Context_;
+			[Register (".ctor", "(Landroid/content/Context;)V", "")]
+			public unsafe Builder (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (context);
+					if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+						id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+					SetHandle (
+							JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+				} finally {
+				}
+			}
 
 			static IntPtr id_build;
 			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v17.leanback.widget']/class[@name='GuidedDatePickerAction.Builder']/method[@name='build' and count(parameter)=0]"

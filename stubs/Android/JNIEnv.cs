@@ -295,7 +295,7 @@ namespace Android.Runtime {
 		{
 			var target = Get (self);
 			lock (gate)
-				Calls.Add (new JavaCall { Target = self, ClassName = target.Class.Name, Name = m.Name, Signature = m.Signature, Args = args, Virtual = isVirtual });
+				Calls.Add (new JavaCall { Target = self, ClassName = (target as JClass)?.Name ?? target.Class.Name, Name = m.Name, Signature = m.Signature, Args = args, Virtual = isVirtual });
 			var ret = ReturnType (m.Signature);
 			if (isVirtual && PeerOf (self) is IJavaObject peer && Dispatcher.TryInvoke (peer, m.Name, m.Signature, args, out var result))
 				return Coerce (result, ret);
@@ -338,6 +338,7 @@ namespace Android.Runtime {
 
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (IntPtr) Static (jclass, jmethod, parms);
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => (IntPtr) Static (jclass, jmethod, parms);
+		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (int) Static (jclass, jmethod, parms);
 
 		/// <summary>Calls a method on a Java object as the Java library would: virtually, so a
 		/// managed override runs.</summary>

@@ -22,6 +22,10 @@ namespace Android.Runtime {
 			// pauses or plays at normal speed, fast forward and rewind play at the first fast speed
 			// forwards or backwards, and the skip actions skip.
 			["onActionClicked"] = (o, a) => { GlueActionClicked (o, a [0] is IntPtr h ? h : IntPtr.Zero); return null; },
+			// GuidedStepSupportFragment.add asks the step for its guidance and its actions, and keeps them.
+			["add"] = (o, a) => o is JClass c && c.Name.EndsWith ("/GuidedStepSupportFragment", StringComparison.Ordinal) ? AddGuidedStep ((IntPtr) a [1]) : null,
+			// The date picker moves to the given day (month from 0, as Calendar counts) within its range.
+			["updateDate"] = (o, a) => { o.Fields ["date"] = Clamp (o, new DateTimeOffset ((int) a [0], (int) a [1] + 1, (int) a [2], 0, 0, 0, TimeSpan.Zero).ToUnixTimeMilliseconds ()); return null; },
 		};
 
 		/// <summary>Constructor arguments kept under the names of the getters that read them,
@@ -81,6 +85,19 @@ namespace Android.Runtime {
 			}
 			if (Routines.TryGetValue (name, out var routine))
 				return routine (o, args);
+			// A builder keeps each value under its method's name and builds the class it belongs to.
+			if (o.Class.Name.Contains ("$Builder")) {
+				if (name == "build") {
+					var built = JNIEnv.Get (JNIEnv.NewObject (o.Class.Name.Substring (0, o.Class.Name.IndexOf ("$Builder", StringComparison.Ordinal))));
+					foreach (var field in o.Fields)
+						built.Fields [field.Key] = field.Value;
+					return built.Handle;
+				}
+				if (args.Length == 1) {
+					o.Fields [name] = args [0];
+					return o.Handle;
+				}
+			}
 			string rest;
 			if (args.Length >= 1 && Strip (name, "set", out rest)) {
 				o.Fields [Property (rest)] = args [0];
@@ -101,6 +118,24 @@ namespace Android.Runtime {
 				return null;
 			}
 			return null;
+		}
+
+		static object AddGuidedStep (IntPtr step)
+		{
+			var actions = JNIEnv.NewObject ("java/util/ArrayList");
+			JNIEnv.Get (step).Fields ["guidance"] = JNIEnv.CallFromJava (step, "onCreateGuidance", "(Landroid/os/Bundle;)Landroid/support/v17/leanback/widget/GuidanceStylist$Guidance;", new object [] { IntPtr.Zero });
+			JNIEnv.CallFromJava (step, "onCreateActions", "(Ljava/util/List;Landroid/os/Bundle;)V", new object [] { actions, IntPtr.Zero });
+			JNIEnv.Get (step).Fields ["actions"] = actions;
+			return 0;
+		}
+
+		static long Clamp (JObject picker, long date)
+		{
+			if (picker.Fields.TryGetValue ("minDate", out var min) && min is long lo && date < lo)
+				date = lo;
+			if (picker.Fields.TryGetValue ("maxDate", out var max) && max is long hi && date > hi)
+				date = hi;
+			return date;
 		}
 
 		static void GlueActionClicked (JObject glue, IntPtr action)
