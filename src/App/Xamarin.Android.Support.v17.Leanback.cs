@@ -429,6 +429,20 @@ namespace Android.Support.V17.Leanback.App {
 #pragma warning restore 0169
 
 		static IntPtr id_onPageChanged_II;
+		[Register ("onPageChanged", "(II)V", "GetOnPageChanged_IIHandler")]
+		protected virtual void OnPageChanged (int newPage, int previousPage)
+		{
+			if (id_onPageChanged_II == IntPtr.Zero)
+				id_onPageChanged_II = JNIEnv.GetMethodID (class_ref, "onPageChanged", "(II)V");
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onPageChanged_II, new JValue (newPage), new JValue (previousPage));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPageChanged", "(II)V"), new JValue (newPage), new JValue (previousPage));
+			} finally {
+			}
+		}
 
 		static Delegate cb_onProvideTheme;
 #pragma warning disable 0169
@@ -503,6 +517,56 @@ namespace Android.Support.V17.Leanback.App {
 					return JNIEnv.CallIntMethod(Handle, id_getPageCount);
 				} finally {
 				}
+			}
+		}
+
+		protected override string GetPageDescription (int p0)
+		{
+			if (id_getPageDescription_I == IntPtr.Zero)
+				id_getPageDescription_I = JNIEnv.GetMethodID (class_ref, "getPageDescription", "(I)Ljava/lang/String;");
+			try {
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getPageDescription_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		protected override string GetPageTitle (int p0)
+		{
+			if (id_getPageTitle_I == IntPtr.Zero)
+				id_getPageTitle_I = JNIEnv.GetMethodID (class_ref, "getPageTitle", "(I)Ljava/lang/String;");
+			try {
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getPageTitle_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		protected override Android.Views.View OnCreateBackgroundView (Android.Views.LayoutInflater p0, Android.Views.ViewGroup p1)
+		{
+			if (id_onCreateBackgroundView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_ == IntPtr.Zero)
+				id_onCreateBackgroundView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_ = JNIEnv.GetMethodID (class_ref, "onCreateBackgroundView", "(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;)Landroid/view/View;");
+			try {
+				return Java.Lang.Object.GetObject<Android.Views.View> (JNIEnv.CallObjectMethod (Handle, id_onCreateBackgroundView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		protected override Android.Views.View OnCreateContentView (Android.Views.LayoutInflater p0, Android.Views.ViewGroup p1)
+		{
+			if (id_onCreateContentView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_ == IntPtr.Zero)
+				id_onCreateContentView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_ = JNIEnv.GetMethodID (class_ref, "onCreateContentView", "(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;)Landroid/view/View;");
+			try {
+				return Java.Lang.Object.GetObject<Android.Views.View> (JNIEnv.CallObjectMethod (Handle, id_onCreateContentView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		protected override Android.Views.View OnCreateForegroundView (Android.Views.LayoutInflater p0, Android.Views.ViewGroup p1)
+		{
+			if (id_onCreateForegroundView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_ == IntPtr.Zero)
+				id_onCreateForegroundView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_ = JNIEnv.GetMethodID (class_ref, "onCreateForegroundView", "(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;)Landroid/view/View;");
+			try {
+				return Java.Lang.Object.GetObject<Android.Views.View> (JNIEnv.CallObjectMethod (Handle, id_onCreateForegroundView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+			} finally {
 			}
 		}
 

@@ -480,6 +480,61 @@ namespace Android.Support.V17.Leanback.Transition {
 			var transition = Java.Lang.Object.GetObject<Java.Lang.Object> (native_transition, JniHandleOwnership.DoNotTransfer);
 			__this.OnTransitionStart (transition);
 		}
+
+		[Register ("onTransitionCancel", "(Ljava/lang/Object;)V", "GetOnTransitionCancel_Ljava_lang_Object_Handler")]
+		public virtual void OnTransitionCancel (Java.Lang.Object transition)
+		{
+			if (id_onTransitionCancel_Ljava_lang_Object_ == IntPtr.Zero)
+				id_onTransitionCancel_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onTransitionCancel", "(Ljava/lang/Object;)V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onTransitionCancel_Ljava_lang_Object_, new JValue (transition));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onTransitionCancel", "(Ljava/lang/Object;)V"), new JValue (transition));
+		}
+
+		[Register ("onTransitionEnd", "(Ljava/lang/Object;)V", "GetOnTransitionEnd_Ljava_lang_Object_Handler")]
+		public virtual void OnTransitionEnd (Java.Lang.Object transition)
+		{
+			if (id_onTransitionEnd_Ljava_lang_Object_ == IntPtr.Zero)
+				id_onTransitionEnd_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onTransitionEnd", "(Ljava/lang/Object;)V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onTransitionEnd_Ljava_lang_Object_, new JValue (transition));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onTransitionEnd", "(Ljava/lang/Object;)V"), new JValue (transition));
+		}
+
+		[Register ("onTransitionPause", "(Ljava/lang/Object;)V", "GetOnTransitionPause_Ljava_lang_Object_Handler")]
+		public virtual void OnTransitionPause (Java.Lang.Object transition)
+		{
+			if (id_onTransitionPause_Ljava_lang_Object_ == IntPtr.Zero)
+				id_onTransitionPause_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onTransitionPause", "(Ljava/lang/Object;)V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onTransitionPause_Ljava_lang_Object_, new JValue (transition));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onTransitionPause", "(Ljava/lang/Object;)V"), new JValue (transition));
+		}
+
+		[Register ("onTransitionResume", "(Ljava/lang/Object;)V", "GetOnTransitionResume_Ljava_lang_Object_Handler")]
+		public virtual void OnTransitionResume (Java.Lang.Object transition)
+		{
+			if (id_onTransitionResume_Ljava_lang_Object_ == IntPtr.Zero)
+				id_onTransitionResume_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onTransitionResume", "(Ljava/lang/Object;)V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onTransitionResume_Ljava_lang_Object_, new JValue (transition));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onTransitionResume", "(Ljava/lang/Object;)V"), new JValue (transition));
+		}
+
+		[Register ("onTransitionStart", "(Ljava/lang/Object;)V", "GetOnTransitionStart_Ljava_lang_Object_Handler")]
+		public virtual void OnTransitionStart (Java.Lang.Object transition)
+		{
+			if (id_onTransitionStart_Ljava_lang_Object_ == IntPtr.Zero)
+				id_onTransitionStart_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onTransitionStart", "(Ljava/lang/Object;)V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onTransitionStart_Ljava_lang_Object_, new JValue (transition));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onTransitionStart", "(Ljava/lang/Object;)V"), new JValue (transition));
+		}
 	}
 }
 #pragma warning restore 1591

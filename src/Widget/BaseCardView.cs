@@ -36,6 +36,34 @@ public class BaseCardView : global::Android.Widget.FrameLayout {
 	{
 	}
 
+	[Register (".ctor", "(Landroid/content/Context;)V", "")]
+	public unsafe BaseCardView (global::Android.Content.Context context)
+		: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		if (Handle != IntPtr.Zero)
+			return;
+
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (context);
+			if (GetType () != typeof (BaseCardView)) {
+				SetHandle (
+						JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+				return;
+			}
+
+			if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+				id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+			SetHandle (
+					JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+					JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+		} finally {
+		}
+	}
+
 	/// <summary>
 	/// Every method-ID lookup in this class goes through this property, so the class is resolved
 	/// before any member ID is requested.

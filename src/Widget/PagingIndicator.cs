@@ -86,6 +86,66 @@ namespace Android.Support.V17.Leanback.Widget {
 		#pragma warning restore 0169
 		static IntPtr id_setPageCount_I;
 
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe PagingIndicator (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (context);
+				if (GetType () != typeof (PagingIndicator)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
+
+		[Register ("onPageSelected", "(IZ)V", "GetOnPageSelected_IZHandler")]
+		public virtual unsafe void OnPageSelected (int pageIndex, bool withAnimation)
+		{
+			if (id_onPageSelected_IZ == IntPtr.Zero)
+				id_onPageSelected_IZ = JNIEnv.GetMethodID (class_ref, "onPageSelected", "(IZ)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (pageIndex);
+				__args [1] = new JValue (withAnimation);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onPageSelected_IZ, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPageSelected", "(IZ)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setPageCount", "(I)V", "GetSetPageCount_IHandler")]
+		public virtual unsafe void SetPageCount (int pages)
+		{
+			if (id_setPageCount_I == IntPtr.Zero)
+				id_setPageCount_I = JNIEnv.GetMethodID (class_ref, "setPageCount", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (pages);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setPageCount_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPageCount", "(I)V"), __args);
+			} finally {
+			}
+		}
+
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v17.leanback.widget']/class[@name='PagingIndicator']/class[@name='Dot']"
 		[global::Android.Runtime.Register ("android/support/v17/leanback/widget/PagingIndicator$Dot", DoNotGenerateAcw=true)]
@@ -177,6 +237,20 @@ namespace Android.Support.V17.Leanback.Widget {
 					} finally {
 					}
 				}
+				[Register ("setAlpha", "(F)V", "GetSetAlpha_FHandler")]
+				set {
+					if (id_setAlpha_F == IntPtr.Zero)
+						id_setAlpha_F = JNIEnv.GetMethodID (class_ref, "setAlpha", "(F)V");
+					try {
+						JValue* __args = stackalloc JValue [1];
+						__args [0] = new JValue (value);
+						if (GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod  (Handle, id_setAlpha_F, __args);
+						else
+							JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAlpha", "(F)V"), __args);
+					} finally {
+					}
+				}
 			}
 
 			private static Delegate GetGetDiameterHandler ()
@@ -232,6 +306,20 @@ namespace Android.Support.V17.Leanback.Widget {
 					} finally {
 					}
 				}
+				[Register ("setDiameter", "(F)V", "GetSetDiameter_FHandler")]
+				set {
+					if (id_setDiameter_F == IntPtr.Zero)
+						id_setDiameter_F = JNIEnv.GetMethodID (class_ref, "setDiameter", "(F)V");
+					try {
+						JValue* __args = stackalloc JValue [1];
+						__args [0] = new JValue (value);
+						if (GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod  (Handle, id_setDiameter_F, __args);
+						else
+							JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDiameter", "(F)V"), __args);
+					} finally {
+					}
+				}
 			}
 
 			private static Delegate GetGetTranslationXHandler ()
@@ -281,6 +369,20 @@ namespace Android.Support.V17.Leanback.Widget {
 							return JNIEnv.CallFloatMethod  (Handle, id_getTranslationX);
 						else
 							return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTranslationX", "()F"));
+					} finally {
+					}
+				}
+				[Register ("setTranslationX", "(F)V", "GetSetTranslationX_FHandler")]
+				set {
+					if (id_setTranslationX_F == IntPtr.Zero)
+						id_setTranslationX_F = JNIEnv.GetMethodID (class_ref, "setTranslationX", "(F)V");
+					try {
+						JValue* __args = stackalloc JValue [1];
+						__args [0] = new JValue (value);
+						if (GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod  (Handle, id_setTranslationX_F, __args);
+						else
+							JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTranslationX", "(F)V"), __args);
 					} finally {
 					}
 				}

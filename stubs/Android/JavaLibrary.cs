@@ -24,6 +24,14 @@ namespace Android.Runtime {
 			["onActionClicked"] = (o, a) => { GlueActionClicked (o, a [0] is IntPtr h ? h : IntPtr.Zero); return null; },
 			// GuidedStepSupportFragment.add asks the step for its guidance and its actions, and keeps them.
 			["add"] = (o, a) => o is JClass c && c.Name.EndsWith ("/GuidedStepSupportFragment", StringComparison.Ordinal) ? AddGuidedStep ((IntPtr) a [1]) : null,
+			// A presenter switcher keeps its parent and selector, and shows the presenter's view for an
+			// item: the selector picks the presenter, which makes and binds a view holder whose view
+			// is inserted; the hover card switcher inserts it into the parent.
+			["init"] = (o, a) => { o.Fields ["parent"] = a [0]; o.Fields ["presenterSelector"] = a [1]; return null; },
+			["select"] = (o, a) => Is (o.Class, "/PresenterSwitcher") ? ShowPresenterView (o, a [2]) : null,
+			["insertView"] = (o, a) => Is (o.Class, "/HorizontalHoverCardSwitcher") ? JNIEnv.CallFromJava ((IntPtr) o.Fields ["parent"], "addView", "(Landroid/view/View;)V", a) : null,
+			// The paging indicator marks the page selected.
+			["onPageSelected"] = (o, a) => { o.Fields ["selectedPage"] = a [0]; return null; },
 			// The date picker moves to the given day (month from 0, as Calendar counts) within its range.
 			["updateDate"] = (o, a) => { o.Fields ["date"] = Clamp (o, new DateTimeOffset ((int) a [0], (int) a [1] + 1, (int) a [2], 0, 0, 0, TimeSpan.Zero).ToUnixTimeMilliseconds ()); return null; },
 		};
@@ -83,6 +91,8 @@ namespace Android.Runtime {
 				}
 				return null;
 			}
+			if (Is (o.Class, "$TransitionHelperVersionImpl"))
+				return Transitions (name, args);
 			if (Routines.TryGetValue (name, out var routine))
 				return routine (o, args);
 			// A builder keeps each value under its method's name and builds the class it belongs to.
@@ -127,6 +137,40 @@ namespace Android.Runtime {
 			JNIEnv.CallFromJava (step, "onCreateActions", "(Ljava/util/List;Landroid/os/Bundle;)V", new object [] { actions, IntPtr.Zero });
 			JNIEnv.Get (step).Fields ["actions"] = actions;
 			return 0;
+		}
+
+		static object ShowPresenterView (JObject switcher, object item)
+		{
+			var selector = (IntPtr) switcher.Fields ["presenterSelector"];
+			var presenter = (IntPtr) JNIEnv.CallFromJava (selector, "getPresenter", "(Ljava/lang/Object;)Landroid/support/v17/leanback/widget/Presenter;", new [] { item });
+			if (presenter == IntPtr.Zero)
+				return false;
+			var holder = (IntPtr) JNIEnv.CallFromJava (presenter, "onCreateViewHolder", "(Landroid/view/ViewGroup;)Landroid/support/v17/leanback/widget/Presenter$ViewHolder;", new [] { switcher.Fields ["parent"] });
+			JNIEnv.CallFromJava (presenter, "onBindViewHolder", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;Ljava/lang/Object;)V", new [] { holder, item });
+			JNIEnv.CallFromJava (switcher.Handle, "insertView", "(Landroid/view/View;)V", new [] { JNIEnv.Get (holder).Fields ["view"] });
+			return true;
+		}
+
+		/// <summary>The transition helper: it makes transitions and scenes, keeps values and
+		/// listeners on the transition, and running a transition tells the transition's listeners
+		/// that it started and ended.</summary>
+		static object Transitions (string name, object[] args)
+		{
+			if (name.StartsWith ("create", StringComparison.Ordinal))
+				return JNIEnv.NewObject (name == "createScene" ? "android/transition/Scene" : "android/transition/Transition");
+			var target = args.Length > 0 && args [0] is IntPtr h && h != IntPtr.Zero ? JNIEnv.Get (h) : null;
+			if (target == null)
+				return null;
+			if (name == "runTransition" && args [1] is IntPtr t && t != IntPtr.Zero) {
+				Notify (JNIEnv.Get (t), "listener", "onTransitionStart", "(Ljava/lang/Object;)V", t);
+				Notify (JNIEnv.Get (t), "listener", "onTransitionEnd", "(Ljava/lang/Object;)V", t);
+			} else if (name == "addTransitionListener")
+				List (target, "listener").Add (args [1]);
+			else if (name == "removeTransitionListener")
+				List (target, "listener").Remove (args [1]);
+			else if (args.Length == 2 && Strip (name, "set", out var rest))
+				target.Fields [Property (rest)] = args [1];
+			return null;
 		}
 
 		static long Clamp (JObject picker, long date)

@@ -30,6 +30,11 @@ namespace Android.App {
 		[Register ("android/app/FragmentManager$OnBackStackChangedListener", "", "")]
 		public interface IOnBackStackChangedListener : IJavaObject { }
 	}
+
+	[Register ("android/app/FragmentTransaction", DoNotGenerateAcw = true)]
+	public abstract class FragmentTransaction : Java.Lang.Object {
+		protected FragmentTransaction (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
 }
 
 namespace Android.Support.V4.App {

@@ -74,6 +74,11 @@ namespace Android.Views {
 	public enum FocusSearchDirection { Backward = 1, Forward = 2, Left = 17, Up = 33, Right = 66, Down = 130 }
 	public enum LayoutDirection { Ltr = 0, Rtl = 1 }
 
+	[Register ("android/view/Window", DoNotGenerateAcw = true)]
+	public abstract class Window : Java.Lang.Object {
+		protected Window (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
 	public sealed class ViewTreeObserver {
 		[Register ("android/view/ViewTreeObserver$OnPreDrawListener", "", "")]
 		public interface IOnPreDrawListener : IJavaObject { }
@@ -130,6 +135,11 @@ namespace Android.Widget {
 	[Register ("android/widget/FrameLayout", DoNotGenerateAcw = true)]
 	public class FrameLayout : Android.Views.ViewGroup {
 		public FrameLayout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		[Register ("android/widget/FrameLayout$LayoutParams", DoNotGenerateAcw = true)]
+		public class LayoutParams : Java.Lang.Object {
+			public LayoutParams (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		}
 	}
 
 	[Register ("android/widget/EditText", DoNotGenerateAcw = true)]
@@ -239,7 +249,12 @@ namespace Android.Graphics.Drawables {
 }
 namespace Android.Content.PM { internal static class Namespace { } }
 namespace Android.Content.Res { internal static class Namespace { } }
-namespace Android.Views.Animations { internal static class Namespace { } }
+namespace Android.Views.Animations {
+	[Register ("android/view/animation/Animation", DoNotGenerateAcw = true)]
+	public abstract class Animation : Java.Lang.Object {
+		protected Animation (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
 namespace Android.Media { internal static class Namespace { } }
 namespace Android.Net { internal static class Namespace { } }
 namespace Java.Util { internal static class Namespace { } }
