@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Android.Runtime;
 using Android.Support.V17.Leanback.Transition;
+using Android.Support.V17.Leanback.Widget;
 using Xunit;
 
 namespace Program.Tests;
@@ -41,5 +42,22 @@ public class TransitionTests {
 		helper.RunTransition (helper.CreateScene (null, null), transition);
 
 		Assert.Empty (removed.Heard);
+	}
+
+	class FadeOnIme : Java.Lang.Object, IFragmentAnimationProvider {
+		public readonly Android.Animation.Animator Fade = Java.Lang.Object.GetObject<Android.Animation.Animator> (JavaSide.New ("android/animation/Animator"), JniHandleOwnership.TransferLocalRef);
+		public void OnImeAppearing (IList<Android.Animation.Animator> animators) => animators.Add (Fade);
+		public void OnImeDisappearing (IList<Android.Animation.Animator> animators) { }
+	}
+
+	[Fact]
+	public void AnimationProviderFillsTheListThatJavaPassesWhenTheKeyboardAppears ()
+	{
+		var provider = new FadeOnIme ();
+		var animators = new JavaList<Android.Animation.Animator> ();
+
+		JavaSide.Call (provider, "onImeAppearing", "(Ljava/util/List;)V", animators);
+
+		Assert.Same (provider.Fade, Assert.Single (animators));
 	}
 }
