@@ -644,7 +644,7 @@ public abstract partial class RowPresenter : Presenter
 
 	/// <summary>
 	/// This wraps the Java per-row state: expanded, selected, select level, row, and listeners.
-	/// Instances are only created around existing Java objects through the handle constructor.
+	/// A row presenter makes one around its row view in CreateRowViewHolder.
 	/// </summary>
 	[Register ("android/support/v17/leanback/widget/RowPresenter$ViewHolder", DoNotGenerateAcw=true)]
 	public class ViewHolder : Presenter.ViewHolder
@@ -677,6 +677,29 @@ public abstract partial class RowPresenter : Presenter
 
 		protected ViewHolder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		[Register (".ctor", "(Landroid/view/View;)V", "")]
+		public unsafe ViewHolder (global::Android.Views.View view)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (view);
+			if (GetType () != typeof (ViewHolder)) {
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/view/View;)V", __args),
+						JniHandleOwnership.TransferLocalRef);
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/view/View;)V", __args);
+				return;
+			}
+			if (id_ctor_Landroid_view_View_ == IntPtr.Zero)
+				id_ctor_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/view/View;)V");
+			SetHandle (
+					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_view_View_, __args),
+					JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_view_View_, __args);
 		}
 
 		/// <summary>

@@ -479,7 +479,8 @@ namespace Android.Runtime {
 		{
 			var o = Get (obj);
 			var name = FieldName (id);
-			if (o.Fields.TryGetValue ("." + name, out var v))
+			// A constructor argument kept under a field's name is that field.
+			if (o.Fields.TryGetValue ("." + name, out var v) || o.Fields.TryGetValue (name, out v))
 				return v;
 			return JavaLibrary.StaticValue (o as JClass, name);
 		}

@@ -30,11 +30,18 @@ namespace Android.Runtime {
 			["init"] = (o, a) => { o.Fields ["parent"] = a [0]; o.Fields ["presenterSelector"] = a [1]; return null; },
 			["select"] = (o, a) => Is (o.Class, "/PresenterSwitcher") ? ShowPresenterView (o, a [2]) : null,
 			["insertView"] = (o, a) => Is (o.Class, "/HorizontalHoverCardSwitcher") ? JNIEnv.CallFromJava ((IntPtr) o.Fields ["parent"], "addView", "(Landroid/view/View;)V", a) : null,
+			// A row presenter makes its row view holder and sets it up, and binds and unbinds it
+			// through its row methods.
+			["onCreateViewHolder"] = (o, a) => Is (o.Class, "/RowPresenter") ? CreateRowViewHolder (o, a [0]) : null,
+			["onBindViewHolder"] = (o, a) => Is (o.Class, "/RowPresenter") ? JNIEnv.CallFromJava (o.Handle, "onBindRowViewHolder", "(" + RowHolder + "Ljava/lang/Object;)V", a) : null,
+			["onUnbindViewHolder"] = (o, a) => Is (o.Class, "/RowPresenter") ? JNIEnv.CallFromJava (o.Handle, "onUnbindRowViewHolder", "(" + RowHolder + ")V", a) : null,
 			// The paging indicator marks the page selected.
 			["onPageSelected"] = (o, a) => { o.Fields ["selectedPage"] = a [0]; return null; },
 			// The date picker moves to the given day (month from 0, as Calendar counts) within its range.
 			["updateDate"] = (o, a) => { o.Fields ["date"] = Clamp (o, new DateTimeOffset ((int) a [0], (int) a [1] + 1, (int) a [2], 0, 0, 0, TimeSpan.Zero).ToUnixTimeMilliseconds ()); return null; },
 		};
+
+		const string RowHolder = "Landroid/support/v17/leanback/widget/RowPresenter$ViewHolder;";
 
 		/// <summary>Constructor arguments kept under the names of the getters that read them,
 		/// by Java class and constructor signature.</summary>
@@ -137,6 +144,13 @@ namespace Android.Runtime {
 			JNIEnv.CallFromJava (step, "onCreateActions", "(Ljava/util/List;Landroid/os/Bundle;)V", new object [] { actions, IntPtr.Zero });
 			JNIEnv.Get (step).Fields ["actions"] = actions;
 			return 0;
+		}
+
+		static object CreateRowViewHolder (JObject presenter, object parent)
+		{
+			var holder = JNIEnv.CallFromJava (presenter.Handle, "createRowViewHolder", "(Landroid/view/ViewGroup;)" + RowHolder, new [] { parent });
+			JNIEnv.CallFromJava (presenter.Handle, "initializeRowViewHolder", "(" + RowHolder + ")V", new [] { holder });
+			return holder;
 		}
 
 		static object ShowPresenterView (JObject switcher, object item)

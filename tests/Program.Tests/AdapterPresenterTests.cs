@@ -45,6 +45,27 @@ public class AdapterPresenterTests {
 		public override void OnItemRangeInserted (int positionStart, int itemCount) => Notices.Add ($"inserted {positionStart}+{itemCount}");
 	}
 
+	class TitleRowPresenter : RowPresenter {
+		public readonly View RowView = new (null);
+		public readonly List<Java.Lang.Object> Bound = new ();
+		protected override RowPresenter.ViewHolder CreateRowViewHolder (ViewGroup parent) => new RowPresenter.ViewHolder (RowView);
+		protected override void OnBindRowViewHolder (RowPresenter.ViewHolder vh, Java.Lang.Object item) => Bound.Add (item);
+	}
+
+	[Fact]
+	public void JavaSideMakesAndBindsAnAppRowViewHolder ()
+	{
+		var presenter = new TitleRowPresenter ();
+		var row = new Row (new HeaderItem (1, "Row"));
+
+		var holder = JavaSide.Call<Presenter.ViewHolder> (presenter, "onCreateViewHolder", "(Landroid/view/ViewGroup;)" + ViewHolderType, new ViewGroup (null));
+		JavaSide.Call (presenter, "onBindViewHolder", "(" + ViewHolderType + "Ljava/lang/Object;)V", holder, row);
+
+		Assert.IsType<RowPresenter.ViewHolder> (holder);
+		Assert.Same (presenter.RowView, holder.View);
+		Assert.Same (row, Assert.Single (presenter.Bound));
+	}
+
 	static (ListAdapter, SinglePresenterSelector, ItemBridgeAdapter) Bridge ()
 	{
 		var selector = new SinglePresenterSelector ();
