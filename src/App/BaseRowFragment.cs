@@ -46,5 +46,30 @@ namespace Android.Support.V17.Leanback.App {
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_setSelectedPosition_I, __args);
 			}
 		}
+
+		static IntPtr id_getAdapter;
+		static IntPtr id_setAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_;
+		public virtual unsafe global::Android.Support.V17.Leanback.Widget.ObjectAdapter Adapter {
+			[Register ("getAdapter", "()Landroid/support/v17/leanback/widget/ObjectAdapter;", "")]
+			get {
+				if (id_getAdapter == IntPtr.Zero)
+					id_getAdapter = JNIEnv.GetMethodID (class_ref, "getAdapter", "()Landroid/support/v17/leanback/widget/ObjectAdapter;");
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.ObjectAdapter> (JNIEnv.CallObjectMethod (Handle, id_getAdapter), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.ObjectAdapter> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_getAdapter), JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setAdapter", "(Landroid/support/v17/leanback/widget/ObjectAdapter;)V", "")]
+			set {
+				if (id_setAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_ == IntPtr.Zero)
+					id_setAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_ = JNIEnv.GetMethodID (class_ref, "setAdapter", "(Landroid/support/v17/leanback/widget/ObjectAdapter;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_setAdapter_Landroid_support_v17_leanback_widget_ObjectAdapter_, __args);
+			}
+		}
 	}
 }

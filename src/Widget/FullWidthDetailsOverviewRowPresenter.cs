@@ -126,6 +126,27 @@ namespace Android.Support.V17.Leanback.Widget
 			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_support_v17_leanback_widget_Presenter_, __args);
 		}
 
+		[Register (".ctor", "(Landroid/support/v17/leanback/widget/Presenter;Landroid/support/v17/leanback/widget/DetailsOverviewLogoPresenter;)V", "")]
+		public unsafe FullWidthDetailsOverviewRowPresenter (Presenter detailsPresenter, DetailsOverviewLogoPresenter logoPresenter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (detailsPresenter);
+			__args [1] = new JValue (logoPresenter);
+			if (GetType () != typeof (FullWidthDetailsOverviewRowPresenter)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/support/v17/leanback/widget/Presenter;Landroid/support/v17/leanback/widget/DetailsOverviewLogoPresenter;)V", __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/support/v17/leanback/widget/Presenter;Landroid/support/v17/leanback/widget/DetailsOverviewLogoPresenter;)V", __args);
+				return;
+			}
+
+			if (id_ctor_Landroid_support_v17_leanback_widget_Presenter_Landroid_support_v17_leanback_widget_DetailsOverviewLogoPresenter_ == IntPtr.Zero)
+				id_ctor_Landroid_support_v17_leanback_widget_Presenter_Landroid_support_v17_leanback_widget_DetailsOverviewLogoPresenter_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/support/v17/leanback/widget/Presenter;Landroid/support/v17/leanback/widget/DetailsOverviewLogoPresenter;)V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_support_v17_leanback_widget_Presenter_Landroid_support_v17_leanback_widget_DetailsOverviewLogoPresenter_, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_support_v17_leanback_widget_Presenter_Landroid_support_v17_leanback_widget_DetailsOverviewLogoPresenter_, __args);
+		}
+
 		static IntPtr id_getActionsBackgroundColor;
 		static IntPtr id_setActionsBackgroundColor_I;
 		/// <summary>
@@ -214,6 +235,20 @@ namespace Android.Support.V17.Leanback.Widget
 				} finally {
 				}
 			}
+		}
+
+		static Delegate cb_isUsingDefaultSelectEffect;
+		static Delegate GetIsUsingDefaultSelectEffectHandler ()
+		{
+			if (cb_isUsingDefaultSelectEffect == null)
+				cb_isUsingDefaultSelectEffect = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsUsingDefaultSelectEffect);
+			return cb_isUsingDefaultSelectEffect;
+		}
+
+		static bool n_IsUsingDefaultSelectEffect (IntPtr jnienv, IntPtr native__this)
+		{
+			FullWidthDetailsOverviewRowPresenter __this = global::Java.Lang.Object.GetObject<FullWidthDetailsOverviewRowPresenter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.IsUsingDefaultSelectEffect;
 		}
 
 		static IntPtr id_isUsingDefaultSelectEffect;

@@ -48,10 +48,12 @@ namespace Android.Runtime {
 		static readonly Dictionary<string, string[]> Constructors = new () {
 			["android/support/v17/leanback/widget/Action(JLjava/lang/CharSequence;Ljava/lang/CharSequence;)V"] = new [] { "id", "label1", "label2" },
 			["android/support/v17/leanback/widget/DetailsOverviewRow(Ljava/lang/Object;)V"] = new [] { "item" },
+			["android/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter(Landroid/support/v17/leanback/widget/Presenter;Landroid/support/v17/leanback/widget/DetailsOverviewLogoPresenter;)V"] = new [] { "detailsPresenter", "logoPresenter" },
 			["android/support/v17/leanback/widget/GuidanceStylist$Guidance(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Landroid/graphics/drawable/Drawable;)V"] = new [] { "title", "description", "breadcrumb", "iconDrawable" },
 			["android/support/v17/leanback/widget/HeaderItem(JLjava/lang/String;)V"] = new [] { "id", "name" },
 			["android/support/v17/leanback/widget/Presenter$ViewHolder(Landroid/view/View;)V"] = new [] { "view" },
 			["android/support/v17/leanback/widget/Row(Landroid/support/v17/leanback/widget/HeaderItem;)V"] = new [] { "headerItem" },
+			["android/support/v17/leanback/widget/TitleHelper(Landroid/view/ViewGroup;Landroid/support/v17/leanback/widget/TitleView;)V"] = new [] { "sceneRoot", "titleView" },
 		};
 
 		/// <summary>Static constants of the Java library, by class and field name.</summary>
@@ -120,16 +122,23 @@ namespace Android.Runtime {
 				o.Fields [Property (rest)] = args [0];
 				return null;
 			}
-			if (args.Length == 0 && (Strip (name, "get", out rest) || Strip (name, "is", out rest) || Strip (name, "has", out rest)))
-				return o.Fields.TryGetValue (Property (rest), out var v) ? v : null;
+			if (args.Length == 0 && (Strip (name, "get", out rest) || Strip (name, "is", out rest) || Strip (name, "has", out rest))) {
+				if (o.Fields.TryGetValue (Property (rest), out var v))
+					return v;
+				// What add and remove keep reads back as a Java list.
+				if (rest.EndsWith ("s", StringComparison.Ordinal) && o.Fields.ContainsKey ("[]" + Property (rest.Substring (0, rest.Length - 1)))) {
+					var list = JNIEnv.NewObject ("java/util/ArrayList");
+					JNIEnv.Get (list).List = List (o, rest);
+					return list;
+				}
+				return null;
+			}
 			if (args.Length == 1 && (Strip (name, "add", out rest) || Strip (name, "register", out rest))) {
 				List (o, rest).Add (args [0]);
 				return null;
 			}
-			if (args.Length == 1 && (Strip (name, "remove", out rest) || Strip (name, "unregister", out rest))) {
-				List (o, rest).Remove (args [0]);
-				return null;
-			}
+			if (args.Length == 1 && (Strip (name, "remove", out rest) || Strip (name, "unregister", out rest)))
+				return List (o, rest).Remove (args [0]);
 			if (args.Length == 0 && (Strip (name, "unregisterAll", out rest) || Strip (name, "removeAll", out rest) || Strip (name, "clear", out rest))) {
 				List (o, rest).Clear ();
 				return null;

@@ -91,6 +91,10 @@ public class BrowseTests {
 	{
 		var rowsFragment = new RowsFragment ();
 		var row = NewRow (3, "News");
+		var rows = new ListAdapter ();
+		rows.Add (row);
+		rows.Add (NewRow (4, "Sport"));
+		rowsFragment.Adapter = rows;
 		var heard = new List<string> ();
 		System.EventHandler<ItemViewClickedEventArgs> onClick = (s, e) => heard.Add ($"clicked {e.Item}");
 		rowsFragment.ItemViewClicked += onClick;
@@ -100,6 +104,7 @@ public class BrowseTests {
 		Report (rowsFragment, "onItemViewClickedListener", "onItemClicked", row, Items ("Weather"));
 		rowsFragment.ItemViewClicked -= onClick;
 
+		Assert.Equal (2, JavaSide.Call<int> (JavaSide.Get<ObjectAdapter> (rowsFragment, "adapter"), "size", "()I"));
 		Assert.Equal (new [] { "selected Weather", "clicked Weather" }, heard);
 		Assert.Null (JavaSide.Get<IJavaObject> (rowsFragment, "onItemViewClickedListener"));
 	}

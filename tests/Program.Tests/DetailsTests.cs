@@ -16,6 +16,11 @@ public class DetailsTests {
 		public override void OnBindLogo (FullWidthDetailsOverviewRowPresenter.ViewHolder vh) => Bound.Add (vh);
 	}
 
+	class DefaultEffectPresenter : FullWidthDetailsOverviewRowPresenter {
+		public DefaultEffectPresenter (Presenter details, DetailsOverviewLogoPresenter logo) : base (details, logo) { }
+		public override bool IsUsingDefaultSelectEffect => true;
+	}
+
 	// As the Java presenter does: each action of the row's actions adapter, when clicked, goes to
 	// the presenter's action-clicked listener.
 	static void ClickEveryAction (IJavaObject presenter, DetailsOverviewRow row)
@@ -35,7 +40,8 @@ public class DetailsTests {
 		actions.Add (new Action (1, "Watch", "HD"));
 		actions.Add (new Action (2, "Rent", "$3.99"));
 		row.SetActionsAdapter (actions);
-		var presenter = new FullWidthDetailsOverviewRowPresenter (new AdapterPresenterTests.TitlePresenter ()) { BackgroundColor = 0x202020 };
+		var logoPresenter = new DetailsOverviewLogoPresenter ();
+		var presenter = new DefaultEffectPresenter (new AdapterPresenterTests.TitlePresenter (), logoPresenter) { BackgroundColor = 0x202020 };
 		var clicked = new List<string> ();
 		presenter.ActionClicked += (s, e) => clicked.Add ($"{e.Action.Id} {e.Action.Label1} {e.Action.Label2}");
 		var logo = new LogoListener ();
@@ -52,6 +58,8 @@ public class DetailsTests {
 		Assert.Equal (new [] { "1 Watch HD", "2 Rent $3.99" }, clicked);
 		Assert.Equal ("Heat", shown.Item.ToString ());
 		Assert.Same (holder, Assert.Single (logo.Bound));
+		Assert.Same (logoPresenter, JavaSide.Get<DetailsOverviewLogoPresenter> (presenter, "logoPresenter"));
+		Assert.True (JavaSide.Call<bool> (presenter, "isUsingDefaultSelectEffect", "()Z"));
 	}
 
 	[Fact]
