@@ -125,6 +125,7 @@ namespace Android.Runtime {
 					return c;
 				c = Add (new JClass { Name = name });
 				classes [name] = c;
+				c.Class = ClassNamed ("java/lang/Class");
 				var t = BoundType (name);
 				if (t != null) {
 					c.IsInterface = t.IsInterface;
@@ -149,7 +150,7 @@ namespace Android.Runtime {
 			lock (gate) {
 				if (wrapperClasses.TryGetValue (type, out var c))
 					return c;
-				c = Add (new JClass { Name = "acw/" + type.FullName.Replace ('.', '/').Replace ('+', '$') });
+				c = Add (new JClass { Name = "acw/" + type.FullName.Replace ('.', '/').Replace ('+', '$'), Class = ClassNamed ("java/lang/Class") });
 				wrapperClasses [type] = c;
 				classes [c.Name] = c;
 				c.Super = ClassFor (type.BaseType);
@@ -178,8 +179,6 @@ namespace Android.Runtime {
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => obj != IntPtr.Zero && Get (obj).Class.IsAssignableTo (ClassOf (clazz));
 
 		public static string GetClassNameFromInstance (IntPtr jobject) => Get (jobject).Class.Name.Replace ('/', '.');
-
-		internal static string ClassNameOf (IntPtr jobject) => Get (jobject).Class.Name;
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
 		public static IntPtr NewLocalRef (IntPtr jobject) => jobject;
@@ -388,7 +387,12 @@ namespace Android.Runtime {
 			return h;
 		}
 
-		internal static IntPtr NewObject (string className) => Start (ClassNamed (className));
+		internal static IntPtr NewObject (string className)
+		{
+			var h = Start (ClassNamed (className));
+			Finish (h, "()V", new object [0]);
+			return h;
+		}
 
 		internal static List<object> ListOf (IntPtr handle)
 		{

@@ -17,7 +17,11 @@ namespace Android.Runtime {
 			["notifyItemRangeRemoved"] = (o, a) => { Notify (o, "observer", "onItemRangeRemoved", "(II)V", a); return null; },
 			// ObjectAdapter asks its presenter selector for the item's presenter.
 			["getPresenter"] = (o, a) => o.Fields.TryGetValue ("presenterSelector", out var s) && s is IntPtr h && h != IntPtr.Zero
-				? JNIEnv.CallFromJava (h, "getPresenter", "(Ljava/lang/Object;)Landroid/support/v17/leanback/widget/Presenter;", a) : null,
+				? JNIEnv.CallFromJava (h, "getPresenter", "(Ljava/lang/Object;)Landroid/support/v17/leanback/widget/Presenter;", a) : Field (o, "presenter"),
+			// The item bridge adapter counts its adapter's items, gives each item's presenter a view
+			// type, makes a holder through that presenter and binds the item to it.
+			["getItemCount"] = (o, a) => Is (o.Class, "/ItemBridgeAdapter") ? (Field (o, "adapter") is IntPtr h && h != IntPtr.Zero ? JNIEnv.CallFromJava (h, "size", "()I", new object [0]) : 0) : Field (o, "itemCount"),
+			["getItemViewType"] = (o, a) => Is (o.Class, "/ItemBridgeAdapter") ? ViewType (o, a [0]) : null,
 			// The playback glue answers a clicked control: only while it has valid media, play/pause
 			// pauses or plays at normal speed, fast forward and rewind play at the first fast speed
 			// forwards or backwards, and the skip actions skip.
@@ -32,9 +36,26 @@ namespace Android.Runtime {
 			["insertView"] = (o, a) => Is (o.Class, "/HorizontalHoverCardSwitcher") ? JNIEnv.CallFromJava ((IntPtr) o.Fields ["parent"], "addView", "(Landroid/view/View;)V", a) : null,
 			// A row presenter makes its row view holder and sets it up, and binds and unbinds it
 			// through its row methods.
-			["onCreateViewHolder"] = (o, a) => Is (o.Class, "/RowPresenter") ? CreateRowViewHolder (o, a [0]) : null,
-			["onBindViewHolder"] = (o, a) => Is (o.Class, "/RowPresenter") ? JNIEnv.CallFromJava (o.Handle, "onBindRowViewHolder", "(" + RowHolder + "Ljava/lang/Object;)V", a) : null,
+			["onCreateViewHolder"] = (o, a) => Is (o.Class, "/RowPresenter") ? CreateRowViewHolder (o, a [0])
+				: Is (o.Class, "/ItemBridgeAdapter") ? CreateBridgeViewHolder (o, a [0], (int) a [1]) : null,
+			["onBindViewHolder"] = (o, a) => Is (o.Class, "/RowPresenter") ? JNIEnv.CallFromJava (o.Handle, "onBindRowViewHolder", "(" + RowHolder + "Ljava/lang/Object;)V", a)
+				: Is (o.Class, "/ItemBridgeAdapter") ? BindBridgeViewHolder (o, JNIEnv.Get ((IntPtr) a [0]), a [1]) : null,
 			["onUnbindViewHolder"] = (o, a) => Is (o.Class, "/RowPresenter") ? JNIEnv.CallFromJava (o.Handle, "onUnbindRowViewHolder", "(" + RowHolder + ")V", a) : null,
+			// Getters named other than their setters, and a setter of two values.
+			["isChildLayoutAnimated"] = (o, a) => Field (o, "animateChildLayout"),
+			["areSecondaryActionsHidden"] = (o, a) => Field (o, "secondaryActionsHidden"),
+			["setSelectedPositionWithSub"] = (o, a) => { o.Fields ["selectedPosition"] = a [0]; o.Fields ["selectedSubPosition"] = a [1]; return null; },
+			// A multi action counts its drawables, reads the drawable or label at an index, and
+			// moves to the next index, back to 0 after the last.
+			["getActionCount"] = (o, a) => ArrayOf (o, "drawables").Length,
+			["getDrawable"] = (o, a) => a.Length == 1 ? ArrayOf (o, "drawables") [(int) a [0]] : Field (o, "drawable"),
+			["getLabel"] = (o, a) => a.Length == 1 ? ArrayOf (o, "labels") [(int) a [0]] : Field (o, "label"),
+			["nextIndex"] = (o, a) => { var i = (int) (Field (o, "index") ?? 0); o.Fields ["index"] = i < ArrayOf (o, "drawables").Length - 1 ? i + 1 : 0; return null; },
+			// A picker column counts the values from its minimum to its maximum.
+			["getCount"] = (o, a) => Is (o.Class, "/PickerColumn") ? (int) (Field (o, "maxValue") ?? 0) - (int) (Field (o, "minValue") ?? 0) + 1 : Field (o, "count"),
+			// The search fragment keeps its query and hands it to its result provider, which is also
+			// told of a submit.
+			["setSearchQuery"] = (o, a) => SetSearchQuery (o, a [0], (bool) a [1]),
 			// The paging indicator marks the page selected.
 			["onPageSelected"] = (o, a) => { o.Fields ["selectedPage"] = a [0]; return null; },
 			// The date picker moves to the given day (month from 0, as Calendar counts) within its range.
@@ -51,6 +72,8 @@ namespace Android.Runtime {
 			["android/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter(Landroid/support/v17/leanback/widget/Presenter;Landroid/support/v17/leanback/widget/DetailsOverviewLogoPresenter;)V"] = new [] { "detailsPresenter", "logoPresenter" },
 			["android/support/v17/leanback/widget/GuidanceStylist$Guidance(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Landroid/graphics/drawable/Drawable;)V"] = new [] { "title", "description", "breadcrumb", "iconDrawable" },
 			["android/support/v17/leanback/widget/HeaderItem(JLjava/lang/String;)V"] = new [] { "id", "name" },
+			["android/support/v17/leanback/app/PlaybackControlGlue(Landroid/content/Context;Landroid/support/v17/leanback/app/PlaybackOverlayFragment;[I)V"] = new [] { "context", "fragment", "fastForwardSpeeds|rewindSpeeds" },
+			["android/support/v17/leanback/app/PlaybackControlSupportGlue(Landroid/content/Context;Landroid/support/v17/leanback/app/PlaybackOverlaySupportFragment;[I)V"] = new [] { "context", "fragment", "fastForwardSpeeds|rewindSpeeds" },
 			["android/support/v17/leanback/widget/Presenter$ViewHolder(Landroid/view/View;)V"] = new [] { "view" },
 			["android/support/v17/leanback/widget/Row(Landroid/support/v17/leanback/widget/HeaderItem;)V"] = new [] { "headerItem" },
 			["android/support/v17/leanback/widget/TitleHelper(Landroid/view/ViewGroup;Landroid/support/v17/leanback/widget/TitleView;)V"] = new [] { "sceneRoot", "titleView" },
@@ -58,7 +81,15 @@ namespace Android.Runtime {
 
 		/// <summary>Static constants of the Java library, by class and field name.</summary>
 		static readonly Dictionary<string, object> Constants = new () {
+			[Actions + "PlayPauseAction.PLAY"] = 0, [Actions + "PlayPauseAction.PAUSE"] = 1,
+			[Actions + "RepeatAction.NONE"] = 0, [Actions + "RepeatAction.ALL"] = 1, [Actions + "RepeatAction.ONE"] = 2,
+			[Actions + "ThumbsAction.SOLID"] = 0, [Actions + "ThumbsAction.OUTLINE"] = 1,
+			[Actions + "ShuffleAction.OFF"] = 0, [Actions + "ShuffleAction.ON"] = 1,
+			[Actions + "HighQualityAction.OFF"] = 0, [Actions + "HighQualityAction.ON"] = 1,
+			[Actions + "ClosedCaptioningAction.OFF"] = 0, [Actions + "ClosedCaptioningAction.ON"] = 1,
 		};
+
+		const string Actions = "android/support/v17/leanback/widget/PlaybackControlsRow$";
 
 		internal static object StaticValue (JClass cls, string name)
 		{
@@ -93,11 +124,14 @@ namespace Android.Runtime {
 				for (var c = o.Class; c != null; c = c.Super) {
 					if (Constructors.TryGetValue (c.Name + signature, out var names)) {
 						for (int i = 0; i < names.Length && i < args.Length; i++)
-							if (names [i] != null)
-								o.Fields [names [i]] = args [i];
+							foreach (var field in names [i].Split ('|'))
+								o.Fields [field] = args [i];
 						break;
 					}
 				}
+				// The list row view makes the horizontal grid view that it holds.
+				if (Is (o.Class, "/ListRowView"))
+					o.Fields ["gridView"] = JNIEnv.NewObject ("android/support/v17/leanback/widget/HorizontalGridView");
 				return null;
 			}
 			if (Is (o.Class, "$TransitionHelperVersionImpl"))
@@ -152,6 +186,8 @@ namespace Android.Runtime {
 			JNIEnv.Get (step).Fields ["guidance"] = JNIEnv.CallFromJava (step, "onCreateGuidance", "(Landroid/os/Bundle;)Landroid/support/v17/leanback/widget/GuidanceStylist$Guidance;", new object [] { IntPtr.Zero });
 			JNIEnv.CallFromJava (step, "onCreateActions", "(Ljava/util/List;Landroid/os/Bundle;)V", new object [] { actions, IntPtr.Zero });
 			JNIEnv.Get (step).Fields ["actions"] = actions;
+			JNIEnv.Get (step).Fields ["guidanceStylist"] = JNIEnv.CallFromJava (step, "onCreateGuidanceStylist", "()Landroid/support/v17/leanback/widget/GuidanceStylist;", new object [0]);
+			JNIEnv.Get (step).Fields ["guidedActionsStylist"] = JNIEnv.CallFromJava (step, "onCreateActionsStylist", "()Landroid/support/v17/leanback/widget/GuidedActionsStylist;", new object [0]);
 			return 0;
 		}
 
@@ -160,6 +196,69 @@ namespace Android.Runtime {
 			var holder = JNIEnv.CallFromJava (presenter.Handle, "createRowViewHolder", "(Landroid/view/ViewGroup;)" + RowHolder, new [] { parent });
 			JNIEnv.CallFromJava (presenter.Handle, "initializeRowViewHolder", "(" + RowHolder + ")V", new [] { holder });
 			return holder;
+		}
+
+		static object Field (JObject o, string name) => o.Fields.TryGetValue (name, out var v) ? v : null;
+
+		static object[] ArrayOf (JObject o, string name) => Field (o, name) is IntPtr h && h != IntPtr.Zero ? JNIEnv.Get (h).Array : new object [0];
+
+		static object ViewType (JObject bridge, object position)
+		{
+			var adapter = (IntPtr) bridge.Fields ["adapter"];
+			var item = JNIEnv.CallFromJava (adapter, "get", "(I)Ljava/lang/Object;", new [] { position });
+			var presenter = JNIEnv.CallFromJava (adapter, "getPresenter", "(Ljava/lang/Object;)Landroid/support/v17/leanback/widget/Presenter;", new [] { item });
+			if (Field (bridge, "presenterMapper") is not IntPtr mapper || mapper == IntPtr.Zero)
+				bridge.Fields ["presenterMapper"] = mapper = JNIEnv.NewObject ("java/util/ArrayList");
+			var presenters = JNIEnv.ListOf (mapper);
+			if (!presenters.Contains (presenter))
+				presenters.Add (presenter);
+			return presenters.IndexOf (presenter);
+		}
+
+		static object CreateBridgeViewHolder (JObject bridge, object parent, int type)
+		{
+			var presenter = (IntPtr) JNIEnv.ListOf ((IntPtr) bridge.Fields ["presenterMapper"]) [type];
+			var holder = (IntPtr) JNIEnv.CallFromJava (presenter, "onCreateViewHolder", "(Landroid/view/ViewGroup;)Landroid/support/v17/leanback/widget/Presenter$ViewHolder;", new [] { parent });
+			var view = Field (JNIEnv.Get (holder), "view");
+			if (Field (bridge, "wrapper") is IntPtr wrapper && wrapper != IntPtr.Zero) {
+				var wrapped = view;
+				view = JNIEnv.CallFromJava (wrapper, "createWrapper", "(Landroid/view/View;)Landroid/view/View;", new [] { wrapped });
+				JNIEnv.CallFromJava (wrapper, "wrap", "(Landroid/view/View;Landroid/view/View;)V", new [] { view, wrapped });
+			}
+			var bridgeHolder = JNIEnv.Get (JNIEnv.NewObject ("android/support/v17/leanback/widget/ItemBridgeAdapter$ViewHolder"));
+			bridgeHolder.Fields ["presenter"] = presenter;
+			bridgeHolder.Fields ["itemView"] = view;
+			bridgeHolder.Fields ["viewHolder"] = holder;
+			TellBridge (bridge, "onCreate", bridgeHolder);
+			return bridgeHolder.Handle;
+		}
+
+		static object BindBridgeViewHolder (JObject bridge, JObject holder, object position)
+		{
+			holder.Fields ["item"] = JNIEnv.CallFromJava ((IntPtr) bridge.Fields ["adapter"], "get", "(I)Ljava/lang/Object;", new [] { position });
+			JNIEnv.CallFromJava ((IntPtr) holder.Fields ["presenter"], "onBindViewHolder", "(Landroid/support/v17/leanback/widget/Presenter$ViewHolder;Ljava/lang/Object;)V", new [] { holder.Fields ["viewHolder"], holder.Fields ["item"] });
+			TellBridge (bridge, "onBind", holder);
+			return null;
+		}
+
+		/// <summary>Tells the bridge, then its adapter listener, of a holder event.</summary>
+		static void TellBridge (JObject bridge, string name, JObject holder)
+		{
+			var args = new object [] { holder.Handle };
+			JNIEnv.CallFromJava (bridge.Handle, name, "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$ViewHolder;)V", args);
+			if (Field (bridge, "adapterListener") is IntPtr listener && listener != IntPtr.Zero)
+				JNIEnv.CallFromJava (listener, name, "(Landroid/support/v17/leanback/widget/ItemBridgeAdapter$ViewHolder;)V", args);
+		}
+
+		static object SetSearchQuery (JObject fragment, object query, bool submit)
+		{
+			fragment.Fields ["searchQuery"] = query;
+			if (query is IntPtr q && q != IntPtr.Zero && JNIEnv.Get (q).Str != null && Field (fragment, "searchResultProvider") is IntPtr provider && provider != IntPtr.Zero) {
+				JNIEnv.CallFromJava (provider, "onQueryTextChange", "(Ljava/lang/String;)Z", new [] { query });
+				if (submit)
+					JNIEnv.CallFromJava (provider, "onQueryTextSubmit", "(Ljava/lang/String;)Z", new [] { query });
+			}
+			return null;
 		}
 
 		static object ShowPresenterView (JObject switcher, object item)

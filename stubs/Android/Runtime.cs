@@ -46,8 +46,8 @@ namespace Android.Runtime {
 
 	/// <summary>
 	/// Maps Java class names to managed types: first through the packages that each assembly's
-	/// Java.Interop.__TypeRegistrations registers, then through the callable-wrapper types (those
-	/// that Java code is generated for), then through this runtime's own bound types.
+	/// Java.Interop.__TypeRegistrations registers, then through the registered types: callable
+	/// wrappers and bound classes, invokers left out.
 	/// </summary>
 	public static class TypeManager {
 		static readonly Dictionary<string, List<Converter<string, Type>>> packages = new ();
@@ -119,10 +119,9 @@ namespace Android.Runtime {
 					if (asm.IsDynamic || scanned.Contains (asm))
 						continue;
 					scanned.Add (asm);
-					bool host = asm == typeof (TypeManager).Assembly;
 					foreach (var t in SafeTypes (asm)) {
 						var r = t.GetCustomAttribute<RegisterAttribute> (false);
-						if (r == null || (r.DoNotGenerateAcw && !host) || t.Name.EndsWith ("Invoker", StringComparison.Ordinal))
+						if (r == null || t.Name.EndsWith ("Invoker", StringComparison.Ordinal))
 							continue;
 						acwTypes.TryAdd (r.Name, t);
 					}

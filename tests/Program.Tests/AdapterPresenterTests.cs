@@ -75,26 +75,31 @@ public class AdapterPresenterTests {
 		return (adapter, selector, bridge);
 	}
 
+	class RecordingListener : ItemBridgeAdapter.AdapterListener {
+		public readonly List<string> Heard = new ();
+		public override void OnCreate (ItemBridgeAdapter.ViewHolder viewHolder) => Heard.Add ("create");
+		public override void OnBind (ItemBridgeAdapter.ViewHolder viewHolder) => Heard.Add ($"bind {viewHolder.Item}");
+	}
+
 	[Fact]
-	public void JavaSideBindsEachItemThroughTheSelectedPresenter ()
+	public void BridgeBindsEachItemThroughTheSelectedPresenter ()
 	{
 		var (adapter, selector, bridge) = Bridge ();
 		adapter.Items.AddRange (new Java.Lang.Object [] { new Java.Lang.String ("one"), new Java.Lang.String ("two"), new Java.Lang.String ("three") });
-		var held = JavaSide.Get<ObjectAdapter> (bridge, "adapter");
+		var listener = new RecordingListener ();
+		bridge.SetAdapterListener (listener);
 
-		int size = JavaSide.Call<int> (held, "size", "()I");
-		for (int i = 0; i < size; i++) {
-			var item = JavaSide.Call<Java.Lang.Object> (held, "get", "(I)Ljava/lang/Object;", i);
-			var presenter = held.GetPresenter (item);
-			var holder = JavaSide.Call<Presenter.ViewHolder> (presenter, "onCreateViewHolder", "(Landroid/view/ViewGroup;)" + ViewHolderType, new ViewGroup (null));
-			JavaSide.Call (presenter, "onBindViewHolder", "(" + ViewHolderType + "Ljava/lang/Object;)V", holder, item);
-			JavaSide.Call (presenter, "onUnbindViewHolder", "(" + ViewHolderType + ")V", holder);
+		for (int i = 0; i < bridge.ItemCount; i++) {
+			var type = JavaSide.Call<int> (bridge, "getItemViewType", "(I)I", i);
+			var holder = JavaSide.Call<ItemBridgeAdapter.ViewHolder> (bridge, "onCreateViewHolder", "(Landroid/view/ViewGroup;I)Landroid/support/v7/widget/RecyclerView$ViewHolder;", new ViewGroup (null), type);
+			JavaSide.Call (bridge, "onBindViewHolder", "(Landroid/support/v7/widget/RecyclerView$ViewHolder;I)V", holder, i);
+			JavaSide.Call (holder.Presenter, "onUnbindViewHolder", "(" + ViewHolderType + ")V", holder.GetViewHolder ());
 		}
 
-		Assert.Equal (3, size);
+		Assert.Equal (3, bridge.ItemCount);
 		Assert.Equal (new [] { "one", "two", "three" }, selector.Presenter.Bound);
 		Assert.Equal (3, selector.Presenter.Unbound);
-		Assert.Equal (3, selector.Asked);
+		Assert.Equal (new [] { "create", "bind one", "create", "bind two", "create", "bind three" }, listener.Heard);
 	}
 
 	[Fact]

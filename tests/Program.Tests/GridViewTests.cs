@@ -12,9 +12,9 @@ public class GridViewTests {
 	const string ChildSignature = "(Landroid/view/ViewGroup;Landroid/view/View;IJ)V";
 
 	class HolderSelection : OnChildViewHolderSelectedListener {
-		public readonly List<(RecyclerView, RecyclerView.ViewHolder, int, int)> Selected = new ();
+		public readonly List<(RecyclerView, ItemBridgeAdapter.ViewHolder, int, int)> Selected = new ();
 		public override void OnChildViewHolderSelected (RecyclerView parent, RecyclerView.ViewHolder child, int position, int subposition)
-			=> Selected.Add ((parent, child, position, subposition));
+			=> Selected.Add ((parent, (ItemBridgeAdapter.ViewHolder) child, position, subposition));
 	}
 
 	[Fact]

@@ -53,21 +53,17 @@ public class SearchTests {
 		var voice = new Voice ();
 		search.SetSearchResultProvider (provider);
 		search.SetSpeechRecognitionCallback (voice);
-		search.SetSearchQuery ("he", false);
+		search.SetSearchQuery ("heat", false);
 
 		var held = JavaSide.Get<IJavaObject> (search, "searchResultProvider");
-		var changed = JavaSide.Call<bool> (held, "onQueryTextChange", QuerySignature, "heat");
 		var first = FirstResult (held);
-		JavaSide.Call<bool> (held, "onQueryTextChange", QuerySignature, "ran");
-		var submitted = JavaSide.Call<bool> (held, "onQueryTextSubmit", QuerySignature, "ran");
+		search.SetSearchQuery ("ran", true);
 		JavaSide.Call (JavaSide.Get<IJavaObject> (search, "speechRecognitionCallback"), "recognizeSpeech", "()V");
 
-		Assert.True (changed && submitted);
 		Assert.Equal ("HEAT", first);
 		Assert.Equal ("RAN", FirstResult (held));
 		Assert.Equal (new [] { "change 'heat'", "change 'ran'", "submit 'ran'" }, provider.Heard);
 		Assert.Equal (1, voice.Asked);
-		Assert.Equal ("he", JavaSide.Get<string> (search, "searchQuery"));
 	}
 
 	[Fact]

@@ -72,7 +72,14 @@ namespace Java.Lang {
 			chosen = Instantiable (chosen ?? type);
 			var ctor = chosen.GetConstructor (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null)
 				?? throw new NotSupportedException ("Unable to activate instance of type " + chosen + " from native handle");
-			return (IJavaObject) ctor.Invoke (new object [] { handle, transfer });
+			try {
+				return (IJavaObject) ctor.Invoke (new object [] { handle, transfer });
+			} catch (TargetInvocationException e) when (e.InnerException != null) {
+				// What the wrapper's constructor throws, such as an invoker's InvalidCastException,
+				// reaches the caller itself.
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
+				throw;
+			}
 		}
 
 		static Type Instantiable (Type type)
@@ -110,7 +117,7 @@ namespace Java.Lang {
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
 	public sealed class Class : Object {
 		public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public string Name => JNIEnv.ClassNameOf (Handle).Replace ('/', '.');
+		public string Name => JNIEnv.ClassOf (Handle).Name.Replace ('/', '.');
 		public static Class FromType (Type type) => GetObject<Class> (JNIEnv.FindClass (type), JniHandleOwnership.DoNotTransfer);
 	}
 
