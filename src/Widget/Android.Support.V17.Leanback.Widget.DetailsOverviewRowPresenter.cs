@@ -163,12 +163,25 @@ namespace Android.Support.V17.Leanback.Widget
 		}
 		#pragma warning restore 0169
 
+		static Delegate cb_isUsingDefaultSelectEffect;
+		static Delegate GetIsUsingDefaultSelectEffectHandler ()
+		{
+			if (cb_isUsingDefaultSelectEffect == null)
+				cb_isUsingDefaultSelectEffect = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsUsingDefaultSelectEffect);
+			return cb_isUsingDefaultSelectEffect;
+		}
+
+		static bool n_IsUsingDefaultSelectEffect (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Support.V17.Leanback.Widget.DetailsOverviewRowPresenter __this = global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.DetailsOverviewRowPresenter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.IsUsingDefaultSelectEffect;
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v17.leanback.widget']/class[@name='DetailsOverviewRowPresenter']/method[@name='isUsingDefaultSelectEffect' and count(parameter)=0]"
 		public override unsafe bool IsUsingDefaultSelectEffect {
 			[Register ("isUsingDefaultSelectEffect", "()Z", "GetIsUsingDefaultSelectEffectHandler")]
 			get {
-				// This getter always dispatches virtually, even from a subclass, because no
-				// Java-side handler is registered for it.
+				// This getter always dispatches virtually, even from a subclass.
 				if (id_isUsingDefaultSelectEffect == IntPtr.Zero)
 					id_isUsingDefaultSelectEffect = JNIEnv.GetMethodID (class_ref, "isUsingDefaultSelectEffect", "()Z");
 				try {

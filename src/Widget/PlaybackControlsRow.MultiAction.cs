@@ -37,6 +37,28 @@ namespace Android.Support.V17.Leanback.Widget
 			}
 
 			static IntPtr id_ctor_I;
+			[Register (".ctor", "(I)V", "")]
+			public unsafe MultiAction (int id) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (id);
+				if (GetType () != typeof (MultiAction)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(I)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(I)V", __args);
+					return;
+				}
+				if (id_ctor_I == IntPtr.Zero)
+					id_ctor_I = JNIEnv.GetMethodID (class_ref, "<init>", "(I)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_I, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_I, __args);
+			}
+
 			static Delegate cb_getActionCount;
 #pragma warning disable 0169
 			/// <summary>

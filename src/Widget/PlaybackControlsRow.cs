@@ -81,6 +81,27 @@ namespace Android.Support.V17.Leanback.Widget
 		}
 
 		static IntPtr id_ctor_Ljava_lang_Object_;
+		[Register (".ctor", "(Ljava/lang/Object;)V", "")]
+		public unsafe PlaybackControlsRow (global::Java.Lang.Object item) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (item);
+			if (GetType () != typeof (PlaybackControlsRow)) {
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/Object;)V", __args),
+						JniHandleOwnership.TransferLocalRef);
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/Object;)V", __args);
+				return;
+			}
+			if (id_ctor_Ljava_lang_Object_ == IntPtr.Zero)
+				id_ctor_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/Object;)V");
+			SetHandle (
+					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_Object_, __args),
+					JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_Object_, __args);
+		}
 
 		/// <summary>
 		/// This delegate is kept in a static field so it stays alive for as long as Java may call

@@ -74,6 +74,8 @@ namespace Android.Runtime {
 			["android/support/v17/leanback/widget/HeaderItem(JLjava/lang/String;)V"] = new [] { "id", "name" },
 			["android/support/v17/leanback/app/PlaybackControlGlue(Landroid/content/Context;Landroid/support/v17/leanback/app/PlaybackOverlayFragment;[I)V"] = new [] { "context", "fragment", "fastForwardSpeeds|rewindSpeeds" },
 			["android/support/v17/leanback/app/PlaybackControlSupportGlue(Landroid/content/Context;Landroid/support/v17/leanback/app/PlaybackOverlaySupportFragment;[I)V"] = new [] { "context", "fragment", "fastForwardSpeeds|rewindSpeeds" },
+			["android/support/v17/leanback/widget/PlaybackControlsRow(Ljava/lang/Object;)V"] = new [] { "item" },
+			["android/support/v17/leanback/widget/PlaybackControlsRow$MultiAction(I)V"] = new [] { "id" },
 			["android/support/v17/leanback/widget/Presenter$ViewHolder(Landroid/view/View;)V"] = new [] { "view" },
 			["android/support/v17/leanback/widget/Row(Landroid/support/v17/leanback/widget/HeaderItem;)V"] = new [] { "headerItem" },
 			["android/support/v17/leanback/widget/TitleHelper(Landroid/view/ViewGroup;Landroid/support/v17/leanback/widget/TitleView;)V"] = new [] { "sceneRoot", "titleView" },

@@ -21,6 +21,11 @@ public class DetailsTests {
 		public override bool IsUsingDefaultSelectEffect => true;
 	}
 
+	class DefaultEffectOverviewPresenter : DetailsOverviewRowPresenter {
+		public DefaultEffectOverviewPresenter () : base (new AdapterPresenterTests.TitlePresenter ()) { }
+		public override bool IsUsingDefaultSelectEffect => true;
+	}
+
 	// As the Java presenter does: each action of the row's actions adapter, when clicked, goes to
 	// the presenter's action-clicked listener.
 	static void ClickEveryAction (IJavaObject presenter, DetailsOverviewRow row)
@@ -67,7 +72,7 @@ public class DetailsTests {
 	{
 		var row = new DetailsOverviewRow (new Java.Lang.String ("Ran"));
 		row.SetActionsAdapter (new ListAdapter ());
-		var presenter = new DetailsOverviewRowPresenter (new AdapterPresenterTests.TitlePresenter ());
+		var presenter = new DefaultEffectOverviewPresenter ();
 		var clicked = 0;
 		presenter.ActionClicked += (s, e) => clicked++;
 		var fullWidth = new FullWidthDetailsOverviewRowPresenter (new AdapterPresenterTests.TitlePresenter ());
@@ -78,6 +83,7 @@ public class DetailsTests {
 		JavaSide.Call (JavaSide.Get<IJavaObject> (fullWidth, "listener"), "onBindLogo", "(Landroid/support/v17/leanback/widget/FullWidthDetailsOverviewRowPresenter$ViewHolder;)V", new object [] { null });
 
 		Assert.Equal (0, clicked);
+		Assert.True (JavaSide.Call<bool> (presenter, "isUsingDefaultSelectEffect", "()Z"));
 		Assert.False (helper.AutoStartSharedElementTransition);
 	}
 }

@@ -68,7 +68,7 @@ public class PlaybackTests {
 		var glue = new Player (new PlaybackOverlayFragment ());
 		var playPause = new PlaybackControlsRow.PlayPauseAction (context);
 		var fastForward = new PlaybackControlsRow.FastForwardAction (context);
-		var row = new PlaybackControlsRow {
+		var row = new PlaybackControlsRow (glue) {
 			PrimaryActionsAdapter = Actions (new PlaybackControlsRow.SkipPreviousAction (context), new PlaybackControlsRow.RewindAction (context), playPause, fastForward, new PlaybackControlsRow.SkipNextAction (context)),
 			SecondaryActionsAdapter = Actions (new PlaybackControlsRow.ThumbsUpAction (context), new PlaybackControlsRow.ThumbsDownAction (context), new PlaybackControlsRow.RepeatAction (context),
 				new PlaybackControlsRow.ShuffleAction (context), new PlaybackControlsRow.HighQualityAction (context), new PlaybackControlsRow.ClosedCaptioningAction (context), new PlaybackControlsRow.MoreActions (context)),
