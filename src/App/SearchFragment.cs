@@ -351,7 +351,10 @@ namespace Android.Support.V17.Leanback.App
 					id_setBadgeDrawable_Landroid_graphics_drawable_Drawable_ = JNIEnv.GetMethodID (class_ref, "setBadgeDrawable", "(Landroid/graphics/drawable/Drawable;)V");
 				// The drawable is passed by its existing handle; no temporary reference is made
 				// here, so there is nothing to free.
-				JNIEnv.CallVoidMethod (Handle, id_setBadgeDrawable_Landroid_graphics_drawable_Drawable_, new JValue (value));
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setBadgeDrawable_Landroid_graphics_drawable_Drawable_, new JValue (value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBadgeDrawable", "(Landroid/graphics/drawable/Drawable;)V"), new JValue (value));
 			}
 		}
 
@@ -458,7 +461,10 @@ namespace Android.Support.V17.Leanback.App
 				// The temporary Java string is deleted right after the call, since setTitle has
 				// finished with it by then.
 				IntPtr native_title = JNIEnv.NewString (value);
-				JNIEnv.CallVoidMethod (Handle, id_setTitle_Ljava_lang_String_, new JValue (native_title));
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setTitle_Ljava_lang_String_, new JValue (native_title));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTitle", "(Ljava/lang/String;)V"), new JValue (native_title));
 				JNIEnv.DeleteLocalRef (native_title);
 			}
 		}
