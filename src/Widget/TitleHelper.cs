@@ -164,10 +164,10 @@ namespace Android.Support.V17.Leanback.Widget {
 				if (id_ctor_Landroid_view_ViewGroup_Landroid_support_v17_leanback_widget_TitleView_ == IntPtr.Zero)
 					id_ctor_Landroid_view_ViewGroup_Landroid_support_v17_leanback_widget_TitleView_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/view/ViewGroup;Landroid/support/v17/leanback/widget/TitleView;)V");
 				SetHandle (
-						global::Android.Runtime.JNIEnv.NewObject (class_ref, id_ctor_Landroid_view_ViewGroup_Landroid_support_v17_leanback_widget_TitleView_, new JValue (p0), new JValue (p1)),
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_view_ViewGroup_Landroid_support_v17_leanback_widget_TitleView_, new JValue (p0), new JValue (p1)),
 						JniHandleOwnership.TransferLocalRef);
 				// This runs only after SetHandle, because it needs the new instance's handle.
-				JNIEnv.FinishCreateInstance (Handle, "(Landroid/view/ViewGroup;Landroid/support/v17/leanback/widget/TitleView;)V", new JValue (p0), new JValue (p1));
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_view_ViewGroup_Landroid_support_v17_leanback_widget_TitleView_, new JValue (p0), new JValue (p1));
 			} finally {
 			}
 		}
