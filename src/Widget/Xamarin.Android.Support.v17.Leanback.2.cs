@@ -340,9 +340,9 @@ namespace Android.Support.V17.Leanback.Widget {
 				if (Handle != IntPtr.Zero)
 					return;
 
-				// The context travels as a local JNI handle in a one-element argument array.
+				// The context travels by its own handle in a one-element argument array.
 				global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
-				__args [0] = new JValue (global::Android.Runtime.Extensions.ToLocalJniHandle (context));
+				__args [0] = new JValue (context);
 				SetHandle (
 						JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
@@ -438,9 +438,9 @@ namespace Android.Support.V17.Leanback.Widget {
 			{
 				if (id_datePickerFormat_Ljava_lang_String_ == IntPtr.Zero)
 					id_datePickerFormat_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "datePickerFormat", "(Ljava/lang/String;)Landroid/support/v17/leanback/widget/GuidedDatePickerAction$BuilderBase;");
+				// The managed string becomes a new Java string, passed as the single argument.
+				IntPtr native_format = JNIEnv.NewString (format);
 				try {
-					// The managed string becomes a new Java string, passed as the single argument.
-					IntPtr native_format = JNIEnv.NewString (format);
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_format);
 					if (((object) this).GetType () == ThresholdType)
@@ -448,6 +448,7 @@ namespace Android.Support.V17.Leanback.Widget {
 					else
 						return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.GuidedDatePickerAction.BuilderBase> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "datePickerFormat", "(Ljava/lang/String;)Landroid/support/v17/leanback/widget/GuidedDatePickerAction$BuilderBase;"), __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
+					JNIEnv.DeleteLocalRef (native_format);
 				}
 			}
 
