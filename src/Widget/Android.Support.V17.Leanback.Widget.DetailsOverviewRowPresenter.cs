@@ -181,11 +181,13 @@ namespace Android.Support.V17.Leanback.Widget
 		public override unsafe bool IsUsingDefaultSelectEffect {
 			[Register ("isUsingDefaultSelectEffect", "()Z", "GetIsUsingDefaultSelectEffectHandler")]
 			get {
-				// This getter always dispatches virtually, even from a subclass.
 				if (id_isUsingDefaultSelectEffect == IntPtr.Zero)
 					id_isUsingDefaultSelectEffect = JNIEnv.GetMethodID (class_ref, "isUsingDefaultSelectEffect", "()Z");
 				try {
-					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isUsingDefaultSelectEffect);
+					if (((object) this).GetType () == ThresholdType)
+						return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isUsingDefaultSelectEffect);
+					else
+						return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isUsingDefaultSelectEffect", "()Z"));
 				} finally {
 				}
 			}

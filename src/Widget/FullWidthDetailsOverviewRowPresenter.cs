@@ -252,17 +252,16 @@ namespace Android.Support.V17.Leanback.Widget
 		}
 
 		static IntPtr id_isUsingDefaultSelectEffect;
-		/// <summary>
-		/// Overrides the RowPresenter property but always makes a virtual Java call, so whichever
-		/// Java class the object really is decides the result.
-		/// </summary>
 		public override bool IsUsingDefaultSelectEffect {
 			[Register ("isUsingDefaultSelectEffect", "()Z", "GetIsUsingDefaultSelectEffectHandler")]
 			get {
 				if (id_isUsingDefaultSelectEffect == IntPtr.Zero)
 					id_isUsingDefaultSelectEffect = JNIEnv.GetMethodID (class_ref, "isUsingDefaultSelectEffect", "()Z");
 				try {
-					return JNIEnv.CallBooleanMethod (Handle, id_isUsingDefaultSelectEffect);
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallBooleanMethod (Handle, id_isUsingDefaultSelectEffect);
+					else
+						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isUsingDefaultSelectEffect", "()Z"));
 				} finally {
 				}
 			}
