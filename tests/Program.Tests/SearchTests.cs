@@ -39,6 +39,11 @@ public class SearchTests {
 		public bool OnKeyPreIme (EditText editText, int keyCode, Android.Views.KeyEvent evt) => keyCode == 4;
 	}
 
+	class TitledSearch : SearchFragment {
+		public int Titled;
+		public override string Title { set { Titled++; base.Title = value; } }
+	}
+
 	static string FirstResult (IJavaObject provider)
 	{
 		var results = JavaSide.Call<ObjectAdapter> (provider, "getResultsAdapter", "()Landroid/support/v17/leanback/widget/ObjectAdapter;");
@@ -98,5 +103,16 @@ public class SearchTests {
 		Assert.Equal (1, dismissed);
 		Assert.True (JavaSide.Call<bool> (keys, "onKeyPreIme", KeySignature, text, 4, null));
 		Assert.False (JavaSide.Call<bool> (keys, "onKeyPreIme", KeySignature, text, 66, null));
+	}
+
+	[Fact]
+	public void SubclassTitleSetterReachesTheJavaBaseOnce ()
+	{
+		var search = new TitledSearch ();
+
+		search.Title = "Films";
+
+		Assert.Equal (1, search.Titled);
+		Assert.Equal ("Films", JavaSide.Call<string> (search, "getTitle", "()Ljava/lang/String;"));
 	}
 }
