@@ -1819,9 +1819,12 @@ namespace Android.Support.V17.Leanback.Widget {
 				// Wraps the listener for JNI; the wrapper keeps no managed list of added
 				// listeners, so the Java widget holds the only record.
 				__args [0] = new JValue (p0);
-				// Uses the cached ID with a virtual call and no ThresholdType check, unlike most
-				// overridable members in this class.
-				JNIEnv.CallVoidMethod (Handle, id_addOnChildViewHolderSelectedListener_Landroid_support_v17_leanback_widget_OnChildViewHolderSelectedListener_, __args);
+				// Exact instances dispatch virtually; subclasses call BaseGridView's Java method
+				// non-virtually.
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addOnChildViewHolderSelectedListener_Landroid_support_v17_leanback_widget_OnChildViewHolderSelectedListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addOnChildViewHolderSelectedListener", "(Landroid/support/v17/leanback/widget/OnChildViewHolderSelectedListener;)V"), __args);
 			} finally {
 			}
 		}
@@ -1998,8 +2001,12 @@ namespace Android.Support.V17.Leanback.Widget {
 				// through that reference.
 				IntPtr native_p1 = JNIEnv.NewArray (p1);
 				__args [1] = new JValue (native_p1);
-				// A virtual call with the cached ID and no ThresholdType check.
-				JNIEnv.CallVoidMethod (Handle, id_getViewSelectedOffsets_Landroid_view_View_arrayI, __args);
+				// Exact instances dispatch virtually; subclasses call BaseGridView's Java method
+				// non-virtually.
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getViewSelectedOffsets_Landroid_view_View_arrayI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getViewSelectedOffsets", "(Landroid/view/View;[I)V"), __args);
 				// Copies the values Java wrote from the argument's reference back into p1. For
 				// example, a two-element array whose entries Java sets reads back into p1 with
 				// those entries. With p1 null, no copy is made.
@@ -2219,10 +2226,13 @@ namespace Android.Support.V17.Leanback.Widget {
 				// One stack slot holding the listener to remove.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				// A virtual call with the cached ID and no ThresholdType check. Whether the
-				// listener was present is decided by the Java widget, since no managed list
-				// exists.
-				JNIEnv.CallVoidMethod (Handle, id_removeOnChildViewHolderSelectedListener_Landroid_support_v17_leanback_widget_OnChildViewHolderSelectedListener_, __args);
+				// Exact instances dispatch virtually; subclasses call BaseGridView's Java method
+				// non-virtually. Whether the listener was present is decided by the Java widget,
+				// since no managed list exists.
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_removeOnChildViewHolderSelectedListener_Landroid_support_v17_leanback_widget_OnChildViewHolderSelectedListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeOnChildViewHolderSelectedListener", "(Landroid/support/v17/leanback/widget/OnChildViewHolderSelectedListener;)V"), __args);
 			} finally {
 			}
 		}
@@ -2752,9 +2762,12 @@ namespace Android.Support.V17.Leanback.Widget {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
-				// A virtual call with the cached ID and no ThresholdType check, unlike the other
-				// SetSelectedPosition overloads.
-				JNIEnv.CallVoidMethod (Handle, id_setSelectedPosition_ILandroid_support_v17_leanback_widget_ViewHolderTask_, __args);
+				// Exact instances dispatch virtually; subclasses call BaseGridView's Java overload
+				// non-virtually, as the other SetSelectedPosition overloads do.
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setSelectedPosition_ILandroid_support_v17_leanback_widget_ViewHolderTask_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSelectedPosition", "(ILandroid/support/v17/leanback/widget/ViewHolderTask;)V"), __args);
 			} finally {
 			}
 		}

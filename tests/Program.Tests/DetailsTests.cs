@@ -26,6 +26,18 @@ public class DetailsTests {
 		public override bool IsUsingDefaultSelectEffect => true;
 	}
 
+	class BaseEffectPresenter : FullWidthDetailsOverviewRowPresenter {
+		public int Asked;
+		public BaseEffectPresenter () : base (new AdapterPresenterTests.TitlePresenter ()) { }
+		public override bool IsUsingDefaultSelectEffect { get { Asked++; return base.IsUsingDefaultSelectEffect; } }
+	}
+
+	class BaseEffectOverviewPresenter : DetailsOverviewRowPresenter {
+		public int Asked;
+		public BaseEffectOverviewPresenter () : base (new AdapterPresenterTests.TitlePresenter ()) { }
+		public override bool IsUsingDefaultSelectEffect { get { Asked++; return base.IsUsingDefaultSelectEffect; } }
+	}
+
 	// As the Java presenter does: each action of the row's actions adapter, when clicked, goes to
 	// the presenter's action-clicked listener.
 	static void ClickEveryAction (IJavaObject presenter, DetailsOverviewRow row)
@@ -85,5 +97,16 @@ public class DetailsTests {
 		Assert.Equal (0, clicked);
 		Assert.True (JavaSide.Call<bool> (presenter, "isUsingDefaultSelectEffect", "()Z"));
 		Assert.False (helper.AutoStartSharedElementTransition);
+	}
+
+	[Fact]
+	public void SubclassSelectEffectGettersReachTheJavaBaseOnce ()
+	{
+		var fullWidth = new BaseEffectPresenter ();
+		var overview = new BaseEffectOverviewPresenter ();
+
+		Assert.False (fullWidth.IsUsingDefaultSelectEffect);
+		Assert.False (overview.IsUsingDefaultSelectEffect);
+		Assert.Equal ((1, 1), (fullWidth.Asked, overview.Asked));
 	}
 }

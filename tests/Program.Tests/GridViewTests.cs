@@ -17,6 +17,32 @@ public class GridViewTests {
 			=> Selected.Add ((parent, (ItemBridgeAdapter.ViewHolder) child, position, subposition));
 	}
 
+	class CountingGrid : VerticalGridView {
+		public readonly List<string> Heard = new ();
+		public CountingGrid () : base (new Context ()) { }
+		public override void AddOnChildViewHolderSelectedListener (OnChildViewHolderSelectedListener p0) { Heard.Add ("add"); base.AddOnChildViewHolderSelectedListener (p0); }
+		public override void RemoveOnChildViewHolderSelectedListener (OnChildViewHolderSelectedListener p0) { Heard.Add ("remove"); base.RemoveOnChildViewHolderSelectedListener (p0); }
+		public override void SetSelectedPosition (int p0, IViewHolderTask p1) { Heard.Add ("select"); base.SetSelectedPosition (p0, p1); }
+		public override void GetViewSelectedOffsets (View p0, int[] p1) { Heard.Add ("offsets"); base.GetViewSelectedOffsets (p0, p1); }
+	}
+
+	[Fact]
+	public void SubclassOverridesThatCallBaseReachTheJavaBaseOnce ()
+	{
+		var grid = new CountingGrid ();
+		var listener = new HolderSelection ();
+
+		grid.AddOnChildViewHolderSelectedListener (listener);
+		var added = JavaSide.List<OnChildViewHolderSelectedListener> (grid, "onChildViewHolderSelectedListener").Count;
+		grid.RemoveOnChildViewHolderSelectedListener (listener);
+		grid.SetSelectedPosition (2, null);
+		grid.GetViewSelectedOffsets (new View (null), new int [2]);
+
+		Assert.Equal (new [] { "add", "remove", "select", "offsets" }, grid.Heard);
+		Assert.Equal (1, added);
+		Assert.Empty (JavaSide.List<OnChildViewHolderSelectedListener> (grid, "onChildViewHolderSelectedListener"));
+	}
+
 	[Fact]
 	public void SettingsReadBackAndJavaReportsReachEventsAndListener ()
 	{
