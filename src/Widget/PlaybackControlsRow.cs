@@ -472,7 +472,7 @@ namespace Android.Support.V17.Leanback.Widget
 		static IntPtr id_getActionForKeyCode_Landroid_support_v17_leanback_widget_ObjectAdapter_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v17.leanback.widget']/class[@name='PlaybackControlsRow']/method[@name='getActionForKeyCode' and count(parameter)=2 and parameter[1][@type='android.support.v17.leanback.widget.ObjectAdapter'] and parameter[2][@type='int']]"
 		[Register ("getActionForKeyCode", "(Landroid/support/v17/leanback/widget/ObjectAdapter;I)Landroid/support/v17/leanback/widget/PlaybackControlsRow$Action;", "GetGetActionForKeyCode_Landroid_support_v17_leanback_widget_ObjectAdapter_IHandler")]
-		public virtual unsafe Java.Lang.Object GetActionForKeyCode (global::Android.Support.V17.Leanback.Widget.ObjectAdapter adapter, int keyCode)
+		public virtual unsafe global::Android.Support.V17.Leanback.Widget.Action GetActionForKeyCode (global::Android.Support.V17.Leanback.Widget.ObjectAdapter adapter, int keyCode)
 		{
 			if (id_getActionForKeyCode_Landroid_support_v17_leanback_widget_ObjectAdapter_I == IntPtr.Zero)
 				id_getActionForKeyCode_Landroid_support_v17_leanback_widget_ObjectAdapter_I = JNIEnv.GetMethodID (class_ref, "getActionForKeyCode", "(Landroid/support/v17/leanback/widget/ObjectAdapter;I)Landroid/support/v17/leanback/widget/PlaybackControlsRow$Action;");
@@ -481,9 +481,9 @@ namespace Android.Support.V17.Leanback.Widget
 				__args [0] = new JValue (adapter);
 				__args [1] = new JValue (keyCode);
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_getActionForKeyCode_Landroid_support_v17_leanback_widget_ObjectAdapter_I, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.Action> (JNIEnv.CallObjectMethod  (Handle, id_getActionForKeyCode_Landroid_support_v17_leanback_widget_ObjectAdapter_I, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getActionForKeyCode", "(Landroid/support/v17/leanback/widget/ObjectAdapter;I)Landroid/support/v17/leanback/widget/PlaybackControlsRow$Action;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V17.Leanback.Widget.Action> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getActionForKeyCode", "(Landroid/support/v17/leanback/widget/ObjectAdapter;I)Landroid/support/v17/leanback/widget/PlaybackControlsRow$Action;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
