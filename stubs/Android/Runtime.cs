@@ -80,13 +80,15 @@ namespace Android.Runtime {
 		/// assemblies from its package), so that their registrations are known.</summary>
 		internal static void LoadAppAssemblies ()
 		{
-			if (appLoaded)
-				return;
-			appLoaded = true;
-			foreach (var file in System.IO.Directory.GetFiles (AppContext.BaseDirectory, "*.dll")) {
-				try {
-					Assembly.Load (AssemblyName.GetAssemblyName (file));
-				} catch (Exception) {
+			lock (registered) {
+				if (appLoaded)
+					return;
+				appLoaded = true;
+				foreach (var file in System.IO.Directory.GetFiles (AppContext.BaseDirectory, "*.dll")) {
+					try {
+						Assembly.Load (AssemblyName.GetAssemblyName (file));
+					} catch (Exception) {
+					}
 				}
 			}
 		}
@@ -104,13 +106,16 @@ namespace Android.Runtime {
 
 		public static Type GetJavaToManagedType (string className)
 		{
-			RegisterLoadedAssemblies ();
-			int slash = className.LastIndexOf ('/');
-			if (slash > 0 && packages.TryGetValue (className.Substring (0, slash), out var lookups)) {
-				foreach (var lookup in lookups) {
-					var t = lookup (className);
-					if (t != null)
-						return t;
+			// Tests run in parallel, so the registrations are made and read one thread at a time.
+			lock (registered) {
+				RegisterLoadedAssemblies ();
+				int slash = className.LastIndexOf ('/');
+				if (slash > 0 && packages.TryGetValue (className.Substring (0, slash), out var lookups)) {
+					foreach (var lookup in lookups) {
+						var t = lookup (className);
+						if (t != null)
+							return t;
+					}
 				}
 			}
 			lock (scanned) {
