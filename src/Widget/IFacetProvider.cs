@@ -4,10 +4,19 @@ using Android.Runtime;
 
 namespace Android.Support.V17.Leanback.Widget {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='android.support.v17.leanback.widget']/interface[@name='FacetProvider']"
+	/// <summary>
+	/// <para>Interface to be implemented by those who provides a <c> Facet</c> . </para>
+	/// </summary>
+	/// <java-name>
+	/// android/support/v17/leanback/widget/FacetProvider
+	/// </java-name>
 	[Register ("android/support/v17/leanback/widget/FacetProvider", "", "Android.Support.V17.Leanback.Widget.IFacetProviderInvoker")]
 	public partial interface IFacetProvider : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v17.leanback.widget']/interface[@name='FacetProvider']/method[@name='getFacet' and count(parameter)=1 and parameter[1][@type='java.lang.Class']]"
+		/// <java-name>
+		/// getFacet
+		/// </java-name>
 		[Register ("getFacet", "(Ljava/lang/Class;)Ljava/lang/Object;", "GetGetFacet_Ljava_lang_Class_Handler:Android.Support.V17.Leanback.Widget.IFacetProviderInvoker, Xamarin.Android.Support.v17.Leanback")]
 		Java.Lang.Object GetFacet (global::Java.Lang.Class facetClass_);
 

@@ -4,10 +4,19 @@ using Android.Runtime;
 
 namespace Android.Support.V17.Leanback.Widget {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='android.support.v17.leanback.widget']/interface[@name='FacetProviderAdapter']"
+	/// <summary>
+	/// <para>Abstract adapter interface for <c> FacetProvider</c> s. </para>
+	/// </summary>
+	/// <java-name>
+	/// android/support/v17/leanback/widget/FacetProviderAdapter
+	/// </java-name>
 	[Register ("android/support/v17/leanback/widget/FacetProviderAdapter", "", "Android.Support.V17.Leanback.Widget.IFacetProviderAdapterInvoker")]
 	public partial interface IFacetProviderAdapter : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v17.leanback.widget']/interface[@name='FacetProviderAdapter']/method[@name='getFacetProvider' and count(parameter)=1 and parameter[1][@type='int']]"
+		/// <java-name>
+		/// getFacetProvider
+		/// </java-name>
 		[Register ("getFacetProvider", "(I)Landroid/support/v17/leanback/widget/FacetProvider;", "GetGetFacetProvider_IHandler:Android.Support.V17.Leanback.Widget.IFacetProviderAdapterInvoker, Xamarin.Android.Support.v17.Leanback")]
 		global::Android.Support.V17.Leanback.Widget.IFacetProvider GetFacetProvider (int theType);
 

@@ -5,14 +5,32 @@ using Android.Runtime;
 
 namespace Android.Support.V17.Leanback.Widget {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='android.support.v17.leanback.widget']/interface[@name='FragmentAnimationProvider']"
+	/// <summary>
+	/// <para>Animations for semi-fragments such as settings/account/help and search fragment. </para>
+	/// </summary>
+	/// <java-name>
+	/// android/support/v17/leanback/widget/FragmentAnimationProvider
+	/// </java-name>
 	[Register ("android/support/v17/leanback/widget/FragmentAnimationProvider", "", "Android.Support.V17.Leanback.Widget.IFragmentAnimationProviderInvoker")]
 	public partial interface IFragmentAnimationProvider : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v17.leanback.widget']/interface[@name='FragmentAnimationProvider']/method[@name='onImeAppearing' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;android.animation.Animator&gt;']]"
+		/// <summary>
+		/// <para>Callback when a GuidedStepFragment is going to appear if IME is opening. </para>
+		/// </summary>
+		/// <java-name>
+		/// onImeAppearing
+		/// </java-name>
 		[Register ("onImeAppearing", "(Ljava/util/List;)V", "GetOnImeAppearing_Ljava_util_List_Handler:Android.Support.V17.Leanback.Widget.IFragmentAnimationProviderInvoker, Xamarin.Android.Support.v17.Leanback")]
 		void OnImeAppearing (global::System.Collections.Generic.IList<global::Android.Animation.Animator> animators);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v17.leanback.widget']/interface[@name='FragmentAnimationProvider']/method[@name='onImeDisappearing' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;android.animation.Animator&gt;']]"
+		/// <summary>
+		/// <para>Callback when a GuidedStepFragment is going to disappear if IME is closing. </para>
+		/// </summary>
+		/// <java-name>
+		/// onImeDisappearing
+		/// </java-name>
 		[Register ("onImeDisappearing", "(Ljava/util/List;)V", "GetOnImeDisappearing_Ljava_util_List_Handler:Android.Support.V17.Leanback.Widget.IFragmentAnimationProviderInvoker, Xamarin.Android.Support.v17.Leanback")]
 		void OnImeDisappearing (global::System.Collections.Generic.IList<global::Android.Animation.Animator> animators);
 

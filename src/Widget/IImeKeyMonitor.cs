@@ -9,10 +9,22 @@ using Java.Nio;
 
 namespace Android.Support.V17.Leanback.Widget {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='android.support.v17.leanback.widget']/interface[@name='ImeKeyMonitor']"
+	/// <summary>
+	/// <para>A view that interfaces with InputMethodManager and monitor onKeyPreIme events that hides IME. </para>
+	/// </summary>
+	/// <java-name>
+	/// android/support/v17/leanback/widget/ImeKeyMonitor
+	/// </java-name>
 	[Register ("android/support/v17/leanback/widget/ImeKeyMonitor", "", "Android.Support.V17.Leanback.Widget.IImeKeyMonitorInvoker")]
 	public partial interface IImeKeyMonitor : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v17.leanback.widget']/interface[@name='ImeKeyMonitor']/method[@name='setImeKeyListener' and count(parameter)=1 and parameter[1][@type='android.support.v17.leanback.widget.ImeKeyMonitor.ImeKeyListener']]"
+		/// <summary>
+		/// <para>set IME key listener on the view. The key listener is called before IME. </para>
+		/// </summary>
+		/// <java-name>
+		/// setImeKeyListener
+		/// </java-name>
 		[Register ("setImeKeyListener", "(Landroid/support/v17/leanback/widget/ImeKeyMonitor$ImeKeyListener;)V", "GetSetImeKeyListener_Landroid_support_v17_leanback_widget_ImeKeyMonitor_ImeKeyListener_Handler:Android.Support.V17.Leanback.Widget.IImeKeyMonitorInvoker, Xamarin.Android.Support.v17.Leanback")]
 		void SetImeKeyListener (global::Android.Support.V17.Leanback.Widget.IImeKeyMonitorImeKeyListener listener);
 

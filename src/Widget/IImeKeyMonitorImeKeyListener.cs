@@ -8,10 +8,19 @@ using Java.Nio;
 
 namespace Android.Support.V17.Leanback.Widget {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='android.support.v17.leanback.widget']/interface[@name='ImeKeyMonitor.ImeKeyListener']"
+	/// <summary>
+	/// <para>An interface for listening onKeyPreIme event sent to an EditText. </para>
+	/// </summary>
+	/// <java-name>
+	/// android/support/v17/leanback/widget/ImeKeyMonitor$ImeKeyListener
+	/// </java-name>
 	[Register ("android/support/v17/leanback/widget/ImeKeyMonitor$ImeKeyListener", "", "Android.Support.V17.Leanback.Widget.IImeKeyMonitorImeKeyListenerInvoker")]
 	public partial interface IImeKeyMonitorImeKeyListener : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v17.leanback.widget']/interface[@name='ImeKeyMonitor.ImeKeyListener']/method[@name='onKeyPreIme' and count(parameter)=3 and parameter[1][@type='android.widget.EditText'] and parameter[2][@type='int'] and parameter[3][@type='android.view.KeyEvent']]"
+		/// <java-name>
+		/// onKeyPreIme
+		/// </java-name>
 		[Register ("onKeyPreIme", "(Landroid/widget/EditText;ILandroid/view/KeyEvent;)Z", "GetOnKeyPreIme_Landroid_widget_EditText_ILandroid_view_KeyEvent_Handler:Android.Support.V17.Leanback.Widget.IImeKeyMonitorImeKeyListenerInvoker, Xamarin.Android.Support.v17.Leanback")]
 		bool OnKeyPreIme (global::Android.Widget.EditText editText, int keyCode, global::Android.Views.KeyEvent evt);
 

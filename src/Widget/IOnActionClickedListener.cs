@@ -7,10 +7,19 @@ using Android.Widget;
 
 namespace Android.Support.V17.Leanback.Widget {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='android.support.v17.leanback.widget']/interface[@name='OnActionClickedListener']"
+	/// <summary>
+	/// <para>Interface to implement when handling <c> Action</c> being clicked. </para>
+	/// </summary>
+	/// <java-name>
+	/// android/support/v17/leanback/widget/OnActionClickedListener
+	/// </java-name>
 	[Register ("android/support/v17/leanback/widget/OnActionClickedListener", "", "Android.Support.V17.Leanback.Widget.IOnActionClickedListenerInvoker")]
 	public partial interface IOnActionClickedListener : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v17.leanback.widget']/interface[@name='OnActionClickedListener']/method[@name='onActionClicked' and count(parameter)=1 and parameter[1][@type='android.support.v17.leanback.widget.Action']]"
+		/// <java-name>
+		/// onActionClicked
+		/// </java-name>
 		[Register ("onActionClicked", "(Landroid/support/v17/leanback/widget/Action;)V", "GetOnActionClicked_Landroid_support_v17_leanback_widget_Action_Handler:Android.Support.V17.Leanback.Widget.IOnActionClickedListenerInvoker, Xamarin.Android.Support.v17.Leanback")]
 		void OnActionClicked (global::Android.Support.V17.Leanback.Widget.Action action);
 
